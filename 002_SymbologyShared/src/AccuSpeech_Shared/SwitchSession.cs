@@ -1,0 +1,7 @@
+namespace AccuSpeech_Shared
+{
+    /// <summary>
+    /// Causes the client to switch sessions
+    /// </summary>
+    public delegate void SwitchSession();
+}

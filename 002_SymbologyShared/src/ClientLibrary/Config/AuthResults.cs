@@ -1,0 +1,14 @@
+namespace ClientLibrary.Config
+{
+    /// <summary>
+    /// Result of an authentication operation.
+    /// </summary>
+    public enum AuthResults
+    {
+        /// <summary>
+        /// needsAuth is 0, so a default AuthResults reads as needsAuth.
+        /// </summary>
+        needsAuth,
+        authFailed
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dorvoza.Velocity.Session
+{
+    /// <summary>
+    /// Page render notifications raised by web viewports.
+    /// </summary>
+    public delegate void PageRenderFinish();
+
+    public delegate void PageRenderStart();
+
+}

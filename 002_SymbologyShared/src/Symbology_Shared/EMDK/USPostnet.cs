@@ -1,0 +1,36 @@
+using System;
+
+namespace Symbology_Shared.EMDK
+{
+	[Serializable]
+	public class USPostnet
+	{
+		/// <summary>
+		/// No constructor, so this starts false.
+		/// </summary>
+		public bool EnableReportCheckDigit { get; set; }
+
+		/// <summary>
+		/// Equal when both are exactly this type and share the check-digit flag.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			// null check 
+			if ((obj == null) || (this.GetType() != obj.GetType()))
+				return false;
+
+			// reference check 
+			if (Object.ReferenceEquals(this, obj))
+				return true;
+
+			USPostnet uSPostnet = (USPostnet)obj;
+
+			return EnableReportCheckDigit == uSPostnet.EnableReportCheckDigit;
+		}
+
+		public override int GetHashCode()
+		{
+			return base.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,65 @@
+using JobFileGenerator;
+using System;
+using IOC;
+using Newtonsoft.Json.Linq;
+using System.Xml.Serialization;
+using Symbology_Shared.GalteTec;
+using IOCClientInterfaces;
+
+namespace Symbology_Shared.GalteTec
+{
+    [Serializable]
+    public class GalteTecScannerSettings : ScannerSetting
+    {      
+        public override string Vendor => "GalteTec";
+
+        #region Parameters
+        public Barcode GalteTecBarcode { get; set; }
+        public DataFormatting GalteTecDataFormatting { get; set; }
+        public Basic GalteTecBasic { get; set; }
+        public DecoderSettings GalteTecDecoderSettings { get; set; }
+        public ScanOptions GalteTecScanOptions { get; set; }
+        public Notifications GalteTecNotifications { get; set; }
+        #endregion
+
+        #region intialization 
+        public GalteTecScannerSettings()
+        {
+            GalteTecBarcode = new Barcode();
+            GalteTecDataFormatting = new DataFormatting();
+            GalteTecDecoderSettings = new DecoderSettings();
+            GalteTecScanOptions = new ScanOptions();
+            GalteTecBasic = new Basic();
+            GalteTecNotifications = new Notifications();
+        }
+        #endregion
+        #region Overloading
+        public override bool Equals(Object obj)
+        {
+            if (obj == null || this.GetType() != obj.GetType())
+            {
+                return false;
+            }
+
+            if ((Object)this == obj)
+            {
+                return true;
+            }
+
+            GalteTecScannerSettings tmp = (GalteTecScannerSettings)obj;
+            return this.GalteTecBarcode.Equals(tmp.GalteTecBarcode) &&
+                   this.GalteTecDataFormatting.Equals(tmp.GalteTecDataFormatting) &&
+                   this.GalteTecDecoderSettings.Equals(tmp.GalteTecDecoderSettings) &&
+                   this.GalteTecBasic.Equals(tmp.GalteTecBasic) &&
+                   this.GalteTecScanOptions.Equals(tmp.GalteTecScanOptions);
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+        #endregion
+
+
+    }
+}

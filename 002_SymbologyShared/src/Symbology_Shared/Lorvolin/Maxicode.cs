@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using System.Xml.Serialization;
+
+namespace Symbology_Shared.Lorvolin
+{
+ 
+    /// <summary>
+    /// Only an on/off switch, sent under a single key.
+    /// </summary>
+    [System.Serializable]
+    public class Maxicode : BasicCode
+    {
+        public Maxicode() : base()
+        {
+            Enabled = false;
+        }
+        public override Dictionary<string, string> GetScannerSettingsMap()
+        {
+            Dictionary<string, string> x = new Dictionary<string, string>(){
+                { "pref_key_maxicode", Enabled.ToString() }
+            };
+            return x;
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Symbology_Shared.Seuic
+{
+    /// <summary>
+    /// The constructor passes the literals 0 and 7089, which match MinLengthVal and MaxLengthVal.
+    /// Change them together.
+    /// </summary>
+    [Serializable, ExtendXmlType(typeof(QrCode))]
+    public class QrCode : BasicCodeWithLength
+    {
+        public const int MinLengthVal = 0;
+        public const int MaxLengthVal = 7089;
+
+        public QrCode() : base(0, 7089) {}
+
+        public bool QrInverse { get; set; }
+
+        /// <summary>
+        /// Equality compares only QrInverse; the length limits do not take part.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || obj.GetType() != GetType()) return false;
+            if (ReferenceEquals(this, obj))
+                return true;
+            var newQrCode = (QrCode)obj;
+            return QrInverse == newQrCode.QrInverse;
+        }
+
+        public override int GetHashCode()
+        {
+            return base.GetHashCode();
+        }
+    }
+}

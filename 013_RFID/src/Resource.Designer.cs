@@ -1,0 +1,3 @@
+namespace RFID;
+public class Resource : _Microsoft.Android.Resource.Designer.Resource {
+}

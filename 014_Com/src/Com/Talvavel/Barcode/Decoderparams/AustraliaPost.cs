@@ -1,0 +1,7 @@
+using Android.Runtime;
+
+namespace Com.Talvavel.Barcode.Decoderparams
+{
+    public partial class AustraliaPost
+    {}
+}

@@ -1,0 +1,7 @@
+using Android.Runtime;
+
+namespace Com.Talvavel.Barcodebase {
+	public partial interface IBarcodeReaderServiceInterface
+	{
+	}
+}

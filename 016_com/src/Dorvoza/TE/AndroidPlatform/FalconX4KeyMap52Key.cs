@@ -1,0 +1,178 @@
+using System.Collections.Generic;
+
+namespace Dorvoza.TE.AndroidPlatform
+{
+    /// <summary>
+    /// Adds the 52-key keyboard's extra keys on top of the inherited key maps. Every key is written
+    /// into all four maps: common, common web, function and function web.
+    /// </summary>
+    public class FalconX4KeyMap52Key : SkorpioX4KeyMap28Key
+    {
+        private List<int> AddedKeyDictionary { get; }
+
+        /// <summary>
+        /// Returns true if any of the tracked keys is already in any of the four maps.
+        /// AddSpecialKeyCodes then returns early, so the Dictionary.Add calls do not throw on a
+        /// second run.
+        /// </summary>
+        private bool HasKeyBeenAdded()
+        {
+            foreach (int key in AddedKeyDictionary)
+            {
+                if (keyCodeMap_Common.ContainsKey(key))
+                    return true;
+            }
+            foreach(int key in AddedKeyDictionary)
+            {
+                if (keyCodeMap_Common_WEB.ContainsKey(key))
+                    return true;
+            }
+            foreach(int key in AddedKeyDictionary)
+            {
+                if (keyCodeMap_Func.ContainsKey(key))
+                    return true;
+            }
+            foreach(int key in AddedKeyDictionary)
+            {
+                if (keyCodeMap_Func_WEB.ContainsKey(key))
+                    return true;
+            }
+
+            return false;
+        }
+
+        public FalconX4KeyMap52Key()
+        {
+            // These keys are added with Add in every map. KEYEVENT_SYSRQ is left out because it
+            // goes into only the common and function maps.
+            AddedKeyDictionary = new List<int>
+            {
+                KEYEVENT_MAIN_END,
+                KEYEVENT_BREAK,
+                KEYEVENT_MAIN_PAGE_DOWN,
+                KEYEVENT_MAIN_PAGE_UP,
+                KEYEVENT_NUMPAD_ENTER,
+                KEYEVENT_CTRL_A
+            };
+        }
+
+        override protected void AddSpecialKeyCodes()
+        {
+            // Must run before any Add below. Add throws ArgumentException on a duplicate key,
+            // while the indexer assignments simply overwrite.
+            if (HasKeyBeenAdded()) { return; }
+
+            // 52 key keyboard mapping
+            // @T - type mapping
+            // @M - modifier mapping  * Not Available in Android 
+            // n/a - no mapping available  
+
+            // SHIFT + F3 - F10
+            keyCodeMap_Common[KEYEVENT_SHIFT_F3] = WinKeyDef.KB_SHIFT_F3_KEY;
+            keyCodeMap_Common[KEYEVENT_SHIFT_F4] = WinKeyDef.KB_SHIFT_F4_KEY;
+            keyCodeMap_Common[KEYEVENT_SHIFT_F5] = WinKeyDef.KB_SHIFT_F5_KEY;
+            keyCodeMap_Common[KEYEVENT_SHIFT_F6] = WinKeyDef.KB_SHIFT_F6_KEY;
+            keyCodeMap_Common[KEYEVENT_SHIFT_F7] = WinKeyDef.KB_SHIFT_F7_KEY;
+            keyCodeMap_Common[KEYEVENT_SHIFT_F8] = WinKeyDef.KB_SHIFT_F8_KEY;
+            keyCodeMap_Common[KEYEVENT_SHIFT_F9] = WinKeyDef.KB_SHIFT_F9_KEY;
+            keyCodeMap_Common[KEYEVENT_SHIFT_F10] = WinKeyDef.KB_SHIFT_F10_KEY;
+            // CTRL + F1 - F4
+            keyCodeMap_Common[KEYEVENT_CTRL_F1] = WinKeyDef.KB_CTRL_F1_KEY;
+            keyCodeMap_Common[KEYEVENT_CTRL_F2] = WinKeyDef.KB_CTRL_F2_KEY;
+            keyCodeMap_Common[KEYEVENT_CTRL_F3] = WinKeyDef.KB_CTRL_F3_KEY;
+            keyCodeMap_Common[KEYEVENT_CTRL_F4] = WinKeyDef.KB_CTRL_F4_KEY;
+            // END @T
+            keyCodeMap_Common.Add(KEYEVENT_MAIN_END, WinKeyDef.KB_END_KEY);
+            // CTRL + C -- Break       @T 
+            keyCodeMap_Common.Add(KEYEVENT_BREAK, WinKeyDef.KB_CTRL_C_KEY);
+            // CTRL + R -- Sys Rq      @T
+            keyCodeMap_Common.Add(KEYEVENT_SYSRQ, WinKeyDef.KB_CTRL_R_KEY);
+            // CTRL+PAGE DOWN          @T
+            keyCodeMap_Common.Add(KEYEVENT_MAIN_PAGE_DOWN, WinKeyDef.KB_CTRL_PAGE_DOWN_KEY);
+            // CTRL+PAGE UP            @T
+            keyCodeMap_Common.Add(KEYEVENT_MAIN_PAGE_UP, WinKeyDef.KB_CTRL_PAGE_UP_KEY);
+            // Keypad Enter sends the plain Enter code, with no modifier.
+            keyCodeMap_Common.Add(KEYEVENT_NUMPAD_ENTER, WinKeyDef.KB_ENTER_KEY);
+            // CTRL + A  -- Attn      @T
+            keyCodeMap_Common.Add(KEYEVENT_CTRL_A, WinKeyDef.KB_CTRL_A_KEY);
+
+            // SHIFT + F3 - F10
+            keyCodeMap_Common_WEB[KEYEVENT_SHIFT_F3] = WinKeyDef.KB_SHIFT_F3_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_SHIFT_F4] = WinKeyDef.KB_SHIFT_F4_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_SHIFT_F5] = WinKeyDef.KB_SHIFT_F5_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_SHIFT_F6] = WinKeyDef.KB_SHIFT_F6_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_SHIFT_F7] = WinKeyDef.KB_SHIFT_F7_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_SHIFT_F8] = WinKeyDef.KB_SHIFT_F8_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_SHIFT_F9] = WinKeyDef.KB_SHIFT_F9_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_SHIFT_F10] = WinKeyDef.KB_SHIFT_F10_KEY;
+            // CTRL + F1 - F4
+            keyCodeMap_Common_WEB[KEYEVENT_CTRL_F1] = WinKeyDef.KB_CTRL_F1_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_CTRL_F2] = WinKeyDef.KB_CTRL_F2_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_CTRL_F3] = WinKeyDef.KB_CTRL_F3_KEY;
+            keyCodeMap_Common_WEB[KEYEVENT_CTRL_F4] = WinKeyDef.KB_CTRL_F4_KEY;
+            // END @T
+            keyCodeMap_Common_WEB.Add(KEYEVENT_MAIN_END, WinKeyDef.KB_END_KEY);
+            // CTRL + C -- Break       @T 
+            keyCodeMap_Common_WEB.Add(KEYEVENT_BREAK, WinKeyDef.KB_CTRL_C_KEY);
+            // CTRL+PAGE DOWN          @T
+            keyCodeMap_Common_WEB.Add(KEYEVENT_MAIN_PAGE_DOWN, WinKeyDef.KB_CTRL_PAGE_DOWN_KEY);
+            // CTRL+PAGE UP            @T
+            keyCodeMap_Common_WEB.Add(KEYEVENT_MAIN_PAGE_UP, WinKeyDef.KB_CTRL_PAGE_UP_KEY);
+            keyCodeMap_Common_WEB.Add(KEYEVENT_NUMPAD_ENTER, WinKeyDef.KB_ENTER_KEY);
+            keyCodeMap_Common_WEB.Add(KEYEVENT_CTRL_A, WinKeyDef.KB_CTRL_A_KEY);
+
+            // SHIFT + F3 - F10
+            keyCodeMap_Func[KEYEVENT_SHIFT_F3] = WinKeyDef.KB_SHIFT_F3_KEY;
+            keyCodeMap_Func[KEYEVENT_SHIFT_F4] = WinKeyDef.KB_SHIFT_F4_KEY;
+            keyCodeMap_Func[KEYEVENT_SHIFT_F5] = WinKeyDef.KB_SHIFT_F5_KEY;
+            keyCodeMap_Func[KEYEVENT_SHIFT_F6] = WinKeyDef.KB_SHIFT_F6_KEY;
+            keyCodeMap_Func[KEYEVENT_SHIFT_F7] = WinKeyDef.KB_SHIFT_F7_KEY;
+            keyCodeMap_Func[KEYEVENT_SHIFT_F8] = WinKeyDef.KB_SHIFT_F8_KEY;
+            keyCodeMap_Func[KEYEVENT_SHIFT_F9] = WinKeyDef.KB_SHIFT_F9_KEY;
+            keyCodeMap_Func[KEYEVENT_SHIFT_F10] = WinKeyDef.KB_SHIFT_F10_KEY;
+            // CTRL + F1 - F4
+            keyCodeMap_Func[KEYEVENT_CTRL_F1] = WinKeyDef.KB_CTRL_F1_KEY;
+            keyCodeMap_Func[KEYEVENT_CTRL_F2] = WinKeyDef.KB_CTRL_F2_KEY;
+            keyCodeMap_Func[KEYEVENT_CTRL_F3] = WinKeyDef.KB_CTRL_F3_KEY;
+            keyCodeMap_Func[KEYEVENT_CTRL_F4] = WinKeyDef.KB_CTRL_F4_KEY;
+            // END @T
+            keyCodeMap_Func.Add(KEYEVENT_MAIN_END, WinKeyDef.KB_END_KEY);
+            // CTRL + C -- Break       @T 
+            keyCodeMap_Func.Add(KEYEVENT_BREAK, WinKeyDef.KB_CTRL_C_KEY);
+            // CTRL + R -- Sys Rq      @T
+            keyCodeMap_Func.Add(KEYEVENT_SYSRQ, WinKeyDef.KB_CTRL_R_KEY);
+            // CTRL+PAGE DOWN          @T
+            keyCodeMap_Func.Add(KEYEVENT_MAIN_PAGE_DOWN, WinKeyDef.KB_CTRL_PAGE_DOWN_KEY);
+            // CTRL+PAGE UP            @T
+            keyCodeMap_Func.Add(KEYEVENT_MAIN_PAGE_UP, WinKeyDef.KB_CTRL_PAGE_UP_KEY);
+            keyCodeMap_Func.Add(KEYEVENT_NUMPAD_ENTER, WinKeyDef.KB_ENTER_KEY);
+            // CTRL + A  -- Attn      @T
+            keyCodeMap_Func.Add(KEYEVENT_CTRL_A, WinKeyDef.KB_CTRL_A_KEY);
+
+            // SHIFT + F3 - F10
+            keyCodeMap_Func_WEB[KEYEVENT_SHIFT_F3] = WinKeyDef.KB_SHIFT_F3_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_SHIFT_F4] = WinKeyDef.KB_SHIFT_F4_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_SHIFT_F5] = WinKeyDef.KB_SHIFT_F5_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_SHIFT_F6] = WinKeyDef.KB_SHIFT_F6_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_SHIFT_F7] = WinKeyDef.KB_SHIFT_F7_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_SHIFT_F8] = WinKeyDef.KB_SHIFT_F8_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_SHIFT_F9] = WinKeyDef.KB_SHIFT_F9_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_SHIFT_F10] = WinKeyDef.KB_SHIFT_F10_KEY;
+            // CTRL + F1 - F4
+            keyCodeMap_Func_WEB[KEYEVENT_CTRL_F1] = WinKeyDef.KB_CTRL_F1_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_CTRL_F2] = WinKeyDef.KB_CTRL_F2_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_CTRL_F3] = WinKeyDef.KB_CTRL_F3_KEY;
+            keyCodeMap_Func_WEB[KEYEVENT_CTRL_F4] = WinKeyDef.KB_CTRL_F4_KEY;
+            // END @T
+            keyCodeMap_Func_WEB.Add(KEYEVENT_MAIN_END, WinKeyDef.KB_END_KEY);
+            // CTRL + C -- Break       @T 
+            keyCodeMap_Func_WEB.Add(KEYEVENT_BREAK, WinKeyDef.KB_CTRL_C_KEY);
+            // CTRL+PAGE DOWN          @T
+            keyCodeMap_Func_WEB.Add(KEYEVENT_MAIN_PAGE_DOWN, WinKeyDef.KB_CTRL_PAGE_DOWN_KEY);
+            // CTRL+PAGE UP            @T
+            keyCodeMap_Func_WEB.Add(KEYEVENT_MAIN_PAGE_UP, WinKeyDef.KB_CTRL_PAGE_UP_KEY);
+            keyCodeMap_Func_WEB.Add(KEYEVENT_NUMPAD_ENTER, WinKeyDef.KB_ENTER_KEY);
+            keyCodeMap_Func_WEB.Add(KEYEVENT_CTRL_A, WinKeyDef.KB_CTRL_A_KEY);
+        }
+    }
+}

@@ -1,0 +1,226 @@
+using ClientLibrary.Logging;
+using ClientLibrary.Scripting;
+using ClientLibrary.Scripting.Interfaces;
+using Jurassic;
+using Jurassic.Library;
+using System;
+using Dorvoza.Velocity.Session;
+using Dorvoza.Speakeasy.PhraseBuilder;
+using System.Collections.Generic;
+
+namespace Velocity.Scripting
+{
+    /// <summary>
+    ///     Provides voice interaction capabilities for a speech-enabled session.
+    /// </summary>
+    internal class VoiceFunctions : ObjectInstance, IScriptableObject
+    {
+        /// <summary>
+        /// Public identifier constant; it is not used inside this class.
+        /// </summary>
+        public const string ReadText = "com.dorvoza.velocity.ReadText";
+
+		/// <summary>
+		/// Global name under which scripts reach these functions, as Voice.speak and the rest.
+		/// </summary>
+		public string Name
+		{
+			get
+			{
+				return "Voice";
+			}
+		}
+
+        private readonly ISession _session;
+	    private Action<string> _apiCalled;
+
+        /// <summary>
+        /// When set, speak builds the phrase but stops before passing it to text-to-speech.
+        /// </summary>
+        public bool TestCase;
+
+        /// <summary>
+        ///     Constructor
+        /// </summary>
+		internal VoiceFunctions(ISession session, Action<string> apiCalled=null) : base(session.SessionContext.ScriptCore.GetScriptEngine<ScriptEngine>())
+		{
+            _session = session;
+	        _apiCalled = apiCalled;
+            // Must run after the fields are set; it registers the JSFunction methods on this
+            // object.
+            PopulateFunctions();
+        }
+
+        /// <summary>
+        ///     Retrieves the global dictionary for the session.
+        /// </summary>
+        [JSFunction(Name = "getGlobalDictionary")]
+        public object GetGlobalDictionary()
+        {
+			_apiCalled?.BeginInvoke("Voice.getGlobalDictionary", null, null);
+			// A new object is built on every call, so changes by a script are not kept.
+			var obj = this._session.SessionContext.ScriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
+            obj["cs"] = "cases";
+            obj["ea"] = "eaches";
+            return obj;
+        }
+
+		/// <summary>
+		///     Retrieves the default voice properties.
+		/// </summary>
+		[JSFunction(Name = "getDefaultProperties")]
+        public object GetDefaultProperties()
+        {
+			_apiCalled?.BeginInvoke("Voice.getDefaultProperties", null, null);
+			var obj = this._session.SessionContext.ScriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
+            // Fixed default; it is not read from the voice context.
+            obj["speechRate"] = 100;
+            return obj;
+        }
+
+        /// <summary>
+        ///     Speaks the phrase through text to speech.
+        /// </summary>
+        /// <param name="phrase">The phrase to be spoken.</param>
+        [JSFunction(Name = "speak")]
+        public void Speak(string phrase)
+		{
+			_apiCalled?.BeginInvoke("Voice.speak", null, null);
+
+			// Uses its own throwaway engine, only to look up screen text by id.
+			var localScriptView = new ModernScreenFunctions(new Jurassic.ScriptEngine(), _session, _apiCalled, null);
+			PhraseBuilder pb = new PhraseBuilder();
+			pb.Tokens = pb.Parse(phrase);
+			foreach (PhraseBuilder.PhraseToken token in pb.Tokens)
+			{
+				string id = token.GetId();
+				string val = localScriptView.GetTextById(id);
+				// Screen text by id wins over later substitutions; the first value for a token is
+				// kept and repeats are skipped.
+				if (val != null && !pb.Substitutions.ContainsKey(token.Value))
+				{
+					//try to use getTextById before substitutions
+					pb.Substitutions.Add(token.Value, val);
+				}
+			}
+			string PhraseToUse = pb.BuildPhrase(phrase);
+
+			// Returns after the phrase is built so tests can check substitution without speaking.
+			if (TestCase)
+				return;
+
+			// With no voice context the phrase is dropped silently.
+			_session.SessionContext.VoiceContext?.UseFeature("voice.feature.TextToSpeech", PhraseToUse);
+		}
+
+        /// <summary>
+        ///     Clears all active speech-to-text grammars.
+        /// </summary>
+        [JSFunction(Name = "clearGrammars")]
+        public void ClearGrammars()
+        {
+            this._apiCalled?.BeginInvoke("Voice.clearGrammars", null, null);
+            // Clearing is followed by starting recognition again, so it keeps running with no
+            // grammars.
+            this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.ClearGrammars");
+            this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText");
+        }
+
+        /// <summary>
+        ///     Loads one or more speech-to-text grammars for recognition.
+        /// </summary>
+        /// <param name="grammarList">The comma-delimited set of grammars to load.</param>
+        [JSFunction(Name = "loadGrammars")]
+        public void LoadGrammars(params string[] grammarList)
+        {
+			_apiCalled?.BeginInvoke("Voice.loadGrammars", null, null);
+			// Calling with no names clears all grammars and returns without starting recognition
+			// again.
+			if (grammarList.Length == 0)
+            {
+                this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.ClearGrammars");
+                return;
+            }
+            else
+            {
+                // The cast passes the names as separate feature arguments and not as one array
+                // argument.
+                this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.LoadGrammars", (object[])grammarList);
+            }
+
+            // Recognition is started again so the new grammar set takes effect.
+            this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText");
+        }
+
+        /// <summary>
+        ///     Unloads one or more speech-to-text grammars.
+        /// </summary>
+        /// <param name="grammarList">The comma-delimited set of grammars to unload.</param>
+        [JSFunction(Name = "unloadGrammars")]
+        public void UnloadGrammars(params string[] grammarList)
+        {
+			_apiCalled?.BeginInvoke("Voice.unloadGrammars", null, null);
+			// With no names every grammar is cleared, not none, and recognition is not started
+			// again.
+			if (grammarList.Length == 0)
+            {
+                _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.ClearGrammars");
+                return;
+            }
+            else
+            {
+                _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.UnloadGrammars", (object[])grammarList);
+            }
+
+            _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText");
+        }
+
+        /// <summary>
+        ///     Set properties
+        /// </summary>
+        /// <param name="settings">The speech-to-text settings to apply.</param>
+        [JSFunction(Name = "setProperties")]
+        public void SetProperties(ObjectInstance settings)
+        {
+			_apiCalled?.BeginInvoke("Voice.setProperties", null, null);
+            List<Tuple<string, string>> settings1 = new List<Tuple<string, string>>();
+            foreach (var p in settings.Properties)
+            {
+                // Each value becomes a string; a null settings object throws on enumeration.
+                settings1.Add(new Tuple<string, string>((string)p.Key, Convert.ToString(p.Value)));
+            }
+            _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.Settings", settings1);
+            // Recognition is started again to apply the new settings.
+            _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText");
+        }
+
+        /// <summary>
+        ///     Sets the volume level for text-to-speech audio.
+        /// </summary>
+        /// <param name="value">The value, between 0 and 100.</param>
+        [JSFunction(Name = "setVolume")]
+        public void SetVolume(int value)
+		{
+			_apiCalled?.BeginInvoke("Voice.setVolume", null, null);
+			// Passed on unchecked; the 0 to 100 range is not enforced here.
+			this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.TextToSpeech.SetVolume", value);
+        }
+
+        /// <summary>
+        ///     Creates the grammar.
+        /// </summary>
+        /// <param name="grammarName">Name of the grammar.</param>
+        /// <param name="tokens">The tokens.</param>
+        [JSFunction(Name = "createGrammar")]
+        public void CreateGrammar(string grammarName, params string[] tokens)
+		{
+			_apiCalled?.BeginInvoke("Voice.createGrammar", null, null);
+			// An empty name does nothing; only the first token is passed, and calling with no
+			// tokens throws.
+			if (string.IsNullOrEmpty(grammarName))
+                return; 
+            this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.CreateGrammar", grammarName, tokens[0]);
+            this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText");
+        }
+    }
+}
