@@ -11,6 +11,6 @@ public interface ICBORToFromConverter : ICBORConverter, IJavaObject, IDisposable
 {
 	// Reverse of ToCBORObject. Because T is erased, the result comes back untyped and callers must
 	// cast it themselves.
-	[Register("FromCBORObject", "(Lcom/upokecenter/cbor/CBORObject;)Ljava/lang/Object;", "GetFromCBORObject_Lcom_upokecenter_cbor_CBORObject_Handler:CborJava.ICBORToFromConverterInvoker, CborJava.Android")]
+	[Register("FromCBORObject", "(Lcom/upokecenter/cbor/CBORObject;)Ljava/lang/Object;", "GetFromCBORObject_Lcom_dalrerio_cbor_CBORObject_Handler:CborJava.ICBORToFromConverterInvoker, CborJava.Android")]
 	Java.Lang.Object FromCBORObject(CBORObject obj);
 }

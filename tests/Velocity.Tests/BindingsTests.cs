@@ -1,0 +1,44 @@
+using CborJava;
+using NumbersJava;
+using Xunit;
+
+namespace Velocity.Tests
+{
+    /// <summary>
+    /// The Java-binding parts through the stand-in Java runtime: each call crosses JNI to the Java side.
+    /// </summary>
+    public class BindingsTests
+    {
+        [Fact]
+        public void EDecimalsAndEFloatsComputeOnTheJavaSide()
+        {
+            EDecimal price = EDecimals.ScaleB(EDecimals.Int32ToEDecimal(12345, null), EDecimals.Int32ToEDecimal(-2, null), null);
+            Assert.Equal("123.45", price.ToString());
+            Assert.Equal("123.450", EDecimals.Rescale(price, EDecimals.Int32ToEDecimal(-3, null), null).ToString());
+            Assert.True(EDecimals.CompareTotal(price, EDecimals.Int32ToEDecimal(124, null), null) < 0);
+            Assert.Equal("+Normal", EDecimals.NumberClassString(EDecimals.NumberClass(price, null)));
+            Assert.Equal("1000", EDecimals.Xor(EDecimals.Int32ToEDecimal(1100, null), EDecimals.Int32ToEDecimal(100, null), null).ToString());
+
+            EFloat half = EFloats.ScaleB(EFloats.Int32ToEFloat(3, null), EFloats.Int32ToEFloat(-1, null), null);
+            Assert.Equal(PeterO.Numbers.EFloat.FromString("1.5").ToString(), half.ToString());
+            Assert.False(EFloats.IsZero(half));
+            Assert.True(EFloats.IsSigned(EFloats.CopyNegate(half)));
+        }
+
+        [Fact]
+        public void CborEncodeOptionsRoundTripThroughTheirString()
+        {
+            var options = new CBOREncodeOptions("allowduplicatekeys=true;ctap2canonical=true");
+            Assert.True(options.AllowDuplicateKeys);
+            Assert.True(options.Ctap2Canonical);
+            Assert.False(options.UseIndefLengthStrings);
+
+            var again = new CBOREncodeOptions(options.ToString());
+            Assert.Equal(options.ToString(), again.ToString());
+            Assert.True(again.AllowDuplicateKeys);
+            Assert.True(CBOREncodeOptions.DefaultCtap2Canonical.Ctap2Canonical);
+            Assert.Equal("Map", CBORType.ValueOf("Map").ToString());
+            Assert.Equal(9, CBORType.Values().Length);
+        }
+    }
+}
