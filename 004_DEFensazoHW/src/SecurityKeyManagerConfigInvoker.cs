@@ -14,7 +14,7 @@ namespace DE.Fensazo.HW;
 /// being generated, since the Java class already exists.
 /// </summary>
 [Register ("de/fensazo/hw/SecurityKeyManagerConfig", DoNotGenerateAcw = true)]
-internal class SecurityKeyManagerConfigInvoker (IntPtr handle, JniHandleOwnership transfer) : SecurityKeyManagerConfig (handle, transfer)
+internal unsafe class SecurityKeyManagerConfigInvoker (IntPtr handle, JniHandleOwnership transfer) : SecurityKeyManagerConfig (handle, transfer)
 {
     /// <summary>
     /// Members are resolved against this JNI class name; it must match the Register name above or

@@ -116,7 +116,7 @@ namespace DE.Fensazo.HW.Internal
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				// A null exception is passed to Java as a null reference, not rejected here.
-				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Object) exception).Handle);
+				__args [0] = new JniArgumentValue ((exception == null) ? IntPtr.Zero : ((global::Java.Lang.Throwable) exception).Handle);
 				_members.StaticMethods.InvokeVoidMethod ("captureException.(Ljava/lang/Exception;)V", __args);
 			} finally {
 				// Holds the managed wrapper alive so its handle stays valid for the whole Java

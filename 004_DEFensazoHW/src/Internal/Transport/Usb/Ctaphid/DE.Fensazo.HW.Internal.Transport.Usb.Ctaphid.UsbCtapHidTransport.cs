@@ -4,7 +4,7 @@ using Java.Interop;
 namespace DE.Fensazo.HW.Internal.Transport.Usb.Ctaphid {
     /// <java-name>de/fensazo/hw/internal/transport/usb/ctaphid/UsbCtapHidTransport</java-name>
     [global::Android.Runtime.Register ("de/fensazo/hw/internal/transport/usb/ctaphid/UsbCtapHidTransport", DoNotGenerateAcw=true)]
-    public class UsbCtapHidTransport : global::Java.Lang.Object, global::DE.Fensazo.HW.Internal.Transport.ITransport {
+    public unsafe class UsbCtapHidTransport : global::Java.Lang.Object, global::DE.Fensazo.HW.Internal.Transport.ITransport {
 		/// <summary>
 		/// One member table per Java class; every call below resolves its Java method by the
 		/// "name.signature" id through this table, so an id that doesn't match the Java method

@@ -13,7 +13,7 @@ namespace DE.Fensazo.HW.UI.Internal
     [Register(
         "de/fensazo/hw/ui/internal/PinInput",
         DoNotGenerateAcw = true)]
-    internal class PinInputInvoker : PinInput
+    internal unsafe class PinInputInvoker : PinInput
     {
         /// <summary>
         /// Both the JNI class path and this type must stay in step with the Register attribute

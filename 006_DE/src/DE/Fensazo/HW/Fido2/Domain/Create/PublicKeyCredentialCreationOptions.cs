@@ -346,7 +346,7 @@ namespace DE.Fensazo.HW.Fido2.Domain.Create
 	/// method with virtual dispatch.
 	/// </summary>
 	[global::Android.Runtime.Register("de/fensazo/hw/fido2/domain/create/PublicKeyCredentialCreationOptions", DoNotGenerateAcw = true)]
-	internal class PublicKeyCredentialCreationOptionsInvoker : PublicKeyCredentialCreationOptions
+	internal unsafe class PublicKeyCredentialCreationOptionsInvoker : PublicKeyCredentialCreationOptions
 	{
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
