@@ -60,7 +60,6 @@ namespace Device.Common
             static Delegate cb_setApplicationHidden_Ljava_lang_String_Z;
             static Delegate cb_setCountryCode_Ljava_lang_String_Z;
             static Delegate cb_setCustomerMfgData_arrayB;
-            static Delegate cb_setCustomerMfgStringData_Ljava_lang_String_;
             static Delegate cb_setDataEnabled_Z;
             static Delegate cb_setEnabledOtherSounds_II;
             static Delegate cb_setExpansion3p3vPower_Z;

@@ -54,7 +54,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setDataEnabled_Z;
 #pragma warning disable 0169
 			static Delegate GetSetDataEnabled_ZHandler ()
 			{
@@ -74,7 +73,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setEnabledOtherSounds_II;
 #pragma warning disable 0169
 			static Delegate GetSetEnabledOtherSounds_IIHandler ()
 			{
@@ -94,7 +92,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setExpansion3p3vPower_Z;
 #pragma warning disable 0169
 			static Delegate GetSetExpansion3p3vPower_ZHandler ()
 			{
@@ -114,7 +111,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setExpansion5vPower_Z;
 #pragma warning disable 0169
 			static Delegate GetSetExpansion5vPower_ZHandler ()
 			{
@@ -130,7 +126,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setExpansionGpio_Z;
 #pragma warning disable 0169
 			static Delegate GetSetExpansionGpio_ZHandler ()
 			{
@@ -146,7 +141,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setGpsAlwaysOff_Z;
 #pragma warning disable 0169
 			static Delegate GetSetGpsAlwaysOff_ZHandler ()
 			{
@@ -166,7 +160,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setGpsAlwaysOn_Z;
 #pragma warning disable 0169
 			static Delegate GetSetGpsAlwaysOn_ZHandler ()
 			{
@@ -182,7 +175,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setGpsPower_Z;
 #pragma warning disable 0169
 			static Delegate GetSetGpsPower_ZHandler ()
 			{
@@ -198,7 +190,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setMockLocationApp_Ljava_lang_String_;
 #pragma warning disable 0169
 			static Delegate GetSetMockLocationApp_Ljava_lang_String_Handler ()
 			{
@@ -220,7 +211,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setNfcEnabled_Z;
 #pragma warning disable 0169
 			static Delegate GetSetNfcEnabled_ZHandler ()
 			{
@@ -241,7 +231,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setNonMarketAppsAllowed_Z;
 #pragma warning disable 0169
 			static Delegate GetSetNonMarketAppsAllowed_ZHandler ()
 			{
@@ -262,7 +251,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setReconnectionInterval_I;
 #pragma warning disable 0169
 			static Delegate GetSetReconnectionInterval_IHandler ()
 			{
@@ -283,7 +271,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setRotationLock_Z;
 #pragma warning disable 0169
 			static Delegate GetSetRotationLock_ZHandler ()
 			{
@@ -299,7 +286,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setScreenBrightness_ZI;
 #pragma warning disable 0169
 			static Delegate GetSetScreenBrightness_ZIHandler ()
 			{
@@ -320,7 +306,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setScreenOffTimeout_I;
 #pragma warning disable 0169
 			static Delegate GetSetScreenOffTimeout_IHandler ()
 			{
@@ -341,7 +326,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setStreamVolume_III;
 #pragma warning disable 0169
 			static Delegate GetSetStreamVolume_IIIHandler ()
 			{
@@ -361,7 +345,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setStyluspenMode_Z;
 #pragma warning disable 0169
 			static Delegate GetSetStyluspenMode_ZHandler ()
 			{
@@ -377,7 +360,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setUninstallBlocked_Ljava_lang_String_Z;
 #pragma warning disable 0169
 			static Delegate GetSetUninstallBlocked_Ljava_lang_String_ZHandler ()
 			{
@@ -398,7 +380,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setUserRestriction_Ljava_lang_String_Z;
 #pragma warning disable 0169
 			static Delegate GetSetUserRestriction_Ljava_lang_String_ZHandler ()
 			{
@@ -419,7 +400,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setWifiApEnabled_Landroid_net_wifi_WifiConfiguration_Z;
 #pragma warning disable 0169
 			static Delegate GetSetWifiApEnabled_Landroid_net_wifi_WifiConfiguration_ZHandler ()
 			{
@@ -444,7 +424,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setWifiEnabled_Z;
 #pragma warning disable 0169
 			static Delegate GetSetWifiEnabled_ZHandler ()
 			{
@@ -465,7 +444,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_writeBytesToSystemFile_Ljava_lang_String_arrayB;
 #pragma warning disable 0169
 			static Delegate GetWriteBytesToSystemFile_Ljava_lang_String_arrayBHandler ()
 			{
@@ -496,7 +474,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getAdbEnabled;
 #pragma warning disable 0169
 			static Delegate GetGetAdbEnabledHandler ()
 			{
@@ -517,7 +494,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setAdbEnabled_Z;
 #pragma warning disable 0169
 			static Delegate GetSetAdbEnabled_ZHandler ()
 			{
@@ -537,7 +513,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_isAirplaneModeOn;
 #pragma warning disable 0169
 			static Delegate GetIsAirplaneModeOnHandler ()
 			{
@@ -558,7 +533,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setAirplaneModeOn_Z;
 #pragma warning disable 0169
 			static Delegate GetSetAirplaneModeOn_ZHandler ()
 			{
@@ -578,7 +552,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getAndroidImageVersion;
 #pragma warning disable 0169
 			static Delegate GetGetAndroidImageVersionHandler ()
 			{
@@ -597,7 +570,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getAndroidVersion;
 #pragma warning disable 0169
 			static Delegate GetGetAndroidVersionHandler ()
 			{
@@ -613,7 +585,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_isAutoJoin;
 #pragma warning disable 0169
 			static Delegate GetIsAutoJoinHandler ()
 			{
@@ -634,7 +605,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setAutoJoin_Z;
 #pragma warning disable 0169
 			static Delegate GetSetAutoJoin_ZHandler ()
 			{
@@ -650,7 +620,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getBackgroundScanTrigger;
 #pragma warning disable 0169
 			static Delegate GetGetBackgroundScanTriggerHandler ()
 			{
@@ -671,7 +640,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setBackgroundScanTrigger_I;
 #pragma warning disable 0169
 			static Delegate GetSetBackgroundScanTrigger_IHandler ()
 			{
@@ -691,7 +659,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getBackupBatteryStatus;
 #pragma warning disable 0169
 			static Delegate GetGetBackupBatteryStatusHandler ()
 			{
@@ -711,7 +678,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getBatterySerialNumber;
 #pragma warning disable 0169
 			static Delegate GetGetBatterySerialNumberHandler ()
 			{
@@ -727,7 +693,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getBluetoothDriverVersion;
 #pragma warning disable 0169
 			static Delegate GetGetBluetoothDriverVersionHandler ()
 			{
@@ -743,7 +708,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getBluetoothMacAddress;
 #pragma warning disable 0169
 			static Delegate GetGetBluetoothMacAddressHandler ()
 			{
@@ -759,7 +723,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getBluetoothStatus;
 #pragma warning disable 0169
 			static Delegate GetGetBluetoothStatusHandler ()
 			{
@@ -780,7 +743,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getBluetoothType;
 #pragma warning disable 0169
 			static Delegate GetGetBluetoothTypeHandler ()
 			{
@@ -797,7 +759,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getBootloaderImageVersion;
 #pragma warning disable 0169
 			static Delegate GetGetBootloaderImageVersionHandler ()
 			{
@@ -813,7 +774,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getBuildNumber;
 #pragma warning disable 0169
 			static Delegate GetGetBuildNumberHandler ()
 			{
@@ -829,7 +789,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getCCXSupporting;
 #pragma warning disable 0169
 			static Delegate GetGetCCXSupportingHandler ()
 			{
@@ -849,7 +808,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_setCCXSupporting_Z;
 #pragma warning disable 0169
 			static Delegate GetSetCCXSupporting_ZHandler ()
 			{
@@ -865,7 +823,6 @@ namespace Device.Common {
 			}
 #pragma warning restore 0169
 
-			static Delegate? cb_getCameraSecondType;
 #pragma warning disable 0169
 			static Delegate GetGetCameraSecondTypeHandler ()
 			{

@@ -61,15 +61,6 @@ public partial interface IBarcodeReaderServiceInterface
         }
 
         /// <summary>
-        /// The Java method name, the JNI descriptor and the handler name must match exactly. The
-        /// handler is looked up by this string, so renaming the getter without updating it compiles
-        /// but breaks the binding. The descriptor "(L...UpcA;)I" means one UpcA argument and an int
-        /// result, which is why the handler uses _JniMarshal_PPL_I.
-        /// </summary>
-        [Register("readUpcA", "(Lcom/talvavel/barcode/decoderparams/UpcA;)I", "GetReadUpcA_Lcom_talvavel_barcode_decoderparams_UpcA_Handler")]
-        public abstract int ReadUpcA(UpcA p0);
-
-        /// <summary>
         /// The profile forms keep the barcode data first and the ReaderProfile second, matching the
         /// descriptor below.
         /// </summary>
@@ -98,9 +89,6 @@ public partial interface IBarcodeReaderServiceInterface
             return __this.ReadUpcA_Profile(p0, p1);
         }
 
-        [Register("readUpcA_Profile", "(Lcom/talvavel/barcode/decoderparams/UpcA;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUpcA_Profile_Lcom_talvavel_barcode_decoderparams_UpcA_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
-        public abstract int ReadUpcA_Profile(UpcA p0, ReaderProfile p1);
-
         #endregion
 
         #region Postal Methods
@@ -126,9 +114,6 @@ public partial interface IBarcodeReaderServiceInterface
             return __this.ReadUSPostal(p0);
         }
 
-        [Register("readUSPostal", "(Lcom/talvavel/barcode/decoderparams/USPostal;)I", "GetReadUSPostal_Lcom_talvavel_barcode_decoderparams_USPostal_Handler")]
-        public abstract int ReadUSPostal(USPostal p0);
-
         /// <summary>
         /// The barcode data comes first and the profile second; the V2 form further down reverses
         /// this order.
@@ -150,9 +135,6 @@ public partial interface IBarcodeReaderServiceInterface
             var p1 = global::Java.Lang.Object.GetObject<ReaderProfile>(native_p1, JniHandleOwnership.DoNotTransfer);
             return __this.ReadUSPostal_Profile(p0, p1);
         }
-
-        [Register("readUSPostal_Profile", "(Lcom/talvavel/barcode/decoderparams/USPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
-        public abstract int ReadUSPostal_Profile(USPostal p0, ReaderProfile p1);
 
         /// <summary>
         /// The V2 form takes the reader profile first and the postal data second, the reverse of
@@ -179,15 +161,6 @@ public partial interface IBarcodeReaderServiceInterface
             return __this.ReadUSPostal_Profile_V2(p0, p1);
         }
 
-        /// <summary>
-        /// Registered under its own Java name, so both argument orders exist as separate methods. A
-        /// concrete Stub must implement both.
-        /// </summary>
-        [Register("readUSPostal_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/USPostal;)I", "GetReadUSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_USPostal_Handler")]
-        public abstract int ReadUSPostal_Profile_V2(ReaderProfile p0, USPostal p1);
-
-        static Delegate cb_ReadUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_;
-
         static Delegate GetReadUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_Handler()
         {
             if (cb_ReadUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_ == null)
@@ -203,11 +176,6 @@ public partial interface IBarcodeReaderServiceInterface
             return __this.ReadUSPSPostal(p0);
         }
 
-        [Register("readUSPSPostal", "(Lcom/talvavel/barcode/decoderparams/USPSPostal;)I", "GetReadUSPSPostal_Lcom_talvavel_barcode_decoderparams_USPSPostal_Handler")]
-        public abstract int ReadUSPSPostal(USPSPostal p0);
-
-        static Delegate cb_ReadUSPSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-
         static Delegate GetReadUSPSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler()
         {
             if (cb_ReadUSPSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -222,9 +190,6 @@ public partial interface IBarcodeReaderServiceInterface
             var p1 = global::Java.Lang.Object.GetObject<ReaderProfile>(native_p1, JniHandleOwnership.DoNotTransfer);
             return __this.ReadUSPSPostal_Profile(p0, p1);
         }
-
-        [Register("readUSPSPostal_Profile", "(Lcom/talvavel/barcode/decoderparams/USPSPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUSPSPostal_Profile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
-        public abstract int ReadUSPSPostal_Profile(USPSPostal p0, ReaderProfile p1);
 
         /// <summary>
         /// Same reversed order as ReadUSPostal_Profile_V2: the profile comes first, then the USPS
@@ -248,11 +213,6 @@ public partial interface IBarcodeReaderServiceInterface
             return __this.ReadUSPSPostal_Profile_V2(p0, p1);
         }
 
-        [Register("readUSPSPostal_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/USPSPostal;)I", "GetReadUSPSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_USPSPostal_Handler")]
-        public abstract int ReadUSPSPostal_Profile_V2(ReaderProfile p0, USPSPostal p1);
-
-        static Delegate cb_ReadUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_;
-
         static Delegate GetReadUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Handler()
         {
             if (cb_ReadUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_ == null)
@@ -268,11 +228,6 @@ public partial interface IBarcodeReaderServiceInterface
             return __this.ReadUPUFICSPostal(p0);
         }
 
-        [Register("readUPUFICSPostal", "(Lcom/talvavel/barcode/decoderparams/UPUFICSPostal;)I", "GetReadUPUFICSPostal_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Handler")]
-        public abstract int ReadUPUFICSPostal(UPUFICSPostal p0);
-
-        static Delegate cb_ReadUPUFICSPostal_Profile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-
         static Delegate GetReadUPUFICSPostal_Profile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler()
         {
             if (cb_ReadUPUFICSPostal_Profile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -287,9 +242,6 @@ public partial interface IBarcodeReaderServiceInterface
             var p1 = global::Java.Lang.Object.GetObject<ReaderProfile>(native_p1, JniHandleOwnership.DoNotTransfer);
             return __this.ReadUPUFICSPostal_Profile(p0, p1);
         }
-
-        [Register("readUPUFICSPostal_Profile", "(Lcom/talvavel/barcode/decoderparams/UPUFICSPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUPUFICSPostal_Profile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
-        public abstract int ReadUPUFICSPostal_Profile(UPUFICSPostal p0, ReaderProfile p1);
 
         /// <summary>
         /// Same reversed order as the other V2 forms: the profile comes first, then the UPU FICS
@@ -313,9 +265,6 @@ public partial interface IBarcodeReaderServiceInterface
             return __this.ReadUPUFICSPostal_Profile_V2(p0, p1);
         }
 
-        [Register("readUPUFICSPostal_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/UPUFICSPostal;)I", "GetReadUPUFICSPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UPUFICSPostal_Handler")]
-        public abstract int ReadUPUFICSPostal_Profile_V2(ReaderProfile p0, UPUFICSPostal p1);
-
         /// <summary>
         /// The UK postal type is bound here only in its two profile forms, each taking one UKPostal
         /// and one ReaderProfile.
@@ -338,9 +287,6 @@ public partial interface IBarcodeReaderServiceInterface
             return __this.ReadUKPostal_Profile(p0, p1);
         }
 
-        [Register("readUKPostal_Profile", "(Lcom/talvavel/barcode/decoderparams/UKPostal;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUKPostal_Profile_Lcom_talvavel_barcode_decoderparams_UKPostal_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
-        public abstract int ReadUKPostal_Profile(UKPostal p0, ReaderProfile p1);
-
         /// <summary>
         /// Same reversed order as the other V2 forms: the profile comes first, then the UK postal
         /// data.
@@ -362,9 +308,6 @@ public partial interface IBarcodeReaderServiceInterface
             var p1 = global::Java.Lang.Object.GetObject<UKPostal>(native_p1, JniHandleOwnership.DoNotTransfer);
             return __this.ReadUKPostal_Profile_V2(p0, p1);
         }
-
-        [Register("readUKPostal_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/UKPostal;)I", "GetReadUKPostal_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UKPostal_Handler")]
-        public abstract int ReadUKPostal_Profile_V2(ReaderProfile p0, UKPostal p1);
 
         #endregion
 
@@ -391,15 +334,6 @@ public partial interface IBarcodeReaderServiceInterface
             return __this.ReadUccCoupon(p0);
         }
 
-        /// <summary>
-        /// Like every Read method here, this is abstract, so each concrete Stub must provide all of
-        /// them, including both argument orders.
-        /// </summary>
-        [Register("readUccCoupon", "(Lcom/talvavel/barcode/decoderparams/UccCoupon;)I", "GetReadUccCoupon_Lcom_talvavel_barcode_decoderparams_UccCoupon_Handler")]
-        public abstract int ReadUccCoupon(UccCoupon p0);
-
-        static Delegate cb_ReadUccCoupon_Profile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
-
         static Delegate GetReadUccCoupon_Profile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler()
         {
             if (cb_ReadUccCoupon_Profile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Lcom_talvavel_barcode_decoderparams_ReaderProfile_ == null)
@@ -415,9 +349,6 @@ public partial interface IBarcodeReaderServiceInterface
             var p1 = global::Java.Lang.Object.GetObject<ReaderProfile>(native_p1, JniHandleOwnership.DoNotTransfer);
             return __this.ReadUccCoupon_Profile(p0, p1);
         }
-
-        [Register("readUccCoupon_Profile", "(Lcom/talvavel/barcode/decoderparams/UccCoupon;Lcom/talvavel/barcode/decoderparams/ReaderProfile;)I", "GetReadUccCoupon_Profile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler")]
-        public abstract int ReadUccCoupon_Profile(UccCoupon p0, ReaderProfile p1);
 
         /// <summary>
         /// Same reversed order as the other V2 forms: the profile comes first, then the coupon.
@@ -439,13 +370,6 @@ public partial interface IBarcodeReaderServiceInterface
             var p1 = global::Java.Lang.Object.GetObject<UccCoupon>(native_p1, JniHandleOwnership.DoNotTransfer);
             return __this.ReadUccCoupon_Profile_V2(p0, p1);
         }
-
-        /// <summary>
-        /// The descriptor lists ReaderProfile before UccCoupon. The parameters below must stay in
-        /// that order for the handler's GetObject calls to line up.
-        /// </summary>
-        [Register("readUccCoupon_Profile_V2", "(Lcom/talvavel/barcode/decoderparams/ReaderProfile;Lcom/talvavel/barcode/decoderparams/UccCoupon;)I", "GetReadUccCoupon_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_UccCoupon_Handler")]
-        public abstract int ReadUccCoupon_Profile_V2(ReaderProfile p0, UccCoupon p1);
 
         #endregion
     }

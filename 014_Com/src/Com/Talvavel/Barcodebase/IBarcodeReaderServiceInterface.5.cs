@@ -51,7 +51,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate cb_ReadComposite_Lcom_talvavel_barcode_decoderparams_Composite_;
 			/// <summary>
 			/// Lazily created and cached like every other handler getter; the same unlocked race
 			/// applies and is harmless for the same reason.
@@ -76,7 +75,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate cb_ReadComposite_Profile_Lcom_talvavel_barcode_decoderparams_Composite_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 			/// <summary>
 			/// The delegate type has to be _JniMarshal_PPLL_I because this overload takes two
 			/// object arguments.
@@ -151,7 +149,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate cb_ReadDataMatrix_Profile_Lcom_talvavel_barcode_decoderparams_DataMatrix_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 			/// <summary>
 			/// Two-argument overload, bound with _JniMarshal_PPLL_I.
 			/// </summary>
@@ -173,7 +170,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate cb_ReadDataMatrix_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_DataMatrix_;
 			/// <summary>
 			/// This is a separate cache from the DataMatrix Profile handler because its JNI
 			/// signature differs in argument order.
@@ -195,11 +191,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			/// <summary>
-			/// Decoders lives in the decoder package, not decoderparams. The field name and the
-			/// GetObject type both have to name com/talvavel/barcode/decoder/Decoders.
-			/// </summary>
-			static Delegate cb_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_;
 			static Delegate GetReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_Handler ()
 			{
 				if (cb_ReadDecodersSettings_Lcom_talvavel_barcode_decoder_Decoders_ == null)
@@ -262,11 +253,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			/// <summary>
-			/// The DotCode handlers here cover the plain form and the V2 form, which takes the
-			/// profile first.
-			/// </summary>
-			static Delegate cb_ReadDotCode_Lcom_talvavel_barcode_decoderparams_DotCode_;
 			static Delegate GetReadDotCode_Lcom_talvavel_barcode_decoderparams_DotCode_Handler ()
 			{
 				if (cb_ReadDotCode_Lcom_talvavel_barcode_decoderparams_DotCode_ == null)

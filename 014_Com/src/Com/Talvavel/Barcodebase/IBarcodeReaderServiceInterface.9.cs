@@ -70,7 +70,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadPDF417_Profile_Lcom_talvavel_barcode_decoderparams_PDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 			static Delegate? GetReadPDF417_Profile_Lcom_talvavel_barcode_decoderparams_PDF417_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 			{
@@ -97,7 +96,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_PDF417_;
 #pragma warning disable 0169
 			static Delegate? GetReadPDF417_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_PDF417_Handler ()
 			{
@@ -121,7 +119,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadPlessey_Lcom_talvavel_barcode_decoderparams_Plessey_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Handler for the global Plessey read. It is cached the same way as the PDF417
@@ -146,7 +143,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadPlessey_Profile_Lcom_talvavel_barcode_decoderparams_Plessey_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 			static Delegate? GetReadPlessey_Profile_Lcom_talvavel_barcode_decoderparams_Plessey_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 			{
@@ -167,7 +163,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadPlessey_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Plessey_;
 #pragma warning disable 0169
 			static Delegate? GetReadPlessey_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Plessey_Handler ()
 			{
@@ -189,7 +184,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadQRCode_Lcom_talvavel_barcode_decoderparams_QRCode_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Handler for the global QR Code read. It uses the one-reference delegate shape.
@@ -216,7 +210,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadQRCode_Profile_Lcom_talvavel_barcode_decoderparams_QRCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 			static Delegate? GetReadQRCode_Profile_Lcom_talvavel_barcode_decoderparams_QRCode_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 			{
@@ -237,7 +230,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadQRCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_QRCode_;
 #pragma warning disable 0169
 			static Delegate? GetReadQRCode_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_QRCode_Handler ()
 			{
@@ -258,7 +250,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadTelepen_Lcom_talvavel_barcode_decoderparams_Telepen_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Handler for the global Telepen read. It uses the one-reference delegate shape.
@@ -282,7 +273,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadTelepen_Profile_Lcom_talvavel_barcode_decoderparams_Telepen_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 			static Delegate? GetReadTelepen_Profile_Lcom_talvavel_barcode_decoderparams_Telepen_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 			{
@@ -303,7 +293,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadTelepen_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Telepen_;
 #pragma warning disable 0169
 			static Delegate? GetReadTelepen_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_Telepen_Handler ()
 			{
@@ -324,7 +313,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadTriopticCode39_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Handler for the global Trioptic Code 39 read. It uses the one-reference delegate
@@ -349,7 +337,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadTriopticCode39_Profile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_;
 #pragma warning disable 0169
 			static Delegate? GetReadTriopticCode39_Profile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Handler ()
 			{
@@ -370,7 +357,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadTriopticCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_;
 #pragma warning disable 0169
 			static Delegate? GetReadTriopticCode39_Profile_V2_Lcom_talvavel_barcode_decoderparams_ReaderProfile_Lcom_talvavel_barcode_decoderparams_TriopticCode39_Handler ()
 			{
@@ -391,7 +377,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			static Delegate? cb_ReadUKPostal_Lcom_talvavel_barcode_decoderparams_UKPostal_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Handler for the global UK Postal read. It uses the one-reference delegate shape,

@@ -56,11 +56,6 @@ namespace Com.Talvavel.Barcodebase {
 				return __ret;
 			}
 
-			/// <summary>
-			/// This is the cached delegate for the global DotCode write. It is kept static for the
-			/// same reachability reason as the handlers above.
-			/// </summary>
-			static Delegate? cb_WriteDotCode_Lcom_talvavel_barcode_decoderparams_DotCode_;
 			static Delegate GetWriteDotCode_Lcom_talvavel_barcode_decoderparams_DotCode_Handler ()
 			{
 				// PPL_I matches the one-argument shape: JNIEnv, this, one object reference and an

@@ -15,7 +15,7 @@ namespace Com.Lorvolin.Toughpad.Android.Api.Magstripe
         object sender;
         public System.EventHandler<MagStripeEventArgs> Handler;
 
-        public IMagStripeListenerImplementor(object sender)
+        public unsafe IMagStripeListenerImplementor(object sender)
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A nonzero handle means the runtime is already building this object for an existing
