@@ -1,5 +1,7 @@
+using Android.Runtime;
 using CborJava;
 using DE.Fensazo.HW;
+using Device.Common;
 using NumbersJava;
 using Xunit;
 
@@ -10,6 +12,33 @@ namespace Velocity.Tests
     /// </summary>
     public class BindingsTests
     {
+        /// <summary>
+        /// A key-hijack service implemented in managed code, as an app's AIDL service is.
+        /// </summary>
+        class KeyMapService : HiJackServiceStub
+        {
+            public string LoadedFile;
+
+            public override int ChangeKCMapFile(string p0, byte[] p1)
+            {
+                LoadedFile = p0;
+                p1[0] = 42;
+                return p1.Length;
+            }
+
+            public override void ChangeTrayIcon(int p0, int p1, bool p2, bool p3) { }
+            public override HiJackData[] GetAllHiJackData() => null;
+            public override HijackingKeys[] GetHijackingKeys() => null;
+            public override int HijackingKey(Android.Views.KeyEvent p0, bool p1) => 0;
+            public override bool RemoveKCMapFile() => false;
+            public override int SetAllHiJackData(HiJackData[] p0) => 0;
+            public override void UseUnifiedKeycode(bool p0) { }
+            public override string CurrentKCMapFile => LoadedFile;
+            public override bool IsUsingUnifiedKeycode => false;
+            public override bool RestrictInputMode { get; set; }
+            public override int TestMode => 0;
+        }
+
         [Fact]
         public void EDecimalsAndEFloatsComputeOnTheJavaSide()
         {
@@ -55,6 +84,23 @@ namespace Velocity.Tests
             Assert.Same(manager, SecurityKeyManager.Instance);
             Assert.True(config.IsDisableWhileInactive);
             Assert.Single(config.ExcludedActivityClasses);
+        }
+
+        [Fact]
+        public void JavaCallOnAManagedServiceStubReachesItsOverrideThroughTheConnector()
+        {
+            var service = new KeyMapService();
+            System.IntPtr stubClass = JNIEnv.FindClass("device/common/IHiJackService$Stub");
+            System.IntPtr bytes = JNIEnv.NewArray(new byte[] { 1, 2, 3 });
+
+            int result = JNIEnv.CallIntMethod(service.Handle, JNIEnv.GetMethodID(stubClass, "changeKCMapFile", "(Ljava/lang/String;[B)I"),
+                new JValue(JNIEnv.NewString("qwerty.kcm")), new JValue(bytes));
+            Assert.Equal(3, result);
+            Assert.Equal("qwerty.kcm", service.LoadedFile);
+            Assert.Equal(new byte[] { 42, 2, 3 }, (byte[])JNIEnv.GetArray(bytes, JniHandleOwnership.DoNotTransfer, typeof(byte)));
+
+            System.IntPtr current = JNIEnv.CallObjectMethod(service.Handle, JNIEnv.GetMethodID(stubClass, "getCurrentKCMapFile", "()Ljava/lang/String;"));
+            Assert.Equal("qwerty.kcm", JNIEnv.GetString(current, JniHandleOwnership.TransferLocalRef));
         }
     }
 }
