@@ -538,6 +538,7 @@ namespace Java.Interop
                 candidates.AddRange(AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(typeName)).Where(t => t != null));
             }
             candidates.Add(declaring);
+            candidates.AddRange(Chain(peerType));
             candidates.AddRange(peerType.GetInterfaces().Select(i => i.Assembly.GetType(i.FullName + "Invoker")).Where(t => t != null));
             foreach (Type candidate in candidates)
             {
