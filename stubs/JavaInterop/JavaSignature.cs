@@ -8,7 +8,7 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
-    internal sealed class JavaSignature
+    internal sealed partial class JavaSignature
     {
         static readonly Dictionary<string, JavaSignature> parsed = new Dictionary<string, JavaSignature>();
 

@@ -16,7 +16,7 @@ namespace Java.Interop
     /// <summary>
     /// A Java class as the VM knows it: its JNI name.
     /// </summary>
-    internal sealed class JavaClass
+    internal sealed partial class JavaClass
     {
         public readonly string Name;
 
@@ -31,7 +31,7 @@ namespace Java.Interop
     /// <summary>
     /// A method ID handed out by GetMethodID / GetStaticMethodID.
     /// </summary>
-    internal sealed class JavaMethodId
+    internal sealed partial class JavaMethodId
     {
         public readonly string ClassName;
         public readonly string Name;
@@ -49,7 +49,7 @@ namespace Java.Interop
     /// An object of a Java class that has no stub: every call on it answers with the default of the return
     /// type. Until FinishCreateInstance, it also stands for a managed subclass whose peer is being made.
     /// </summary>
-    internal sealed class JavaInstance
+    internal sealed partial class JavaInstance
     {
         public readonly string ClassName;
         public bool Pending;

@@ -8,7 +8,7 @@ using Java.Interop;
 
 namespace SecurityKey
 {
-    sealed class SecurityKeyManager
+    sealed partial class SecurityKeyManager
     {
         static readonly SecurityKeyManager instance = new SecurityKeyManager();
 
@@ -34,7 +34,7 @@ namespace SecurityKey
         }
     }
 
-    sealed class SecurityKeyManagerConfig
+    sealed partial class SecurityKeyManagerConfig
     {
         public bool EnableDebugLogging { get; private set; }
 
@@ -42,7 +42,7 @@ namespace SecurityKey
 
         public List<object> ExcludedActivityClasses { get; } = new List<object>();
 
-        public sealed class Builder
+        public sealed partial class Builder
         {
             readonly SecurityKeyManagerConfig config = new SecurityKeyManagerConfig();
 
@@ -71,7 +71,7 @@ namespace SecurityKey
     /// <summary>
     /// Sees the WebView's pages; with no key present, no page's WebAuthn call is ever answered.
     /// </summary>
-    sealed class WebViewWebauthnBridge
+    sealed partial class WebViewWebauthnBridge
     {
         public static WebViewWebauthnBridge CreateInstanceForWebView(object activity, object webView) => new WebViewWebauthnBridge();
 

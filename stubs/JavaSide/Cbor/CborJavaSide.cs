@@ -7,7 +7,7 @@ using PeterO.Cbor;
 
 namespace JavaSide.Cbor
 {
-    static class CborJavaSide
+    static partial class CborJavaSide
     {
         [ModuleInitializer]
         internal static void Register()

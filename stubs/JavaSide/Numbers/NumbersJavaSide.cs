@@ -6,7 +6,7 @@ using PeterO.Numbers;
 
 namespace JavaSide.Numbers
 {
-    static class NumbersJavaSide
+    static partial class NumbersJavaSide
     {
         [ModuleInitializer]
         internal static void Register()
