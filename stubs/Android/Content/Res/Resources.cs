@@ -1,0 +1,165 @@
+// Stand-in for Android.Content.Res.Resources, AssetManager and Configuration: resource values and files come from
+// the app's Resources/ folder and ids from its generated Resource class (Stubs.Host.ResourceTable); assets are the
+// files of its Assets/ folder; the screen is a fixed portrait phone-size display.
+using System;
+using System.IO;
+using Android.Util;
+
+namespace Android.Content.Res
+{
+    public enum Orientation
+    {
+        Undefined = 0,
+        Portrait = 1,
+        Landscape = 2,
+    }
+
+    public partial class Configuration : Java.Lang.Object
+    {
+        public Orientation Orientation { get; set; } = Orientation.Portrait;
+
+        public int ScreenWidthDp { get; set; } = 360;
+
+        public int ScreenHeightDp { get; set; } = 640;
+
+        public int Keyboard { get; set; }
+
+        public int KeyboardHidden { get; set; }
+
+        public int HardKeyboardHidden { get; set; }
+    }
+
+    public partial class Resources : Java.Lang.Object
+    {
+        readonly DisplayMetrics metrics = new DisplayMetrics();
+        readonly Configuration configuration = new Configuration();
+
+        public DisplayMetrics DisplayMetrics => metrics;
+
+        public Configuration Configuration => configuration;
+
+        public static Resources System => Stubs.Host.AndroidDevice.Resources;
+
+        public int GetIdentifier(string name, string defType, string defPackage)
+        {
+            var colon = name.IndexOf(':');
+            var slash = name.IndexOf('/');
+            if (slash > 0)
+            {
+                defType = name.Substring(colon + 1, slash - colon - 1);
+                name = name.Substring(slash + 1);
+            }
+            return Stubs.Host.ResourceTable.Id(defPackage == "android" ? "android:" + defType : defType, name);
+        }
+
+        (string Kind, string Name) Named(int id) => Stubs.Host.ResourceTable.Name(id) ?? throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
+
+        public string GetResourceName(int resid)
+        {
+            var n = Named(resid);
+            return (n.Kind.StartsWith("android:") ? "android:" + n.Kind.Substring(8) : Stubs.Host.AndroidDevice.PackageName + ":" + n.Kind) + "/" + n.Name;
+        }
+
+        public string GetResourceEntryName(int resid) => Named(resid).Name;
+
+        public string GetResourceTypeName(int resid) => Named(resid).Kind.Replace("android:", "");
+
+        public string GetString(int id)
+        {
+            var n = Named(id);
+            if (n.Kind == "android:string")
+            {
+                return Stubs.Host.ResourceTable.FrameworkString(n.Name);
+            }
+            return Stubs.Host.ResourceTable.Value(n.Kind, n.Name) ?? throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
+        }
+
+        public string GetString(int id, params object[] formatArgs) => Stubs.Host.ResourceTable.JavaFormat(GetString(id), formatArgs);
+
+        public string[] GetStringArray(int id) => (Stubs.Host.ResourceTable.Value("array", Named(id).Name) ?? "").Split('\n');
+
+        public Java.Lang.ICharSequence GetText(int id) => new Java.Lang.String(GetString(id));
+
+        public Android.Graphics.Color GetColor(int id) => GetColor(id, null);
+
+        public Android.Graphics.Color GetColor(int id, Theme theme)
+        {
+            var value = Stubs.Host.ResourceTable.Value("color", Named(id).Name);
+            return value == null ? Android.Graphics.Color.Black : Android.Graphics.Color.ParseColor(value);
+        }
+
+        public float GetDimension(int id)
+        {
+            var value = Stubs.Host.ResourceTable.Value("dimen", Named(id).Name) ?? "0";
+            float.TryParse(global::System.Text.RegularExpressions.Regex.Match(value, @"[-\d.]+").Value, global::System.Globalization.NumberStyles.Float, global::System.Globalization.CultureInfo.InvariantCulture, out var number);
+            return number * (value.EndsWith("dp") || value.EndsWith("dip") || value.EndsWith("sp") ? metrics.Density : 1f);
+        }
+
+        public int GetDimensionPixelSize(int id) => (int)Math.Round(GetDimension(id));
+
+        public int GetInteger(int id) => int.Parse(Stubs.Host.ResourceTable.Value("integer", Named(id).Name) ?? "0");
+
+        public bool GetBoolean(int id) => bool.Parse(Stubs.Host.ResourceTable.Value("bool", Named(id).Name) ?? "false");
+
+        /// <summary>Art is blank here: every drawable is a placeholder that knows its resource id.</summary>
+        public Android.Graphics.Drawables.Drawable GetDrawable(int id)
+        {
+            Named(id);
+            return new Android.Graphics.Drawables.Drawable { ResourceId = id };
+        }
+
+        public Android.Graphics.Drawables.Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
+
+        public partial class Theme : Java.Lang.Object
+        {
+            /// <summary>Theme attributes resolve to the default light theme's values: colours black text on white.</summary>
+            public bool ResolveAttribute(int resid, Android.Util.TypedValue outValue, bool resolveRefs)
+            {
+                outValue.Data = resid == Stubs.Host.ResourceTable.Id("android:attr", "textColorPrimary") ? Android.Graphics.Color.Black.ToArgb() : 0;
+                return true;
+            }
+        }
+
+        public partial class NotFoundException : Exception
+        {
+            public NotFoundException()
+            {
+            }
+
+            public NotFoundException(string name) : base(name)
+            {
+            }
+        }
+    }
+
+    public sealed partial class AssetManager : Java.Lang.Object
+    {
+        static string PathOf(string fileName)
+        {
+            var path = Path.Combine(Stubs.Host.AndroidDevice.AssetsDir ?? "", fileName);
+            if (Stubs.Host.AndroidDevice.AssetsDir == null || !File.Exists(path))
+            {
+                throw new Java.IO.FileNotFoundException(fileName);
+            }
+            return path;
+        }
+
+        public Stream Open(string fileName) => File.OpenRead(PathOf(fileName));
+
+        public Stream Open(string fileName, Access accessMode) => Open(fileName);
+
+        public string[] List(string path)
+        {
+            var dir = Path.Combine(Stubs.Host.AndroidDevice.AssetsDir ?? "", path);
+            return Directory.Exists(dir) ? Array.ConvertAll(Directory.GetFileSystemEntries(dir), Path.GetFileName) : new string[0];
+        }
+
+        public enum Access
+        {
+            Unknown = 0,
+            Random = 1,
+            Streaming = 2,
+            Buffer = 3,
+        }
+    }
+}

@@ -1,0 +1,660 @@
+// Stand-in for the device's hardware services: Bluetooth (an adapter with no bonded or discoverable devices),
+// audio (AudioManager, AudioTrack that accepts and discards samples), NFC (the device has no NFC controller),
+// USB (no devices attached), telephony and location (no SIM, no fix).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Android.Content;
+
+namespace Android.Bluetooth
+{
+    public enum Bond
+    {
+        None = 10,
+        Bonding = 11,
+        Bonded = 12,
+    }
+
+    public enum ProfileState
+    {
+        Disconnected = 0,
+        Connecting = 1,
+        Connected = 2,
+        Disconnecting = 3,
+    }
+
+    public enum State
+    {
+        Off = 10,
+        TurningOn = 11,
+        On = 12,
+        TurningOff = 13,
+    }
+
+    public enum ProfileType
+    {
+        Headset = 1,
+        A2dp = 2,
+    }
+
+    public enum BluetoothDeviceType
+    {
+        Unknown = 0,
+        Classic = 1,
+        Le = 2,
+        Dual = 3,
+    }
+
+    public enum MajorDeviceClass
+    {
+        Misc = 0,
+        Computer = 0x100,
+        Phone = 0x200,
+        AudioVideo = 0x400,
+        Peripheral = 0x500,
+        Imaging = 0x600,
+        Uncategorized = 0x1F00,
+    }
+
+    public enum DeviceClass
+    {
+        AudioVideoHandsfree = 0x408,
+        AudioVideoWearableHeadset = 0x404,
+        ImagingPrinter = 0x680,
+    }
+
+    public partial class BluetoothClass : Java.Lang.Object
+    {
+        public MajorDeviceClass MajorDeviceClass => MajorDeviceClass.Uncategorized;
+
+        public DeviceClass DeviceClass => 0;
+    }
+
+    public partial interface IBluetoothProfile : Android.Runtime.IJavaObject
+    {
+        IList<BluetoothDevice> ConnectedDevices { get; }
+
+        ProfileState GetConnectionState(BluetoothDevice device);
+    }
+
+    public partial interface IBluetoothProfileServiceListener : Android.Runtime.IJavaObject
+    {
+        void OnServiceConnected(ProfileType profile, IBluetoothProfile proxy);
+
+        void OnServiceDisconnected(ProfileType profile);
+    }
+
+    public sealed partial class BluetoothHeadset : Java.Lang.Object, IBluetoothProfile
+    {
+        public const string ActionConnectionStateChanged = "android.bluetooth.headset.profile.action.CONNECTION_STATE_CHANGED";
+        public const string ActionAudioStateChanged = "android.bluetooth.headset.profile.action.AUDIO_STATE_CHANGED";
+
+        public IList<BluetoothDevice> ConnectedDevices => new List<BluetoothDevice>();
+
+        public ProfileState GetConnectionState(BluetoothDevice device) => ProfileState.Disconnected;
+
+        public bool IsAudioConnected(BluetoothDevice device) => false;
+    }
+
+    public sealed partial class BluetoothDevice : Java.Lang.Object, Android.OS.IParcelable
+    {
+        public const string ActionFound = "android.bluetooth.device.action.FOUND";
+        public const string ActionBondStateChanged = "android.bluetooth.device.action.BOND_STATE_CHANGED";
+        public const string ActionPairingRequest = "android.bluetooth.device.action.PAIRING_REQUEST";
+        public const string ActionAclConnected = "android.bluetooth.device.action.ACL_CONNECTED";
+        public const string ActionAclDisconnected = "android.bluetooth.device.action.ACL_DISCONNECTED";
+        public const string ExtraDevice = "android.bluetooth.device.extra.DEVICE";
+        public const string ExtraBondState = "android.bluetooth.device.extra.BOND_STATE";
+        public const string ExtraPreviousBondState = "android.bluetooth.device.extra.PREVIOUS_BOND_STATE";
+
+        internal BluetoothDevice(string address)
+        {
+            Address = address;
+        }
+
+        public string Address { get; }
+
+        public string Name => null;
+
+        public Bond BondState => Bond.None;
+
+        public BluetoothDeviceType Type => BluetoothDeviceType.Unknown;
+
+        public BluetoothClass BluetoothClass { get; } = new BluetoothClass();
+
+        public bool CreateBond() => false;
+
+        /// <summary>No Bluetooth device is in range: connecting the socket fails.</summary>
+        public BluetoothSocket CreateRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
+
+        public BluetoothSocket CreateInsecureRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
+    }
+
+    public sealed partial class BluetoothSocket : Java.Lang.Object, IDisposable
+    {
+        internal BluetoothSocket(BluetoothDevice device)
+        {
+            RemoteDevice = device;
+        }
+
+        public BluetoothDevice RemoteDevice { get; }
+
+        public bool IsConnected { get; private set; }
+
+        public Stream InputStream => Stream.Null;
+
+        public Stream OutputStream => Stream.Null;
+
+        public void Connect() => throw new Java.IO.IOException("read failed, socket might closed or timeout, read ret: -1");
+
+        public void Close() => IsConnected = false;
+    }
+
+    public sealed partial class BluetoothAdapter : Java.Lang.Object
+    {
+        public const string ActionStateChanged = "android.bluetooth.adapter.action.STATE_CHANGED";
+        public const string ActionConnectionStateChanged = "android.bluetooth.adapter.action.CONNECTION_STATE_CHANGED";
+        public const string ActionDiscoveryStarted = "android.bluetooth.adapter.action.DISCOVERY_STARTED";
+        public const string ActionDiscoveryFinished = "android.bluetooth.adapter.action.DISCOVERY_FINISHED";
+        public const string ExtraState = "android.bluetooth.adapter.extra.STATE";
+        public const string ExtraConnectionState = "android.bluetooth.adapter.extra.CONNECTION_STATE";
+
+        static readonly BluetoothAdapter instance = new BluetoothAdapter();
+
+        public static BluetoothAdapter DefaultAdapter => instance;
+
+        public bool IsEnabled { get; private set; } = true;
+
+        public bool IsDiscovering { get; private set; }
+
+        public string Address => "02:00:00:00:00:00";
+
+        public string Name => Stubs.Host.AndroidDevice.Model;
+
+        public ICollection<BluetoothDevice> BondedDevices => new List<BluetoothDevice>();
+
+        public bool Enable() => IsEnabled = true;
+
+        public bool Disable() => !(IsEnabled = false);
+
+        public static bool CheckBluetoothAddress(string address) => address != null && System.Text.RegularExpressions.Regex.IsMatch(address, "^([0-9A-F]{2}:){5}[0-9A-F]{2}$");
+
+        public BluetoothDevice GetRemoteDevice(string address)
+        {
+            if (!CheckBluetoothAddress(address))
+            {
+                throw new ArgumentException(address + " is not a valid Bluetooth address");
+            }
+            return new BluetoothDevice(address);
+        }
+
+        /// <summary>A discovery finds nothing: started and finished broadcasts only.</summary>
+        public bool StartDiscovery()
+        {
+            IsDiscovering = true;
+            Stubs.Host.AndroidDevice.SendBroadcast(new Intent(ActionDiscoveryStarted));
+            Stubs.Host.AndroidDevice.PostDelayed(() =>
+            {
+                if (IsDiscovering)
+                {
+                    IsDiscovering = false;
+                    Stubs.Host.AndroidDevice.SendBroadcast(new Intent(ActionDiscoveryFinished));
+                }
+            }, 1000);
+            return true;
+        }
+
+        public bool CancelDiscovery()
+        {
+            IsDiscovering = false;
+            return true;
+        }
+
+        public bool GetProfileProxy(Context context, IBluetoothProfileServiceListener listener, ProfileType profile)
+        {
+            Stubs.Host.AndroidDevice.Post(() => listener.OnServiceConnected(profile, new BluetoothHeadset()));
+            return true;
+        }
+
+        public void CloseProfileProxy(ProfileType profile, IBluetoothProfile proxy)
+        {
+        }
+
+        public ProfileState GetProfileConnectionState(ProfileType profile) => ProfileState.Disconnected;
+    }
+
+    public sealed partial class BluetoothManager : Java.Lang.Object
+    {
+        public BluetoothAdapter Adapter => BluetoothAdapter.DefaultAdapter;
+    }
+}
+
+namespace Android.Media
+{
+    public enum Stream
+    {
+        VoiceCall = 0,
+        System = 1,
+        Ring = 2,
+        Music = 3,
+        Alarm = 4,
+        Notification = 5,
+    }
+
+    public enum ChannelOut
+    {
+        Mono = 4,
+        Stereo = 12,
+    }
+
+    public enum Encoding
+    {
+        Pcm16bit = 2,
+        Pcm8bit = 3,
+    }
+
+    public enum AudioTrackMode
+    {
+        Static = 0,
+        Stream = 1,
+    }
+
+    public enum AudioDeviceType
+    {
+        BuiltinEarpiece = 1,
+        BuiltinSpeaker = 2,
+        WiredHeadset = 3,
+        WiredHeadphones = 4,
+        BluetoothSco = 7,
+        BluetoothA2dp = 8,
+        UsbHeadset = 22,
+    }
+
+    [Flags]
+    public enum GetDevicesTargets
+    {
+        Inputs = 1,
+        Outputs = 2,
+        All = 3,
+    }
+
+    public enum Mode
+    {
+        Normal = 0,
+        Ringtone = 1,
+        InCall = 2,
+        InCommunication = 3,
+    }
+
+    public sealed partial class AudioDeviceInfo : Java.Lang.Object
+    {
+        internal AudioDeviceInfo(AudioDeviceType type, bool sink)
+        {
+            Type = type;
+            IsSink = sink;
+        }
+
+        public AudioDeviceType Type { get; }
+
+        public bool IsSink { get; }
+
+        public bool IsSource => !IsSink;
+
+        public int Id => (int)Type;
+
+        public Java.Lang.ICharSequence ProductNameFormatted => new Java.Lang.String(Type.ToString());
+    }
+
+    /// <summary>The device's audio: a built-in speaker and microphone, no headset; volumes and SCO state are kept.</summary>
+    public partial class AudioManager : Java.Lang.Object
+    {
+        public const string ActionScoAudioStateUpdated = "android.media.ACTION_SCO_AUDIO_STATE_UPDATED";
+        public const string ExtraScoAudioState = "android.media.extra.SCO_AUDIO_STATE";
+        public const string ExtraScoAudioPreviousState = "android.media.extra.SCO_AUDIO_PREVIOUS_STATE";
+        public const int ScoAudioStateDisconnected = 0;
+        public const int ScoAudioStateConnected = 1;
+        public const int ScoAudioStateConnecting = 2;
+        public const int ScoAudioStateError = -1;
+
+        readonly Dictionary<Stream, int> volumes = new Dictionary<Stream, int>();
+
+        public Mode Mode { get; set; }
+
+        public bool BluetoothScoOn { get; set; }
+
+        public bool SpeakerphoneOn { get; set; } = true;
+
+        public bool MicrophoneMute { get; set; }
+
+        public bool IsBluetoothScoAvailableOffCall => false;
+
+        public bool IsWiredHeadsetOn => false;
+
+        public bool IsBluetoothA2dpOn => false;
+
+        public int GetStreamVolume(Stream streamType) => volumes.TryGetValue(streamType, out var v) ? v : 7;
+
+        public int GetStreamMaxVolume(Stream streamType) => 15;
+
+        public void SetStreamVolume(Stream streamType, int index, VolumeNotificationFlags flags) => volumes[streamType] = index;
+
+        public void SetStreamMute(Stream streamType, bool state)
+        {
+        }
+
+        public AudioDeviceInfo[] GetDevices(GetDevicesTargets flags)
+        {
+            var devices = new List<AudioDeviceInfo>();
+            if ((flags & GetDevicesTargets.Outputs) != 0)
+            {
+                devices.Add(new AudioDeviceInfo(AudioDeviceType.BuiltinSpeaker, true));
+            }
+            if ((flags & GetDevicesTargets.Inputs) != 0)
+            {
+                devices.Add(new AudioDeviceInfo(AudioDeviceType.BuiltinEarpiece, false));
+            }
+            return devices.ToArray();
+        }
+
+        /// <summary>No headset: a SCO link never comes up; the device reports it disconnected.</summary>
+        public void StartBluetoothSco()
+        {
+            var intent = new Intent(ActionScoAudioStateUpdated);
+            intent.PutExtra(ExtraScoAudioState, ScoAudioStateDisconnected);
+            intent.PutExtra(ExtraScoAudioPreviousState, ScoAudioStateConnecting);
+            Stubs.Host.AndroidDevice.SendBroadcast(intent);
+        }
+
+        public void StopBluetoothSco() => BluetoothScoOn = false;
+
+        public void PlaySoundEffect(SoundEffect effectType)
+        {
+        }
+    }
+
+    [Flags]
+    public enum VolumeNotificationFlags
+    {
+        None = 0,
+        ShowUi = 1,
+        PlaySound = 4,
+        RemoveSoundAndVibrate = 8,
+    }
+
+    public enum SoundEffect
+    {
+        KeyClick = 0,
+    }
+
+    /// <summary>Plays PCM into nowhere, keeping the playback head where a real track would be.</summary>
+    public partial class AudioTrack : Java.Lang.Object
+    {
+        readonly int bytesPerFrame;
+
+        public AudioTrack(Stream streamType, int sampleRateInHz, ChannelOut channelConfig, Encoding audioFormat, int bufferSizeInBytes, AudioTrackMode mode)
+        {
+            bytesPerFrame = (channelConfig == ChannelOut.Stereo ? 2 : 1) * (audioFormat == Encoding.Pcm16bit ? 2 : 1);
+        }
+
+        public int PlaybackHeadPosition { get; private set; }
+
+        public PlayState PlayState { get; private set; } = PlayState.Stopped;
+
+        public static int GetMinBufferSize(int sampleRateInHz, ChannelOut channelConfig, Encoding audioFormat) => sampleRateInHz / 10 * 2;
+
+        public void Play() => PlayState = PlayState.Playing;
+
+        public void Stop() => PlayState = PlayState.Stopped;
+
+        public void Pause() => PlayState = PlayState.Paused;
+
+        public void Flush()
+        {
+        }
+
+        public void Release() => PlayState = PlayState.Stopped;
+
+        public int Write(byte[] audioData, int offsetInBytes, int sizeInBytes)
+        {
+            PlaybackHeadPosition += sizeInBytes / bytesPerFrame;
+            return sizeInBytes;
+        }
+
+        public int Write(short[] audioData, int offsetInShorts, int sizeInShorts)
+        {
+            PlaybackHeadPosition += sizeInShorts * 2 / bytesPerFrame;
+            return sizeInShorts;
+        }
+
+        public int SetVolume(float gain) => 0;
+    }
+
+    public enum PlayState
+    {
+        Stopped = 1,
+        Paused = 2,
+        Playing = 3,
+    }
+}
+
+namespace Android.Nfc
+{
+    [Flags]
+    public enum NfcReaderFlags
+    {
+        NfcA = 1,
+        NfcB = 2,
+        NfcF = 4,
+        NfcV = 8,
+        NfcBarcode = 16,
+        SkipNdefCheck = 128,
+        NoPlatformSounds = 256,
+    }
+
+    public sealed partial class Tag : Java.Lang.Object, Android.OS.IParcelable
+    {
+        public byte[] GetId() => new byte[0];
+
+        public string[] GetTechList() => new string[0];
+    }
+
+    /// <summary>This device has no NFC controller: GetDefaultAdapter answers null.</summary>
+    public sealed partial class NfcAdapter : Java.Lang.Object
+    {
+        NfcAdapter()
+        {
+        }
+
+        public static NfcAdapter GetDefaultAdapter(Context context) => null;
+
+        public bool IsEnabled => false;
+
+        public void EnableReaderMode(Android.App.Activity activity, IReaderCallback callback, NfcReaderFlags flags, Android.OS.Bundle extras)
+        {
+        }
+
+        public void DisableReaderMode(Android.App.Activity activity)
+        {
+        }
+
+        public partial interface IReaderCallback : Android.Runtime.IJavaObject
+        {
+            void OnTagDiscovered(Tag tag);
+        }
+    }
+}
+
+namespace Android.Nfc.Tech
+{
+    public sealed partial class IsoDep : Java.Lang.Object
+    {
+        IsoDep()
+        {
+        }
+
+        public static IsoDep Get(Tag tag) => null;
+
+        public bool IsConnected => false;
+
+        public int Timeout { get; set; }
+
+        public void Connect() => throw new Java.IO.IOException("Tag was lost");
+
+        public byte[] Transceive(byte[] data) => throw new Java.IO.IOException("Tag was lost");
+
+        public void Close()
+        {
+        }
+    }
+}
+
+namespace Android.Hardware.Usb
+{
+    public partial class UsbDevice : Java.Lang.Object, Android.OS.IParcelable
+    {
+        public string DeviceName { get; internal set; }
+
+        public int VendorId { get; internal set; }
+
+        public int ProductId { get; internal set; }
+
+        public string ProductName { get; internal set; }
+    }
+
+    /// <summary>No USB device is attached.</summary>
+    public partial class UsbManager : Java.Lang.Object
+    {
+        public const string ExtraDevice = "device";
+        public const string ExtraPermissionGranted = "permission";
+        public const string ActionUsbDeviceAttached = "android.hardware.usb.action.USB_DEVICE_ATTACHED";
+        public const string ActionUsbDeviceDetached = "android.hardware.usb.action.USB_DEVICE_DETACHED";
+
+        public IDictionary<string, UsbDevice> DeviceList => new Dictionary<string, UsbDevice>();
+
+        public bool HasPermission(UsbDevice device) => true;
+
+        public void RequestPermission(UsbDevice device, Android.App.PendingIntent pi)
+        {
+            var result = new Intent();
+            result.PutExtra(ExtraDevice, device);
+            result.PutExtra(ExtraPermissionGranted, true);
+            pi.Send(Stubs.Host.AndroidDevice.Application, 0, result);
+        }
+    }
+}
+
+namespace Android.Telephony
+{
+    /// <summary>No SIM: the device ID and phone number are not available.</summary>
+    public partial class TelephonyManager : Java.Lang.Object
+    {
+        public string DeviceId => null;
+
+        public string Imei => null;
+
+        public string Line1Number => null;
+
+        public string NetworkOperatorName => "";
+
+        public string SimSerialNumber => null;
+
+        public PhoneType PhoneType => PhoneType.None;
+    }
+
+    public enum PhoneType
+    {
+        None = 0,
+        Gsm = 1,
+    }
+}
+
+namespace Android.Locations
+{
+    public partial class Location : Java.Lang.Object, Android.OS.IParcelable
+    {
+        public double Latitude { get; set; }
+
+        public double Longitude { get; set; }
+
+        public double Altitude { get; set; }
+
+        public float Accuracy { get; set; }
+
+        public long Time { get; set; }
+
+        public string Provider { get; set; }
+    }
+
+    /// <summary>No location fix has been had: providers are listed, last known locations are null.</summary>
+    public partial class LocationManager : Java.Lang.Object
+    {
+        public const string GpsProvider = "gps";
+        public const string NetworkProvider = "network";
+        public const string PassiveProvider = "passive";
+
+        public IList<string> GetProviders(bool enabledOnly) => new List<string> { PassiveProvider, NetworkProvider, GpsProvider };
+
+        public IList<string> AllProviders => GetProviders(false);
+
+        public Location GetLastKnownLocation(string provider) => null;
+
+        public bool IsProviderEnabled(string provider) => true;
+    }
+}
+
+namespace Android.Media
+{
+    /// <summary>Plays a sound file into nowhere; its duration is read from a WAV header.</summary>
+    public partial class MediaPlayer : Java.Lang.Object
+    {
+        string path;
+        bool prepared;
+
+        public int Duration { get; private set; }
+
+        public bool IsPlaying { get; private set; }
+
+        public void Reset()
+        {
+            path = null;
+            prepared = false;
+            IsPlaying = false;
+            Duration = 0;
+        }
+
+        public void SetAudioStreamType(Stream streamtype)
+        {
+        }
+
+        public void SetDataSource(string path) => this.path = path;
+
+        /// <summary>Reads the file's length in milliseconds from its RIFF/WAVE header; other files play for no time.</summary>
+        public void Prepare()
+        {
+            if (path == null || !System.IO.File.Exists(path))
+            {
+                throw new Java.IO.IOException("Prepare failed.: status=0x1");
+            }
+            var bytes = System.IO.File.ReadAllBytes(path);
+            if (bytes.Length >= 44 && System.Text.Encoding.ASCII.GetString(bytes, 0, 4) == "RIFF" && System.Text.Encoding.ASCII.GetString(bytes, 8, 4) == "WAVE")
+            {
+                int byteRate = BitConverter.ToInt32(bytes, 28);
+                Duration = byteRate > 0 ? (int)((bytes.Length - 44) * 1000L / byteRate) : 0;
+            }
+            prepared = true;
+        }
+
+        public void Start()
+        {
+            if (!prepared)
+            {
+                throw new Java.Lang.Exception("start called in state 1");
+            }
+            IsPlaying = true;
+        }
+
+        public void Stop() => IsPlaying = false;
+
+        public void Release() => Reset();
+    }
+}

@@ -1,0 +1,178 @@
+// Stand-in for Android.OS.Build, Environment, IBinder/Binder, Messenger, BatteryManager and the service-start
+// enums: the device's identity and storage roots come from the host (the launcher's --model, --manufacturer,
+// --data options).
+using System;
+
+namespace Android.OS
+{
+    public enum BuildVersionCodes
+    {
+        Lollipop = 21,
+        M = 23,
+        N = 24,
+        NMr1 = 25,
+        O = 26,
+        P = 28,
+        Q = 29,
+        R = 30,
+        S = 31,
+        Tiramisu = 33,
+        UpsideDownCake = 34,
+    }
+
+    public static partial class Build
+    {
+        public static string Model => Stubs.Host.AndroidDevice.Model;
+
+        public static string Manufacturer => Stubs.Host.AndroidDevice.Manufacturer;
+
+        public static string Brand => Stubs.Host.AndroidDevice.Manufacturer;
+
+        public static string Device => Stubs.Host.AndroidDevice.Model;
+
+        public static string Product => Stubs.Host.AndroidDevice.Model;
+
+        public static string Display => Stubs.Host.AndroidDevice.Model + " " + VERSION.Release;
+
+        public static string Serial => Stubs.Host.AndroidDevice.Serial;
+
+        public static string GetSerial() => Stubs.Host.AndroidDevice.Serial;
+
+        public static partial class VERSION
+        {
+            public static BuildVersionCodes SdkInt => (BuildVersionCodes)Stubs.Host.AndroidDevice.SdkInt;
+
+            public static string Sdk => Stubs.Host.AndroidDevice.SdkInt.ToString();
+
+            public static string Release => "14";
+        }
+    }
+
+    public partial class Environment : Java.Lang.Object
+    {
+        public static Java.IO.File ExternalStorageDirectory => new Java.IO.File(Stubs.Host.AndroidDevice.ExternalStorageRoot);
+
+        public static string ExternalStorageState => MediaMounted;
+
+        public const string MediaMounted = "mounted";
+
+        public static string DirectoryDownloads => "Download";
+
+        public static string DirectoryPictures => "Pictures";
+
+        public static string DirectoryDocuments => "Documents";
+    }
+
+    public partial interface IBinder : Android.Runtime.IJavaObject
+    {
+        void LinkToDeath(IBinderDeathRecipient recipient, int flags);
+
+        bool UnlinkToDeath(IBinderDeathRecipient recipient, int flags);
+
+        bool IsBinderAlive { get; }
+    }
+
+    public partial interface IInterface : Android.Runtime.IJavaObject
+    {
+        IBinder AsBinder();
+    }
+
+    public partial interface IBinderDeathRecipient : Android.Runtime.IJavaObject
+    {
+        void BinderDied();
+    }
+
+    public partial class Binder : Java.Lang.Object, IBinder
+    {
+        public Binder()
+        {
+        }
+
+        public Binder(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        /// <summary>Binders live in the one app process and never die.</summary>
+        public void LinkToDeath(IBinderDeathRecipient recipient, int flags)
+        {
+        }
+
+        public bool UnlinkToDeath(IBinderDeathRecipient recipient, int flags) => true;
+
+        public bool IsBinderAlive => true;
+    }
+
+    /// <summary>A handle to a Handler that other components (here, in the same process) can send messages to.</summary>
+    public sealed partial class Messenger : Java.Lang.Object, IParcelable
+    {
+        readonly Handler target;
+
+        public Messenger(Handler target)
+        {
+            this.target = target;
+        }
+
+        public Messenger(IBinder target)
+        {
+            this.target = (target as MessengerBinder)?.Target;
+        }
+
+        public IBinder Binder => new MessengerBinder(target);
+
+        public void Send(Message message)
+        {
+            if (target == null)
+            {
+                throw new RemoteException("The messenger's target is gone");
+            }
+            target.SendMessage(message);
+        }
+
+        sealed class MessengerBinder : Binder
+        {
+            public MessengerBinder(Handler target)
+            {
+                Target = target;
+            }
+
+            public Handler Target { get; }
+        }
+    }
+
+    public partial class RemoteException : Exception
+    {
+        public RemoteException(string message) : base(message)
+        {
+        }
+    }
+
+    public enum StartCommandResult
+    {
+        StickyCompatibility = 0,
+        Sticky = 1,
+        NotSticky = 2,
+        RedeliverIntent = 3,
+    }
+
+    [Flags]
+    public enum StartCommandFlags
+    {
+        Redelivery = 1,
+        Retry = 2,
+    }
+
+    public enum BatteryProperty
+    {
+        Capacity = 4,
+    }
+
+    public partial class BatteryManager : Java.Lang.Object
+    {
+        public const string ExtraLevel = "level";
+        public const string ExtraScale = "scale";
+        public const string ExtraStatus = "status";
+        public const string ExtraPlugged = "plugged";
+
+        public int GetIntProperty(int id) => id == (int)BatteryProperty.Capacity ? Stubs.Host.AndroidDevice.BatteryLevel : 0;
+    }
+}

@@ -1,0 +1,97 @@
+// Stand-in for Android.Text: input types, the editable text of a text view and its change events, and the
+// password transformation (text fields are never drawn; the device's screen listing masks password fields).
+using System;
+
+namespace Android.Text
+{
+    [Flags]
+    public enum InputTypes
+    {
+        Null = 0,
+        ClassText = 1,
+        ClassNumber = 2,
+        ClassPhone = 3,
+        ClassDatetime = 4,
+        MaskClass = 0xF,
+        MaskVariation = 0xFF0,
+        MaskFlags = 0xFFF000,
+        TextVariationUri = 0x10,
+        TextVariationEmailAddress = 0x20,
+        TextVariationPassword = 0x80,
+        TextVariationVisiblePassword = 0x90,
+        TextVariationWebPassword = 0xE0,
+        NumberVariationPassword = 0x10,
+        NumberFlagSigned = 0x1000,
+        NumberFlagDecimal = 0x2000,
+        TextFlagCapCharacters = 0x1000,
+        TextFlagAutoCorrect = 0x8000,
+        TextFlagMultiLine = 0x20000,
+        TextFlagNoSuggestions = 0x80000,
+    }
+
+    public partial interface IEditable : Android.Runtime.IJavaObject
+    {
+        int Length();
+
+        void Clear();
+    }
+
+    public partial interface ITextWatcher : Android.Runtime.IJavaObject
+    {
+        void AfterTextChanged(IEditable s);
+
+        void BeforeTextChanged(Java.Lang.ICharSequence s, int start, int count, int after);
+
+        void OnTextChanged(Java.Lang.ICharSequence s, int start, int before, int count);
+    }
+
+    public partial class TextChangedEventArgs : EventArgs
+    {
+        public TextChangedEventArgs(string text, int start, int beforeCount, int afterCount)
+        {
+            Text = text;
+            Start = start;
+            BeforeCount = beforeCount;
+            AfterCount = afterCount;
+        }
+
+        public string Text { get; }
+
+        public int Start { get; }
+
+        public int BeforeCount { get; }
+
+        public int AfterCount { get; }
+    }
+
+    public partial class AfterTextChangedEventArgs : EventArgs
+    {
+        public AfterTextChangedEventArgs(IEditable editable)
+        {
+            Editable = editable;
+        }
+
+        public IEditable Editable { get; }
+    }
+}
+
+namespace Android.Text.Method
+{
+    public partial interface ITransformationMethod : Android.Runtime.IJavaObject
+    {
+    }
+
+    public partial class PasswordTransformationMethod : Java.Lang.Object, ITransformationMethod
+    {
+        static readonly PasswordTransformationMethod instance = new PasswordTransformationMethod();
+
+        public static PasswordTransformationMethod Instance => instance;
+    }
+
+    public partial class HideReturnsTransformationMethod : Java.Lang.Object, ITransformationMethod
+    {
+        static readonly HideReturnsTransformationMethod instance = new HideReturnsTransformationMethod();
+
+        public static HideReturnsTransformationMethod Instance => instance;
+    }
+}

@@ -1,0 +1,226 @@
+// Stand-in for Android.Views.Animations: an animation started on a view tells its listener it started, then,
+// once its duration has passed on the main thread's clock, applies its end state (if it fills after) and tells
+// its listener it ended. AnimationUtils loads the duration from the app's anim XML.
+using System;
+using System.Xml.Linq;
+using Android.Content;
+
+namespace Android.Views.Animations
+{
+    public enum Dimension
+    {
+        Absolute = 0,
+        RelativeToSelf = 1,
+        RelativeToParent = 2,
+    }
+
+    public partial class Animation : Java.Lang.Object
+    {
+        IAnimationListener listener;
+        int run;
+
+        public Animation()
+        {
+        }
+
+        public long Duration { get; set; }
+
+        public long StartOffset { get; set; }
+
+        public bool FillAfter { get; set; }
+
+        public bool FillBefore { get; set; } = true;
+
+        public bool FillEnabled { get; set; }
+
+        public int RepeatCount { get; set; }
+
+        public IInterpolator Interpolator { get; set; }
+
+        public bool HasStarted { get; private set; }
+
+        public bool HasEnded { get; private set; }
+
+        public event EventHandler<AnimationStartEventArgs> AnimationStart;
+
+        public event EventHandler<AnimationEndEventArgs> AnimationEnd;
+
+        public event EventHandler<AnimationRepeatEventArgs> AnimationRepeat;
+
+        public void SetAnimationListener(IAnimationListener listener) => this.listener = listener;
+
+        public void SetInterpolator(Context context, int resID)
+        {
+        }
+
+        public void Reset()
+        {
+            HasStarted = false;
+            HasEnded = false;
+        }
+
+        public void Cancel()
+        {
+            if (HasStarted && !HasEnded)
+            {
+                run++;
+                End();
+            }
+        }
+
+        /// <summary>Runs the animation on a view: start now (after its offset), end after its duration.</summary>
+        internal void Run(View view)
+        {
+            int token = ++run;
+            HasStarted = false;
+            HasEnded = false;
+            Stubs.Host.AndroidDevice.PostDelayed(() =>
+            {
+                if (token != run)
+                {
+                    return;
+                }
+                HasStarted = true;
+                listener?.OnAnimationStart(this);
+                AnimationStart?.Invoke(this, new AnimationStartEventArgs(this));
+                Stubs.Host.AndroidDevice.PostDelayed(() =>
+                {
+                    if (token == run)
+                    {
+                        ApplyEnd(view);
+                        End();
+                    }
+                }, Duration);
+            }, StartOffset);
+        }
+
+        void End()
+        {
+            HasEnded = true;
+            listener?.OnAnimationEnd(this);
+            AnimationEnd?.Invoke(this, new AnimationEndEventArgs(this));
+        }
+
+        /// <summary>The view's state at the animation's end, kept when it fills after.</summary>
+        protected virtual void ApplyEnd(View view)
+        {
+        }
+
+        public partial interface IAnimationListener : Android.Runtime.IJavaObject
+        {
+            void OnAnimationEnd(Animation animation);
+
+            void OnAnimationRepeat(Animation animation);
+
+            void OnAnimationStart(Animation animation);
+        }
+
+        public partial class AnimationStartEventArgs : EventArgs
+        {
+            public AnimationStartEventArgs(Animation animation)
+            {
+                Animation = animation;
+            }
+
+            public Animation Animation { get; }
+        }
+
+        public partial class AnimationEndEventArgs : EventArgs
+        {
+            public AnimationEndEventArgs(Animation animation)
+            {
+                Animation = animation;
+            }
+
+            public Animation Animation { get; }
+        }
+
+        public partial class AnimationRepeatEventArgs : EventArgs
+        {
+            public AnimationRepeatEventArgs(Animation animation)
+            {
+                Animation = animation;
+            }
+
+            public Animation Animation { get; }
+        }
+    }
+
+    public partial class TranslateAnimation : Animation
+    {
+        public TranslateAnimation(float fromXDelta, float toXDelta, float fromYDelta, float toYDelta)
+        {
+        }
+
+        public TranslateAnimation(Dimension fromXType, float fromXValue, Dimension toXType, float toXValue, Dimension fromYType, float fromYValue, Dimension toYType, float toYValue)
+        {
+        }
+    }
+
+    public partial class AlphaAnimation : Animation
+    {
+        readonly float toAlpha;
+
+        public AlphaAnimation(float fromAlpha, float toAlpha)
+        {
+            this.toAlpha = toAlpha;
+        }
+
+        protected override void ApplyEnd(View view)
+        {
+            if (FillAfter)
+            {
+                view.Alpha = toAlpha;
+            }
+        }
+    }
+
+    public partial class ScaleAnimation : Animation
+    {
+        public ScaleAnimation(float fromX, float toX, float fromY, float toY)
+        {
+        }
+    }
+
+    public partial class AnimationSet : Animation
+    {
+        public AnimationSet(bool shareInterpolator)
+        {
+        }
+
+        public void AddAnimation(Animation a) => Duration = Math.Max(Duration, a.StartOffset + a.Duration);
+    }
+
+    public partial interface IInterpolator : Android.Runtime.IJavaObject
+    {
+    }
+
+    public static partial class AnimationUtils
+    {
+        /// <summary>An animation from the app's anim XML, with the longest duration (and offset) of its parts.</summary>
+        public static Animation LoadAnimation(Context context, int id)
+        {
+            var name = Stubs.Host.ResourceTable.Name(id);
+            var file = name == null ? null : Stubs.Host.ResourceTable.File("anim", name.Value.Name);
+            if (file == null)
+            {
+                throw new Android.Content.Res.Resources.NotFoundException("Resource ID #0x" + id.ToString("x"));
+            }
+            XNamespace ns = "http://schemas.android.com/apk/res/android";
+            var animation = new Animation();
+            foreach (var element in XDocument.Load(file).Root.DescendantsAndSelf())
+            {
+                long.TryParse((string)element.Attribute(ns + "duration"), out var duration);
+                long.TryParse((string)element.Attribute(ns + "startOffset"), out var offset);
+                animation.Duration = Math.Max(animation.Duration, duration + offset);
+                if ((string)element.Attribute(ns + "fillAfter") == "true")
+                {
+                    animation.FillAfter = true;
+                }
+            }
+            return animation;
+        }
+
+        public static long CurrentAnimationTimeMillis() => Android.OS.SystemClock.UptimeMillis();
+    }
+}

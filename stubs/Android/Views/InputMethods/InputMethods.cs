@@ -1,0 +1,137 @@
+// Stand-in for Android.Views.InputMethods: the soft keyboard's manager (shown/hidden state, no keyboard drawn),
+// editor info, IME actions and input connections that commit text to a view.
+using System;
+using Android.Views;
+
+namespace Android.Views.InputMethods
+{
+    public enum ImeAction
+    {
+        Unspecified = 0,
+        None = 1,
+        Go = 2,
+        Search = 3,
+        Send = 4,
+        Next = 5,
+        Done = 6,
+        Previous = 7,
+    }
+
+    [Flags]
+    public enum HideSoftInputFlags
+    {
+        None = 0,
+        ImplicitOnly = 1,
+        NotAlways = 2,
+    }
+
+    [Flags]
+    public enum ShowFlags
+    {
+        None = 0,
+        Implicit = 1,
+        Forced = 2,
+    }
+
+    [Flags]
+    public enum ShowSoftInputFlags
+    {
+        None = 0,
+        Implicit = 1,
+        Forced = 2,
+    }
+
+    public partial class EditorInfo : Java.Lang.Object
+    {
+        public Android.Text.InputTypes InputType { get; set; }
+
+        public ImeFlags ImeOptions { get; set; }
+
+        public string PrivateImeOptions { get; set; }
+    }
+
+    [Flags]
+    public enum ImeFlags
+    {
+        None = 0,
+        NoExtractUi = 0x10000000,
+        NoFullscreen = 0x2000000,
+    }
+
+    public partial interface IInputConnection : Android.Runtime.IJavaObject
+    {
+        bool CommitText(Java.Lang.ICharSequence text, int newCursorPosition);
+
+        bool SendKeyEvent(KeyEvent e);
+
+        bool DeleteSurroundingText(int beforeLength, int afterLength);
+
+        bool FinishComposingText();
+    }
+
+    public static partial class IInputConnectionExtensions
+    {
+        public static bool CommitText(this IInputConnection connection, string text, int newCursorPosition) => connection.CommitText(new Java.Lang.String(text), newCursorPosition);
+    }
+
+    public partial class BaseInputConnection : Java.Lang.Object, IInputConnection
+    {
+        readonly View target;
+
+        public BaseInputConnection(View targetView, bool fullEditor)
+        {
+            target = targetView;
+        }
+
+        /// <summary>Types the text into the target, as the IME does for a plain editor: a key event per character.</summary>
+        public virtual bool CommitText(Java.Lang.ICharSequence text, int newCursorPosition)
+        {
+            foreach (var c in text?.ToString() ?? "")
+            {
+                var e = new KeyEvent(KeyEventActions.Multiple, Keycode.Unknown) { UnicodeCharValue = c };
+                target.DispatchKeyEvent(e);
+            }
+            return true;
+        }
+
+        public virtual bool SendKeyEvent(KeyEvent e) => target.DispatchKeyEvent(e);
+
+        public virtual bool DeleteSurroundingText(int beforeLength, int afterLength)
+        {
+            for (int i = 0; i < beforeLength; i++)
+            {
+                target.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.Del));
+                target.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.Del));
+            }
+            return true;
+        }
+
+        public virtual bool FinishComposingText() => true;
+    }
+
+    public partial class InputMethodManager : Java.Lang.Object
+    {
+        /// <summary>Whether the soft keyboard is up; no keyboard is drawn.</summary>
+        public bool IsAcceptingText { get; private set; }
+
+        public bool IsActive => IsAcceptingText;
+
+        public bool ShowSoftInput(View view, ShowFlags flags)
+        {
+            IsAcceptingText = true;
+            return true;
+        }
+
+        public bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags)
+        {
+            IsAcceptingText = false;
+            return true;
+        }
+
+        public void ToggleSoftInput(ShowFlags showFlags, HideSoftInputFlags hideFlags) => IsAcceptingText = !IsAcceptingText;
+
+        public void RestartInput(View view)
+        {
+        }
+    }
+}

@@ -1,0 +1,851 @@
+// Stand-in for Android.Webkit.WebView and its clients: LoadUrl/LoadDataWithBaseURL go through the app's
+// WebViewClient (OnPageStarted, ShouldInterceptRequest, the error and TLS/auth callbacks, OnPageFinished) and
+// WebChromeClient (OnProgressChanged); pages load from the client's response, the app's assets, files or the
+// network, but no page script runs: EvaluateJavascript is recorded, and the objects given to
+// AddJavascriptInterface are kept for the device to call as the page would (the launcher's "bridge" command).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Http;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.Graphics;
+using Android.Util;
+using Android.Views;
+using Android.Views.InputMethods;
+
+namespace Android.Webkit
+{
+    public partial class WebView : ViewGroup
+    {
+        readonly Dictionary<string, Java.Lang.Object> interfaces = new Dictionary<string, Java.Lang.Object>();
+        readonly List<string> history = new List<string>();
+        readonly List<string> scripts = new List<string>();
+        readonly StringBuilder committed = new StringBuilder();
+        int historyIndex = -1;
+        int loadGeneration;
+        WebSettings settings;
+
+        public WebView(Context context) : base(context)
+        {
+            Focusable = true;
+            FocusableInTouchMode = true;
+        }
+
+        public WebView(Context context, IAttributeSet attrs) : base(context, attrs)
+        {
+            Focusable = true;
+            FocusableInTouchMode = true;
+        }
+
+        protected WebView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public WebSettings Settings => settings ??= new WebSettings();
+
+        public WebViewClient WebViewClient { get; private set; } = new WebViewClient();
+
+        public WebChromeClient WebChromeClient { get; private set; }
+
+        public string Url { get; private set; }
+
+        public string OriginalUrl => Url;
+
+        public string Title { get; private set; }
+
+        public int Progress { get; private set; }
+
+        public float Scale { get; private set; } = 1f;
+
+        public int ContentHeight => 0;
+
+        /// <summary>The HTML of the page on show.</summary>
+        public string PageHtml { get; private set; } = "";
+
+        /// <summary>The scripts the app evaluated in the page, in order.</summary>
+        public IReadOnlyList<string> EvaluatedScripts
+        {
+            get
+            {
+                lock (scripts)
+                {
+                    return scripts.ToList();
+                }
+            }
+        }
+
+        /// <summary>The objects the app handed to AddJavascriptInterface, by their name in the page.</summary>
+        public IReadOnlyDictionary<string, Java.Lang.Object> JavascriptInterfaces => interfaces;
+
+        public static void SetWebContentsDebuggingEnabled(bool enabled)
+        {
+        }
+
+        public void SetWebViewClient(WebViewClient client) => WebViewClient = client ?? new WebViewClient();
+
+        public void SetWebChromeClient(WebChromeClient client) => WebChromeClient = client;
+
+        public void AddJavascriptInterface(Java.Lang.Object @object, string name) => interfaces[name] = @object;
+
+        public void RemoveJavascriptInterface(string name) => interfaces.Remove(name);
+
+        public virtual void LoadUrl(string url) => Navigate(url, null, null, true);
+
+        public virtual void LoadUrl(string url, IDictionary<string, string> additionalHttpHeaders) => LoadUrl(url);
+
+        public virtual void LoadData(string data, string mimeType, string encoding) => Navigate("data:" + mimeType + "," + data, data, null, true);
+
+        public virtual void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Navigate(baseUrl ?? "about:blank", data ?? "", historyUrl, true);
+
+        /// <summary>Records the script; with no engine to run it, a callback gets the value of an empty evaluation, "null".</summary>
+        public void EvaluateJavascript(string script, IValueCallback resultCallback)
+        {
+            lock (scripts)
+            {
+                scripts.Add(script);
+            }
+            if (resultCallback != null)
+            {
+                Stubs.Host.AndroidDevice.Post(() => resultCallback.OnReceiveValue(new Java.Lang.String("null")));
+            }
+        }
+
+        public void Reload()
+        {
+            if (Url != null)
+            {
+                Navigate(Url, null, null, false);
+            }
+        }
+
+        public void StopLoading() => loadGeneration++;
+
+        public bool CanGoBack() => historyIndex > 0;
+
+        public bool CanGoForward() => historyIndex < history.Count - 1;
+
+        public void GoBack()
+        {
+            if (CanGoBack())
+            {
+                Navigate(history[--historyIndex], null, null, false);
+            }
+        }
+
+        public void GoForward()
+        {
+            if (CanGoForward())
+            {
+                Navigate(history[++historyIndex], null, null, false);
+            }
+        }
+
+        public void ClearHistory()
+        {
+            if (historyIndex >= 0)
+            {
+                var current = history[historyIndex];
+                history.Clear();
+                history.Add(current);
+                historyIndex = 0;
+            }
+        }
+
+        public void ClearCache(bool includeDiskFiles)
+        {
+        }
+
+        public void ClearFormData()
+        {
+        }
+
+        public void ClearSslPreferences()
+        {
+        }
+
+        public void SetInitialScale(int scaleInPercent) => Scale = scaleInPercent <= 0 ? 1f : scaleInPercent / 100f;
+
+        public void ZoomBy(float zoomFactor)
+        {
+            var old = Scale;
+            Scale *= zoomFactor;
+            WebViewClient.OnScaleChanged(this, old, Scale);
+        }
+
+        public bool ZoomIn() => true;
+
+        public bool ZoomOut() => true;
+
+        public void OnPause()
+        {
+        }
+
+        public void OnResume()
+        {
+        }
+
+        public void PauseTimers()
+        {
+        }
+
+        public void ResumeTimers()
+        {
+        }
+
+        public void Destroy() => loadGeneration++;
+
+        public override IInputConnection OnCreateInputConnection(EditorInfo outAttrs) => new PageInputConnection(this);
+
+        public override bool OnCheckIsTextEditor() => true;
+
+        /// <summary>Text the keyboard committed to the page's focused element.</summary>
+        sealed class PageInputConnection : BaseInputConnection
+        {
+            readonly WebView owner;
+
+            public PageInputConnection(WebView owner) : base(owner, true)
+            {
+                this.owner = owner;
+            }
+
+            public override bool CommitText(Java.Lang.ICharSequence text, int newCursorPosition)
+            {
+                owner.committed.Append(text?.ToString());
+                return true;
+            }
+        }
+
+        /// <summary>Loads a page as the WebView does: OnPageStarted, the request (through ShouldInterceptRequest) off the main thread, then OnPageFinished.</summary>
+        void Navigate(string url, string data, string historyUrl, bool push)
+        {
+            int generation = ++loadGeneration;
+            Stubs.Host.AndroidDevice.Post(() =>
+            {
+                if (generation != loadGeneration)
+                {
+                    return;
+                }
+                Url = url;
+                if (push)
+                {
+                    var entry = historyUrl ?? url;
+                    if (historyIndex < history.Count - 1)
+                    {
+                        history.RemoveRange(historyIndex + 1, history.Count - historyIndex - 1);
+                    }
+                    history.Add(entry);
+                    historyIndex = history.Count - 1;
+                }
+                Progress = 10;
+                WebViewClient.OnPageStarted(this, url, null);
+                WebChromeClient?.OnProgressChanged(this, Progress);
+                Task.Run(() =>
+                {
+                    string html;
+                    try
+                    {
+                        html = data ?? Fetch(url);
+                    }
+                    catch (Exception e)
+                    {
+                        Stubs.Host.AndroidDevice.ReportCrash(e);
+                        html = "";
+                    }
+                    Stubs.Host.AndroidDevice.Post(() =>
+                    {
+                        if (generation != loadGeneration)
+                        {
+                            return;
+                        }
+                        if (html != null)
+                        {
+                            PageHtml = html;
+                            var title = Regex.Match(html, @"<title[^>]*>(.*?)</title>", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+                            Title = title.Success ? WebUtility.HtmlDecode(title.Groups[1].Value.Trim()) : url;
+                        }
+                        Progress = 100;
+                        WebChromeClient?.OnProgressChanged(this, Progress);
+                        WebViewClient.OnPageFinished(this, url);
+                    });
+                });
+            });
+        }
+
+        /// <summary>The main frame's content: the client's intercepted response, an asset, a file, a data: URL or the network. Null on error (reported to the client).</summary>
+        string Fetch(string url)
+        {
+            var request = new WebResourceRequest(url, true);
+            var response = WebViewClient.ShouldInterceptRequest(this, request);
+            if (response != null)
+            {
+                if (response.StatusCode >= 400)
+                {
+                    OnMain(() => WebViewClient.OnReceivedHttpError(this, request, response));
+                }
+                return Read(response.Data, response.Encoding);
+            }
+            try
+            {
+                if (url.StartsWith("about:"))
+                {
+                    return "";
+                }
+                if (url.StartsWith("file:///android_asset/"))
+                {
+                    return Read(Context.Assets.Open(Uri.UnescapeDataString(url.Substring("file:///android_asset/".Length))), null);
+                }
+                if (url.StartsWith("file://"))
+                {
+                    return File.ReadAllText(new Uri(url).LocalPath);
+                }
+                if (url.StartsWith("http://") || url.StartsWith("https://"))
+                {
+                    return Stubs.Host.WebLoader.Get(this, request);
+                }
+                Error(request, ClientError.UnsupportedScheme, "net::ERR_UNKNOWN_URL_SCHEME");
+            }
+            catch (Java.IO.FileNotFoundException)
+            {
+                Error(request, ClientError.FileNotFound, "net::ERR_FILE_NOT_FOUND");
+            }
+            catch (IOException)
+            {
+                Error(request, ClientError.FileNotFound, "net::ERR_FILE_NOT_FOUND");
+            }
+            return null;
+        }
+
+        internal void Error(IWebResourceRequest request, ClientError code, string description)
+        {
+            OnMain(() => WebViewClient.OnReceivedError(this, request, new WebResourceError(code, description)));
+        }
+
+        internal void OnMain(Action action) => Stubs.Host.AndroidDevice.Invoke(action);
+
+        static string Read(Stream stream, string encoding)
+        {
+            if (stream == null)
+            {
+                return "";
+            }
+            using (stream)
+            using (var reader = new StreamReader(stream, encoding == null ? Encoding.UTF8 : Encoding.GetEncoding(encoding)))
+            {
+                return reader.ReadToEnd();
+            }
+        }
+
+        /// <summary>The page's visible text: markup, scripts and styles left out.</summary>
+        public string PageText
+        {
+            get
+            {
+                var html = Regex.Replace(PageHtml ?? "", @"<(script|style|head)[^>]*>.*?</\1>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+                html = Regex.Replace(html, @"<(br|/p|/div|/tr|/h\d|/li|/pre)[^>]*>", "\n", RegexOptions.IgnoreCase);
+                var text = WebUtility.HtmlDecode(Regex.Replace(html, "<[^>]+>", ""));
+                return string.Join("\n", text.Split('\n').Select(l => l.TrimEnd()).Where(l => l.Trim().Length > 0));
+            }
+        }
+
+        internal void DescribePage(StringBuilder sb, int depth)
+        {
+            var pad = new string(' ', depth * 2);
+            sb.AppendLine(pad + "page: " + Url + (Title != null && Title != Url ? " \"" + Title + "\"" : ""));
+            foreach (var line in PageText.Split('\n').Where(l => l.Length > 0))
+            {
+                sb.AppendLine(pad + "| " + line);
+            }
+            if (committed.Length > 0)
+            {
+                sb.AppendLine(pad + "typed: \"" + committed + "\"");
+            }
+            if (interfaces.Count > 0)
+            {
+                sb.AppendLine(pad + "bridges: " + string.Join(", ", interfaces.Keys));
+            }
+            var evaluated = EvaluatedScripts;
+            if (evaluated.Count > 0)
+            {
+                var last = evaluated[evaluated.Count - 1];
+                sb.AppendLine(pad + "scripts: " + evaluated.Count + ", last: " + (last.Length > 120 ? last.Substring(0, 120) + "..." : last));
+            }
+        }
+
+        public partial class WebViewTransport : Java.Lang.Object
+        {
+            public WebView WebView { get; set; }
+        }
+
+        public partial class HitTestResult : Java.Lang.Object
+        {
+            public HitTestResultType Type { get; internal set; }
+
+            public string Extra { get; internal set; }
+        }
+    }
+
+    public enum HitTestResultType
+    {
+        Unknown = 0,
+        SrcAnchorType = 7,
+        EditTextType = 9,
+    }
+
+    public enum ClientError
+    {
+        Unknown = -1,
+        HostLookup = -2,
+        UnsupportedAuthScheme = -3,
+        Authentication = -4,
+        ProxyAuthentication = -5,
+        Connect = -6,
+        Io = -7,
+        Timeout = -8,
+        RedirectLoop = -9,
+        UnsupportedScheme = -10,
+        FailedSslHandshake = -11,
+        BadUrl = -12,
+        File = -13,
+        FileNotFound = -14,
+        TooManyRequests = -15,
+    }
+
+    public partial interface IWebResourceRequest : Android.Runtime.IJavaObject
+    {
+        Android.Net.Uri Url { get; }
+
+        bool IsForMainFrame { get; }
+
+        string Method { get; }
+
+        IDictionary<string, string> RequestHeaders { get; }
+
+        bool HasGesture { get; }
+
+        bool IsRedirect { get; }
+    }
+
+    sealed class WebResourceRequest : Java.Lang.Object, IWebResourceRequest
+    {
+        public WebResourceRequest(string url, bool mainFrame)
+        {
+            Url = Android.Net.Uri.Parse(url);
+            IsForMainFrame = mainFrame;
+        }
+
+        public Android.Net.Uri Url { get; }
+
+        public bool IsForMainFrame { get; }
+
+        public string Method => "GET";
+
+        public IDictionary<string, string> RequestHeaders { get; } = new Dictionary<string, string>();
+
+        public bool HasGesture => false;
+
+        public bool IsRedirect => false;
+    }
+
+    public partial class WebResourceResponse : Java.Lang.Object
+    {
+        public WebResourceResponse(string mimeType, string encoding, Stream data)
+        {
+            MimeType = mimeType;
+            Encoding = encoding;
+            Data = data;
+        }
+
+        public WebResourceResponse(string mimeType, string encoding, int statusCode, string reasonPhrase, IDictionary<string, string> responseHeaders, Stream data) : this(mimeType, encoding, data)
+        {
+            StatusCode = statusCode;
+            ReasonPhrase = reasonPhrase;
+            ResponseHeaders = responseHeaders;
+        }
+
+        public string MimeType { get; set; }
+
+        public string Encoding { get; set; }
+
+        public Stream Data { get; set; }
+
+        public int StatusCode { get; private set; } = 200;
+
+        public string ReasonPhrase { get; private set; } = "OK";
+
+        public IDictionary<string, string> ResponseHeaders { get; set; }
+
+        public void SetStatusCodeAndReasonPhrase(int statusCode, string reasonPhrase)
+        {
+            StatusCode = statusCode;
+            ReasonPhrase = reasonPhrase;
+        }
+    }
+
+    public partial class WebResourceError : Java.Lang.Object
+    {
+        internal WebResourceError(ClientError errorCode, string description)
+        {
+            ErrorCode = errorCode;
+            DescriptionFormatted = new Java.Lang.String(description);
+        }
+
+        public ClientError ErrorCode { get; }
+
+        public Java.Lang.ICharSequence DescriptionFormatted { get; }
+
+        public string Description => DescriptionFormatted.ToString();
+    }
+
+    public partial class WebViewClient : Java.Lang.Object
+    {
+        public WebViewClient()
+        {
+        }
+
+        protected WebViewClient(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public virtual bool ShouldOverrideUrlLoading(WebView view, string url) => false;
+
+        public virtual bool ShouldOverrideUrlLoading(WebView view, IWebResourceRequest request) => ShouldOverrideUrlLoading(view, request.Url.ToString());
+
+        public virtual void OnPageStarted(WebView view, string url, Bitmap favicon)
+        {
+        }
+
+        public virtual void OnPageFinished(WebView view, string url)
+        {
+        }
+
+        public virtual void OnLoadResource(WebView view, string url)
+        {
+        }
+
+        public virtual WebResourceResponse ShouldInterceptRequest(WebView view, string url) => null;
+
+        public virtual WebResourceResponse ShouldInterceptRequest(WebView view, IWebResourceRequest request) => ShouldInterceptRequest(view, request.Url.ToString());
+
+        public virtual void OnReceivedError(WebView view, ClientError errorCode, string description, string failingUrl)
+        {
+        }
+
+        public virtual void OnReceivedError(WebView view, IWebResourceRequest request, WebResourceError error)
+        {
+            if (request.IsForMainFrame)
+            {
+                OnReceivedError(view, error.ErrorCode, error.Description, request.Url.ToString());
+            }
+        }
+
+        public virtual void OnReceivedHttpError(WebView view, IWebResourceRequest request, WebResourceResponse errorResponse)
+        {
+        }
+
+        public virtual void OnReceivedSslError(WebView view, SslErrorHandler handler, Android.Net.Http.SslError error) => handler.Cancel();
+
+        public virtual void OnReceivedHttpAuthRequest(WebView view, HttpAuthHandler handler, string host, string realm) => handler.Cancel();
+
+        public virtual void OnReceivedClientCertRequest(WebView view, ClientCertRequest request) => request.Cancel();
+
+        public virtual void OnUnhandledKeyEvent(WebView view, KeyEvent e)
+        {
+        }
+
+        public virtual void OnScaleChanged(WebView view, float oldScale, float newScale)
+        {
+        }
+    }
+
+    public partial class WebChromeClient : Java.Lang.Object
+    {
+        public WebChromeClient()
+        {
+        }
+
+        public virtual void OnProgressChanged(WebView view, int newProgress)
+        {
+        }
+
+        public virtual void OnReceivedTitle(WebView view, string title)
+        {
+        }
+
+        public virtual bool OnJsAlert(WebView view, string url, string message, JsResult result) => false;
+
+        public virtual bool OnConsoleMessage(ConsoleMessage consoleMessage) => false;
+
+        public virtual void OnPermissionRequest(PermissionRequest request) => request.Deny();
+
+        public virtual bool OnShowFileChooser(WebView webView, IValueCallback filePathCallback, FileChooserParams fileChooserParams) => false;
+
+        public abstract partial class FileChooserParams : Java.Lang.Object
+        {
+            public abstract string[] GetAcceptTypes();
+
+            public abstract Intent CreateIntent();
+
+            public abstract bool IsCaptureEnabled { get; }
+
+            public static Android.Net.Uri[] ParseResult(int resultCode, Intent data) => data?.Data == null ? null : new[] { data.Data };
+        }
+    }
+
+    public partial interface IValueCallback : Android.Runtime.IJavaObject
+    {
+        void OnReceiveValue(Java.Lang.Object value);
+    }
+
+    /// <summary>Holds a paused load until the app proceeds or cancels.</summary>
+    public partial class SslErrorHandler : Java.Lang.Object
+    {
+        internal readonly TaskCompletionSource<bool> Decision = new TaskCompletionSource<bool>();
+
+        public void Proceed() => Decision.TrySetResult(true);
+
+        public void Cancel() => Decision.TrySetResult(false);
+    }
+
+    public partial class HttpAuthHandler : Java.Lang.Object
+    {
+        internal readonly TaskCompletionSource<NetworkCredential> Decision = new TaskCompletionSource<NetworkCredential>();
+
+        public bool UseHttpAuthUsernamePassword() => false;
+
+        public void Proceed(string username, string password) => Decision.TrySetResult(new NetworkCredential(username, password));
+
+        public void Cancel() => Decision.TrySetResult(null);
+    }
+
+    public abstract partial class ClientCertRequest : Java.Lang.Object
+    {
+        public abstract string Host { get; }
+
+        public abstract int Port { get; }
+
+        public abstract string[] GetKeyTypes();
+
+        public abstract Java.Security.IPrincipal[] GetPrincipals();
+
+        public abstract void Cancel();
+
+        public abstract void Ignore();
+
+        public abstract void Proceed(Java.Security.IPrivateKey privateKey, Java.Security.Cert.X509Certificate[] chain);
+    }
+
+    public partial class JsResult : Java.Lang.Object
+    {
+        public void Confirm()
+        {
+        }
+
+        public void Cancel()
+        {
+        }
+    }
+
+    public partial class ConsoleMessage : Java.Lang.Object
+    {
+        readonly string message;
+        readonly string sourceId;
+        readonly int lineNumber;
+        readonly MessageLevel level;
+
+        public ConsoleMessage(string message, string sourceId, int lineNumber, MessageLevel messageLevel)
+        {
+            this.message = message;
+            this.sourceId = sourceId;
+            this.lineNumber = lineNumber;
+            level = messageLevel;
+        }
+
+        public string Message() => message;
+
+        public string SourceId() => sourceId;
+
+        public int LineNumber() => lineNumber;
+
+        public MessageLevel InvokeMessageLevel() => level;
+
+        public enum MessageLevel
+        {
+            Tip = 0,
+            Log = 1,
+            Warning = 2,
+            Error = 3,
+            Debug = 4,
+        }
+    }
+
+    public abstract partial class PermissionRequest : Java.Lang.Object
+    {
+        public const string ResourceVideoCapture = "android.webkit.resource.VIDEO_CAPTURE";
+        public const string ResourceAudioCapture = "android.webkit.resource.AUDIO_CAPTURE";
+        public const string ResourceProtectedMediaId = "android.webkit.resource.PROTECTED_MEDIA_ID";
+
+        public abstract Android.Net.Uri Origin { get; }
+
+        public abstract string[] GetResources();
+
+        public abstract void Grant(string[] resources);
+
+        public abstract void Deny();
+    }
+
+    public partial class WebSettings : Java.Lang.Object
+    {
+        public bool AllowFileAccess { get; set; }
+
+        public bool AllowContentAccess { get; set; }
+
+        public bool JavaScriptEnabled { get; set; }
+
+        public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
+
+        public bool SaveFormData { get; set; }
+
+        public bool SavePassword { get; set; }
+
+        public ZoomDensity DefaultZoom { get; set; }
+
+        public bool BuiltInZoomControls { get; set; }
+
+        public bool DisplayZoomControls { get; set; }
+
+        public bool LoadsImagesAutomatically { get; set; }
+
+        public bool DomStorageEnabled { get; set; }
+
+        public bool DatabaseEnabled { get; set; }
+
+        public bool MediaPlaybackRequiresUserGesture { get; set; }
+
+        public bool UseWideViewPort { get; set; }
+
+        public bool LoadWithOverviewMode { get; set; }
+
+        public string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 14) AppleWebKit/537.36 (KHTML, like Gecko) Version/4.0 Chrome/120.0.0.0 Mobile Safari/537.36";
+
+        public int TextZoom { get; set; } = 100;
+
+        public CacheModes CacheMode { get; set; }
+
+        public LayoutAlgorithm LayoutAlgorithm { get; set; }
+
+        public MixedContentHandling MixedContentMode { get; set; }
+
+        public bool SupportZoom { get; private set; } = true;
+
+        public void SetSupportZoom(bool support) => SupportZoom = support;
+
+        public void SetAppCachePath(string appCachePath)
+        {
+        }
+
+        public void SetAppCacheEnabled(bool flag)
+        {
+        }
+
+        public void SetSupportMultipleWindows(bool support)
+        {
+        }
+
+        public void SetRenderPriority(RenderPriority priority)
+        {
+        }
+
+        public static string GetDefaultUserAgent(Context context) => new WebSettings().UserAgentString;
+
+        public enum ZoomDensity
+        {
+            Far = 0,
+            Medium = 1,
+            Close = 2,
+        }
+
+        public enum RenderPriority
+        {
+            Normal = 0,
+            High = 1,
+            Low = 2,
+        }
+    }
+
+    public enum CacheModes
+    {
+        Default = -1,
+        Normal = 0,
+        CacheElseNetwork = 1,
+        NoCache = 2,
+        CacheOnly = 3,
+    }
+
+    public enum LayoutAlgorithm
+    {
+        Normal = 0,
+        SingleColumn = 1,
+        NarrowColumns = 2,
+        TextAutosizing = 3,
+    }
+
+    public enum MixedContentHandling
+    {
+        AlwaysAllow = 0,
+        NeverAllow = 1,
+        CompatibilityMode = 2,
+    }
+
+    public sealed partial class CookieManager : Java.Lang.Object
+    {
+        public static CookieManager Instance { get; } = new CookieManager();
+
+        internal readonly CookieContainer Cookies = new CookieContainer();
+
+        public bool AcceptCookie() => true;
+
+        public void SetAcceptCookie(bool accept)
+        {
+        }
+
+        public void SetAcceptThirdPartyCookies(WebView webview, bool accept)
+        {
+        }
+
+        public void SetCookie(string url, string value) => Cookies.SetCookies(new System.Uri(url), value);
+
+        public string GetCookie(string url) => Cookies.GetCookieHeader(new System.Uri(url));
+
+        public void RemoveAllCookie()
+        {
+            foreach (Cookie cookie in Cookies.GetAllCookies())
+            {
+                cookie.Expired = true;
+            }
+        }
+
+        public void RemoveAllCookies(IValueCallback callback)
+        {
+            RemoveAllCookie();
+            callback?.OnReceiveValue(null);
+        }
+
+        public void RemoveSessionCookie() => RemoveAllCookie();
+
+        public void Flush()
+        {
+        }
+    }
+
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed partial class JavascriptInterfaceAttribute : Attribute
+    {
+    }
+}
