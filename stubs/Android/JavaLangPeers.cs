@@ -47,34 +47,6 @@ namespace Java.Lang
 
         public override int GetHashCode() => value.GetHashCode();
     }
-
-    public partial class Throwable : System.Exception, Android.Runtime.IJavaObject
-    {
-        public Throwable()
-        {
-        }
-
-        public Throwable(string message) : base(message)
-        {
-        }
-
-        public IntPtr Handle => IntPtr.Zero;
-
-        public void Dispose()
-        {
-        }
-    }
-
-    public partial class Exception : Throwable
-    {
-        public Exception()
-        {
-        }
-
-        public Exception(string message) : base(message)
-        {
-        }
-    }
 }
 
 namespace Java.Lang

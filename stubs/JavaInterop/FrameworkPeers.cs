@@ -7,7 +7,6 @@ using Java.Interop;
 
 namespace Android.App
 {
-    public partial class Application : Java.Lang.Object { }
 }
 
 namespace Android.Bluetooth
@@ -72,7 +71,6 @@ namespace Android.OS
     /// </summary>
     public partial interface IInterface : IJavaObject, IJavaPeerable
     {
-        IBinder AsBinder();
     }
 
     /// <summary>
@@ -80,13 +78,6 @@ namespace Android.OS
     /// </summary>
     public partial class Binder : Java.Lang.Object, IBinder
     {
-        public Binder()
-        {
-        }
-
-        protected Binder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
     }
 
     public partial class Handler : Java.Lang.Object { }
@@ -126,17 +117,14 @@ namespace Android.Webkit
 {
     public partial interface IWebResourceRequest : IJavaObject, IJavaPeerable { }
 
-    public partial class WebView : Java.Lang.Object { }
 }
 
 namespace Android.Widget
 {
-    public partial class TextView : Java.Lang.Object { }
 }
 
 namespace AndroidX.AppCompat.App
 {
-    public partial class AppCompatActivity : Java.Lang.Object { }
 }
 
 namespace AndroidX.Fragment.App
@@ -155,10 +143,6 @@ namespace Java.IO
 {
     public partial class IOException : Java.Lang.Exception
     {
-        public IOException()
-        {
-        }
-
         protected IOException(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -184,7 +168,6 @@ namespace Java.Security
 
 namespace Java.Security.Cert
 {
-    public partial class X509Certificate : Java.Lang.Object { }
 }
 
 namespace Java.Util
