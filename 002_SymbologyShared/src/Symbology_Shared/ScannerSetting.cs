@@ -20,6 +20,8 @@ namespace Symbology_Shared
     [XmlInclude(typeof(Camera.CameraScannerSettings))]
     [XmlInclude(typeof(Casio.CasioScannerSettings))]
     [XmlInclude(typeof(GalteTec.GalteTecScannerSettings))]
+    [XmlInclude(typeof(Elnotra.ElnotraScannerSettings))]
+    [XmlInclude(typeof(InfinitePeripheral.IPCScannerSettings))]
     public abstract class ScannerSetting
     {
         /// <summary>

@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Serialization;
+using Symbology_Shared;
+using Xunit;
+
+namespace Velocity.Tests
+{
+    public class ScannerSettingsTests
+    {
+        // Every vendor the base class names for XmlSerializer, each with its defaults; the camera
+        // with its default symbology list.
+        static List<ScannerSetting> AllVendors()
+        {
+            var list = typeof(ScannerSetting).GetCustomAttributes<XmlIncludeAttribute>()
+                .Select(a => (ScannerSetting)Activator.CreateInstance(a.Type)).ToList();
+            list.Add(new Symbology_Shared.Camera.CameraScannerSettings(true));
+            return list;
+        }
+
+        static string ToXml(List<ScannerSetting> list)
+        {
+            var writer = new StringWriter();
+            new XmlSerializer(typeof(List<ScannerSetting>)).Serialize(writer, list);
+            return writer.ToString();
+        }
+
+        // Elnotra and Infinite Peripherals settings compare by reference only, so for them the
+        // written XML is what shows the copy is the same.
+        static void AssertSame(List<ScannerSetting> expected, List<ScannerSetting> actual)
+        {
+            Assert.Equal(ToXml(expected), ToXml(actual));
+            foreach (var (e, a) in expected.Zip(actual))
+            {
+                Assert.Equal(e.GetType(), a.GetType());
+                if (!(e is Symbology_Shared.Elnotra.ElnotraScannerSettings || e is Symbology_Shared.InfinitePeripheral.IPCScannerSettings))
+                    Assert.True(e.Equals(a), e.Vendor);
+            }
+        }
+
+        [Fact]
+        public void EveryVendorsDefaultsSaveToXmlAndReadBackEqual()
+        {
+            var list = AllVendors();
+            Assert.Equal(16, list.Count);
+            var xml = ToXml(list);
+            var read = (List<ScannerSetting>)new XmlSerializer(typeof(List<ScannerSetting>)).Deserialize(new StringReader(xml));
+            AssertSame(list, read);
+        }
+
+        [Fact]
+        public void DeepCloneIsADeepCopy()
+        {
+            var list = AllVendors();
+            var clone = list.DeepClone();
+            AssertSame(list, clone);
+
+            var talvavel = (Symbology_Shared.TalvaVel.TalvaVelScannerSetting)clone.First(s => s.Vendor == "TalvaVel");
+            var original = (Symbology_Shared.TalvaVel.TalvaVelScannerSetting)list.First(s => s.Vendor == "TalvaVel");
+            Assert.NotSame(original.SymbologySettings, talvavel.SymbologySettings);
+            talvavel.SymbologySettings.Code93.Length1++;
+            Assert.False(original.Equals(talvavel));
+        }
+    }
+}
