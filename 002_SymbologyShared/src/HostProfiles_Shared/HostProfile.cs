@@ -76,6 +76,8 @@ namespace HostProfiles_Shared
         public bool ImmersiveMode;
         public bool ShowBatteryIcon;
         public bool ShowWifiIcon;
+        public IconLocation IconLocation;
+        public bool AllowFileUpload;
         public bool UseLongPressWithNumberKeys;
         public bool CopyPasteEnabled;
         public bool AutoRestartEnabled;
@@ -262,6 +264,17 @@ namespace HostProfiles_Shared
         public List<ConnectProSetting> ConnectProlist { get; set; }
         public Voice Voice { get; set; }
         public Printing Printing { get; set; }
+        public NeuronsSettings NeuronsSettings { get; set; }
+
+        /// <summary>
+        /// The values VoiceProvider holds.
+        /// </summary>
+        public enum VoiceProviders
+        {
+            None,
+            SpeakEasy,
+            VangardSpeak
+        }
 
 
         // These next properties are only valid if current host profile's EmulationType == "ORACLE SUP Background Tn5250"
@@ -377,6 +390,8 @@ namespace HostProfiles_Shared
             ImmersiveMode = hp.ImmersiveMode;
             ShowBatteryIcon = hp.ShowBatteryIcon;
             ShowWifiIcon = hp.ShowWifiIcon;
+            IconLocation = hp.IconLocation;
+            AllowFileUpload = hp.AllowFileUpload;
             UseLongPressWithNumberKeys = hp.UseLongPressWithNumberKeys;
             CopyPasteEnabled = hp.CopyPasteEnabled;
             AutoRestartEnabled = hp.AutoRestartEnabled;
@@ -449,6 +464,7 @@ namespace HostProfiles_Shared
             ScannerSettinglist = SerializableDeepClone.DeepClone(hp.ScannerSettinglist);
             Voice = SerializableDeepClone.DeepClone(hp.Voice);
             Printing = SerializableDeepClone.DeepClone(hp.Printing);
+            NeuronsSettings = new NeuronsSettings(hp.NeuronsSettings);
             PrinterType = hp.PrinterType;
             FieldForwardCommand = hp.FieldForwardCommand;
             FieldBackCommand = hp.FieldBackCommand;
@@ -623,6 +639,7 @@ namespace HostProfiles_Shared
             ScannerSettinglist = new List<ScannerSetting>();
             Voice = new Voice();
             Printing = new Printing();
+            NeuronsSettings = new NeuronsSettings();
             PrinterType = PrinterTypes.None;
 
             FieldForwardCommand = FIELD_FORWARD_COMMAND_DEFAULT;
@@ -757,6 +774,9 @@ namespace HostProfiles_Shared
                    TelnetNegotiationString == other.TelnetNegotiationString &&
                    Voice.Equals(other.Voice) &&
                    Printing.Equals(other.Printing) &&
+                   NeuronsSettings.Equals(other.NeuronsSettings) &&
+                   IconLocation == other.IconLocation &&
+                   AllowFileUpload == other.AllowFileUpload &&
                    PrinterType.Equals(other.PrinterType) &&
                    VoiceProvider == other.VoiceProvider &&
                    FieldForwardCommand == other.FieldForwardCommand &&

@@ -10,6 +10,7 @@ namespace HostProfiles_Shared
         /// </summary>
         Show,
         Hide,
-        Disable
+        Disable,
+        Default
     }
 }

@@ -1,0 +1,10 @@
+namespace HostProfiles_Shared
+{
+    /// <summary>
+    /// State of one resource named in the scan-to-config profile.
+    /// </summary>
+    public enum ScanToConfigResourceState
+    {
+        None
+    }
+}
