@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
+using Dorvoza.TE.Serialization;
 using System.Xml.Serialization;
 using Symbology_Shared;
 using Xunit;
@@ -21,11 +23,17 @@ namespace Velocity.Tests
             return list;
         }
 
-        static string ToXml(List<ScannerSetting> list)
+        // Written and read as host_profiles.xml is, by Dorvoza.TE.Serialization.
+        static byte[] ToXml(List<ScannerSetting> list)
         {
-            var writer = new StringWriter();
-            new XmlSerializer(typeof(List<ScannerSetting>)).Serialize(writer, list);
-            return writer.ToString();
+            var file = new MemoryStream();
+            Serialization.SerializeObject(list, file);
+            return file.ToArray();
+        }
+
+        static List<ScannerSetting> FromXml(byte[] xml)
+        {
+            return (List<ScannerSetting>)Serialization.DeserializeObject(new MemoryStream(xml), typeof(List<ScannerSetting>));
         }
 
         // Elnotra and Infinite Peripherals settings compare by reference only, so for them the
@@ -46,9 +54,15 @@ namespace Velocity.Tests
         {
             var list = AllVendors();
             Assert.Equal(16, list.Count);
-            var xml = ToXml(list);
-            var read = (List<ScannerSetting>)new XmlSerializer(typeof(List<ScannerSetting>)).Deserialize(new StringReader(xml));
-            AssertSame(list, read);
+            AssertSame(list, FromXml(ToXml(list)));
+        }
+
+        [Fact]
+        public void AnUnknownSettingsElementMakesTheLoaderReturnNothing()
+        {
+            var xml = Encoding.Unicode.GetString(ToXml(AllVendors())).Replace("xsi:type=\"SeuicScannerSettings\"", "xsi:type=\"UnknownScannerSettings\"");
+            Assert.Contains("UnknownScannerSettings", xml);
+            Assert.Null(FromXml(Encoding.Unicode.GetBytes(xml)));
         }
 
         [Fact]

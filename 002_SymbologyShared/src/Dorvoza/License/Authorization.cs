@@ -792,7 +792,7 @@ namespace Dorvoza.License
             return rval;
         }
 
-        public List<(string, string, string, int, int, string, string)> GetLicenseInfoForTelemetry()
+        public List<(string serial, string auth, string realName, int userNumber, int userLimit, string platform, string expirationDate)> GetLicenseInfoForTelemetry()
         {
             List<(string, string, string, int, int, string, string)> rval = new List<(string, string, string, int, int, string, string)>();
 
@@ -807,7 +807,7 @@ namespace Dorvoza.License
             return rval;
         }
 
-        public (string, string, List<EmulationType>) GetEnterpriseLicenseInfoForTelemetry()
+        public (string companyName, string terminationDate, List<EmulationType> emulationTypes) GetEnterpriseLicenseInfoForTelemetry()
         {
             return (_enterpriseLicense.CompanyName, _enterpriseLicense.TermDate.Date.ToString("dd/MM/yyyy"), _enterpriseLicense.LicensedEmulations.ToList());
         }

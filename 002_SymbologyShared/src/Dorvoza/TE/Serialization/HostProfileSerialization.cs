@@ -3,7 +3,6 @@ using System.IO;
 using Dorvoza.TE.ApplicationContext;
 using System.Collections.Generic;
 using HostProfiles_Shared;
-using Dorvoza.TE.SessionContext;
 using Dorvoza.TE.Util;
 using ClientLibrary.Logging;
 using System.Linq;
