@@ -135,7 +135,8 @@ namespace DemoServer_Shared
 
             while (true)
             {
-                GetKeys();
+                if (this.keyBuffer.Count == 0)
+                    GetKeys();
 
                 // Characters already buffered are still drained after the peer disconnects, so a
                 // final line ending in CR is not lost.
@@ -166,7 +167,8 @@ namespace DemoServer_Shared
                 return (char)0;
             }
 
-            GetKeys();
+            if (this.keyBuffer.Count == 0)
+                GetKeys();
 
             if (this.keyBuffer.Count == 0)
                 return (char)0;
