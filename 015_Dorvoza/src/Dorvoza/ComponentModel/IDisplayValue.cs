@@ -1,0 +1,12 @@
+using Dorvoza.Screen;
+
+namespace Dorvoza.ComponentModel
+{
+    /// <summary>
+    /// A component whose shown text can be read from the screen it is drawn for.
+    /// </summary>
+    public interface IDisplayValue
+    {
+        string GetDisplayValue(ScreenReader screenReader);
+    }
+}

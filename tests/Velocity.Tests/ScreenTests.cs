@@ -1,0 +1,86 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using Dorvoza.ComponentModel;
+using Dorvoza.Render;
+using Dorvoza.Screen;
+using Xunit;
+
+namespace Velocity.Tests
+{
+    public class ScreenTests
+    {
+        // White on black, as a VT host draws plain text.
+        const int Plain = 7;
+
+        static CurrentScreen Screen(int cursorRow, int cursorColumn, params string[] rows)
+        {
+            int columns = rows.Max(r => r.Length);
+            char[] chars = string.Concat(rows.Select(r => r.PadRight(columns))).ToCharArray();
+            int[] attributes = Enumerable.Repeat(Plain, chars.Length).ToArray();
+            return new CurrentScreen(new ScreenMatrix(rows.Length, columns, chars, attributes, null), cursorRow, cursorColumn);
+        }
+
+        [Fact]
+        public void NativeModeRendersRowsCursorAndFields()
+        {
+            CurrentScreen screen = Screen(1, 6, "MAIN MENU <1>", "Item: _____  ");
+            screen.ScreenFields = new[] { ScreenField.GetInstance(1, 6, 5, ScreenField.FieldTypes.Alpha) };
+            var helper = new ScreenHelper();
+
+            var output = new MemoryStream();
+            new NativeModeScreenRenderer(helper).Render(screen, null, null, output, false, null, null);
+            string html = Encoding.UTF8.GetString(output.ToArray());
+
+            Assert.StartsWith("<pre id=\"nativeScreen\"", html);
+            Assert.Contains("MAIN MENU &lt;1&gt;", html);
+            Assert.Contains("Item: ", html);
+            // The cursor cell is the field's first cell, drawn reversed; the rest of the field follows underlined.
+            Assert.Contains("<span class=\"field cursor\" style=\"color:#000000;background-color:#e5e5e5;text-decoration:underline\">_</span>" +
+                            "<span class=\"field\" style=\"color:#e5e5e5;text-decoration:underline\">____</span>", html);
+            Assert.Equal(2, html.Split('\n').Length);
+            Assert.Equal("#000000", helper.HostBackgroundColor);
+        }
+
+        [Fact]
+        public void ReaderFindsLabelsAndReadsLocations()
+        {
+            var reader = new ScreenReader(Screen(0, 0, "Item: 12345   Qty: 7", "Bin:", "A-01 B  C"));
+
+            ScreenLocation item = reader.FindLabelLocation("Item:");
+            Assert.Equal("1,1,5", item.ToString());
+            Assert.Equal("12345", reader.GetTextAfterLabel(item));
+            Assert.Equal("7", reader.GetTextAfterLabel(reader.FindLabelLocation("Qty:")));
+            Assert.Equal("A-01 B", reader.GetTextBelowLabel(reader.FindLabelLocation("Bin:")));
+            Assert.Null(reader.FindLabelLocation("Lot:"));
+
+            // A run longer than its row goes on into the next; without a length it ends with its row.
+            Assert.Equal("Qty: 7Bin:", reader.GetText(new ScreenLocation(1, 15, 10), false));
+            Assert.Equal("Bin:                ", reader.GetText(ScreenLocation.Parse("2,1"), false));
+            Assert.Equal("Bin:", reader.GetText(new ScreenLocation(2, 1), true));
+        }
+
+        [Fact]
+        public void DifferencesInsideMappedFieldsKeepTheScreen()
+        {
+            CurrentScreen previous = Screen(1, 6, "ENTER ITEM", "Item: ____");
+            previous.Matrix.SetInputFields(new List<FieldComponent> { new FieldComponent(2, 7) { Id = "item", CopyValue = "2,7,4" } });
+
+            var typed = new CurrentScreen(previous);
+            typed.UpdateCharacterInMatrix(1, 6, '4');
+            previous.CheckForDifferences(typed, out bool differs, out bool outside);
+            Assert.True(differs);
+            Assert.False(outside);
+            Assert.Equal('_', previous.Matrix.Characters[16]);
+
+            var next = new CurrentScreen(previous);
+            next.UpdateCharacterInMatrix(0, 0, 'X');
+            previous.CheckForDifferences(next, out differs, out outside);
+            Assert.True(outside);
+
+            previous.CheckForDifferences(new CurrentScreen(previous), out differs, out outside);
+            Assert.False(differs);
+        }
+    }
+}
