@@ -10,18 +10,18 @@ using Dorvoza.TE.Util;
 using Dorvoza.ComponentModel;
 using HostProfiles_Shared;
 using IOCRegistry.Client.Handlers;
-using IOCClientInterfaces;
 using IOCRegistry.Client.Interfaces;
 using Dorvoza.TE.ApplicationContext;
-using Dorvoza.Script;
 using Dorvoza.Parser;
 using Dorvoza.ComponentBuilder;
-using Dorvoza.Text;
 using ClientLibrary.Logging;
 using System.Linq;
 using Session_Shared.session;
 using Dorvoza.Velocity;
 using ClientLibrary;
+using ClientLibrary.Scripting;
+using ClientLibrary.Scripting.Interfaces;
+using ClientLibrary.Session.Screen;
 
 namespace Dorvoza.Screen
 {
@@ -44,7 +44,7 @@ namespace Dorvoza.Screen
         private MessageComponent _inlineMessageComponent = null;
         private ListComponentContainer _activeContainer = null;
 
-        public KeyboardVisibility DefaultKeyboardVisibility = KeyboardVisibility.Default;
+        public KeyboardVisibility DefaultKeyboardVisibility = KeyboardVisibility.Show;
 
         public bool TempNativeMode { get; private set; }
 
@@ -195,7 +195,7 @@ namespace Dorvoza.Screen
             currentScreen.ScreenFields = QueryFieldList(screenInfo);
 
             DoScreenUpdateIfRequired(previousScreen);
-            sessionContext?.ScriptCore?.TriggerEvent("ScreenUpdated", new Dictionary<string, string>());
+            sessionContext?.ScriptCore?.TriggerEvent(ScriptEvent.ScreenUpdated, new Dictionary<string, string>());
             UpdateTemplateScopes();
         }
 
@@ -328,7 +328,7 @@ namespace Dorvoza.Screen
 
         private void UpdateTemplateScopes()
         {
-            ScriptCore scriptCore = sessionContext?.ScriptCore;
+            IScriptCore scriptCore = sessionContext?.ScriptCore;
             if (scriptCore == null)
                 return;
 
@@ -340,14 +340,14 @@ namespace Dorvoza.Screen
                 {
                     if (currentFieldScope != null)
                     {
-                        scriptCore.ExitScope(currentFieldScope);
+                        scriptCore.ExitScope(new ScriptScope(currentFieldScope));
                         // Clearing this makes the later field block enter the new field scope
                         // without exiting the old one a second time.
                         currentFieldScope = null;
                     }
-                    scriptCore.ExitScope(currentTemplateScope);
+                    scriptCore.ExitScope(new ScriptScope(currentTemplateScope));
                 }
-                scriptCore.EnterScope(nextTemplateScope);
+                scriptCore.EnterScope(new ScriptScope(nextTemplateScope));
                 currentTemplateScope = nextTemplateScope;
                 nextTemplateScope = null;
             }
@@ -355,8 +355,8 @@ namespace Dorvoza.Screen
             if (nextFieldScope != null)
             {
                 if (currentFieldScope != null)
-                    scriptCore.ExitScope(currentFieldScope);
-                scriptCore.EnterScope(nextFieldScope);
+                    scriptCore.ExitScope(new ScriptScope(currentFieldScope));
+                scriptCore.EnterScope(new ScriptScope(nextFieldScope));
                 currentFieldScope = nextFieldScope;
                 nextFieldScope = null;
             }
@@ -391,13 +391,13 @@ namespace Dorvoza.Screen
             for (int i = 1; i <= 24; i++)
             {
                 string str = String.Format("F{0}", i);
-                par.SetConversion(str, Symbol.SHORTCUT);
+                par.SetConversion(str, Parser.Symbol.SHORTCUT);
             }
 
             for (int i = 1; i <= 26; i++)
             {
                 string str = String.Format("Ctrl-{0}", (char)(i + 64));
-                par.SetConversion(str, Symbol.SHORTCUT);
+                par.SetConversion(str, Parser.Symbol.SHORTCUT);
             }
 
             return par;
@@ -423,12 +423,13 @@ namespace Dorvoza.Screen
                 }
                 else
                 {
-                    ScriptCore scriptCore = sessionContext?.ScriptCore;
+                    IScriptCore scriptCore = sessionContext?.ScriptCore;
 
                     PredictiveConfig config = scriptCore?.PredictiveConfig ?? new PredictiveConfig();
 
-                    Script_Shared.ParseScreenFunctions platformParseScreen = new Script_Shared.ParseScreenFunctions(scriptCore, currentScreen, par);
-                    scriptCore.TriggerEvent("ParseScreen", platformParseScreen);
+                    var platformParseScreen = (IScriptableObjectWithComponents)scriptCore.CreateScriptableObject(ScriptableObjectTypes.ParseScreen,
+                        new ScriptCoreCreationParameters { Session = session, Data = new ParseScreenObjectCreationParameters { CurrentScreen = currentScreen, ScannerParameters = par } });
+                    scriptCore.TriggerEvent(ScriptEvent.ParseScreen, platformParseScreen);
 
                     ScreenBuilder builder = new ScreenBuilder();
                     Root root = builder.BuildComponents(currentScreen, config, par, platformParseScreen.Components);
@@ -572,11 +573,11 @@ namespace Dorvoza.Screen
                     var screenTemplate = (ScreenTemplate)_activeContainer;
                     if (!string.IsNullOrEmpty(screenTemplate.OnEnter))
                     {
-                        sessionContext.ScriptCore.OnEvent("screen", "EnterScope", screenTemplate.OnEnter);
+                        sessionContext.ScriptCore.OnEvent(ScriptScope.Screen, "EnterScope", screenTemplate.OnEnter);
                     }
                     if (!string.IsNullOrEmpty(screenTemplate.OnExit))
                     {
-                        sessionContext.ScriptCore.OnEvent("screen", "ExitScope", screenTemplate.OnExit);
+                        sessionContext.ScriptCore.OnEvent(ScriptScope.Screen, "ExitScope", screenTemplate.OnExit);
                     }
 
                     var workflow = screenTemplate.FindFirst<Workflow>(true);
@@ -758,7 +759,7 @@ namespace Dorvoza.Screen
                     // We do the speak cursor move here since we might switch templates above...
                     sessionContext.VoiceContext?.UseFeature("voice.feature.CursorMove", currentScreen);
 
-                    sessionContext?.ScriptCore?.TriggerEvent("ScreenUpdated", new Dictionary<string, string>());
+                    sessionContext?.ScriptCore?.TriggerEvent(ScriptEvent.ScreenUpdated, new Dictionary<string, string>());
                     UpdateTemplateScopes();
                 }
             }
@@ -860,7 +861,7 @@ namespace Dorvoza.Screen
                     return;
 
                 _noInputSetKeyboardState = false;
-                if (DefaultKeyboardVisibility == KeyboardVisibility.Default)
+                if (DefaultKeyboardVisibility == KeyboardVisibility.Show)
                 {
                     if (session.NativeMode)
                     {
@@ -912,7 +913,7 @@ namespace Dorvoza.Screen
                 }
                 else // there's no keyboard setting
                 {
-                    if (DefaultKeyboardVisibility == KeyboardVisibility.Default)
+                    if (DefaultKeyboardVisibility == KeyboardVisibility.Show)
                     {
                         // Default shows keyboard when there isn't a special setting
                         sessionContext.SessionEventManager.InvokeEvent("keyboard.disable", false, false);
@@ -1523,7 +1524,7 @@ namespace Dorvoza.Screen
             logger.Debug("ScreenView", "OnTerminalReady()");
             var kp = new Dictionary<string, string>();
             var scriptCore = sessionContext.ScriptCore;
-            scriptCore.TriggerEvent("TerminalReady", kp);
+            scriptCore.TriggerEvent(ScriptEvent.TerminalReady, kp);
 
             // Automatically handle initial workflow functions in the global template
             var screenTemplate = _activeContainer as ScreenTemplate;

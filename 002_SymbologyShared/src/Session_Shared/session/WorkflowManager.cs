@@ -71,7 +71,7 @@ namespace Session_Shared.session {
                     {
                         var logtext = JavaScriptUtil.EncodeJsString(wfAction.RunScript, true, false);
                         logger.Info("WorkFlowManager:ProcessWorkFlowAction", logtext);
-                        this.session.SessionContext.ScriptCore.ScriptEngine.Execute(wfAction.RunScript);
+                        this.session.SessionContext.ScriptCore.Execute(wfAction.RunScript);
                     }
 
                    }
@@ -82,7 +82,7 @@ namespace Session_Shared.session {
                     {
                         var logtext = JavaScriptUtil.EncodeJsString(listenAction.RunScript, true, false);
                         logger.Info("WorkFlowManager:ProcessWorkFlowAction", logtext);
-                        this.session.SessionContext.ScriptCore.ScriptEngine.Execute(listenAction.RunScript);
+                        this.session.SessionContext.ScriptCore.Execute(listenAction.RunScript);
                     }
                 }
                 return true;
