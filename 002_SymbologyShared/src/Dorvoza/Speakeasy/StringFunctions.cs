@@ -99,6 +99,13 @@ public class StringFunctions
         dest[src.Length] = '\0';
     }
     /// <summary>
+    /// Returns the first length characters of source as a string.
+    /// </summary>
+    public static unsafe string strncpy(char* source, int length)
+    {
+        return new string(source, 0, length);
+    }
+    /// <summary>
     /// An empty text matches at the first character, while an empty source returns null.
     /// </summary>
     public static unsafe char* strstr(char* source, string text)

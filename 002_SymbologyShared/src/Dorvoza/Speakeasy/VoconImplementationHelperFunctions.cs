@@ -2,7 +2,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
-using Dorvoza.ApplicationContext;
+using Dorvoza.TE.ApplicationContext;
 using Dorvoza.ComponentModel;
 using System;
 using Dorvoza.Template.IO;

@@ -6,7 +6,6 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using Dorvoza.Velocity.Session;
-using WLClientInterfaces.ChannelManager;
 
 namespace Dorvoza.Speakeasy
 {
@@ -173,7 +172,7 @@ namespace Dorvoza.Speakeasy
                 {
                     LHSAUDIO_CHECK_FUNC(CAudioIn.Open(AudioDevice.Microphone, frequency), "AudioIn.Open", CAudioIn.State);
                 }
-                if (CAudioIn.State == AudioChannel.State.Opened || CAudioIn.State == AudioChannel.State.Stopped)
+                if (CAudioIn.State == AudioChannel.State.Open || CAudioIn.State == AudioChannel.State.Stopped)
                 {
                     LHSAUDIO_CHECK_FUNC(CAudioIn.Start(), "AudioIn.Start", CAudioIn.State);
                 }
@@ -414,7 +413,7 @@ namespace Dorvoza.Speakeasy
                     {
                         LHSAUDIO_CHECK_FUNC(CAudioIn.Open(AudioDevice.Microphone, frequency), "AudioIn.Open", CAudioIn.State);
                     }
-                    if (CAudioIn.State == AudioChannel.State.Opened || CAudioIn.State == AudioChannel.State.Stopped)
+                    if (CAudioIn.State == AudioChannel.State.Open || CAudioIn.State == AudioChannel.State.Stopped)
                     {
                         LHSAUDIO_CHECK_FUNC(CAudioIn.Start(), "AudioIn.Start", CAudioIn.State);
                     }
@@ -2432,14 +2431,14 @@ namespace Dorvoza.Speakeasy
         {
             switch (stateId)
             {
-                case SpeechToText.RecogObjects.STATE_REC_CONSTRUCTED: return "LH_REC_STATE_CONSTRUCTED";
-                case SpeechToText.RecogObjects.STATE_REC_CONNECTED: return "LH_REC_STATE_CONNECTED";
-                case SpeechToText.RecogObjects.STATE_REC_HASCONTEXT: return "LH_REC_STATE_HASCONTEXT";
-                case SpeechToText.RecogObjects.STATE_REC_CONFIGURED: return "LH_REC_STATE_CONFIGURED";
-                case SpeechToText.RecogObjects.STATE_REC_STARTED: return "LH_REC_STATE_STARTED";
-                case SpeechToText.RecogObjects.STATE_REC_RESULT: return "LH_REC_STATE_RESULT";
-                case SpeechToText.RecogObjects.STATE_REC_ADAPT: return "LH_REC_STATE_ADAPT";
-                case SpeechToText.RecogObjects.LH_REC_DEFAULT_STATE_CHANGE_EVENT: return "LH_REC_STATE_SEM3";
+                case VoconAsrConstants.LH_REC_STATE_CONSTRUCTED: return "LH_REC_STATE_CONSTRUCTED";
+                case VoconAsrConstants.LH_REC_STATE_CONNECTED: return "LH_REC_STATE_CONNECTED";
+                case VoconAsrConstants.LH_REC_STATE_HASCONTEXT: return "LH_REC_STATE_HASCONTEXT";
+                case VoconAsrConstants.LH_REC_STATE_CONFIGURED: return "LH_REC_STATE_CONFIGURED";
+                case VoconAsrConstants.LH_REC_STATE_STARTED: return "LH_REC_STATE_STARTED";
+                case VoconAsrConstants.LH_REC_STATE_RESULT: return "LH_REC_STATE_RESULT";
+                case VoconAsrConstants.LH_REC_STATE_ADAPT: return "LH_REC_STATE_ADAPT";
+                case VoconAsrConstants.LH_REC_STATE_SEM3: return "LH_REC_STATE_SEM3";
             }
             return string.Empty;
         }
@@ -2448,12 +2447,12 @@ namespace Dorvoza.Speakeasy
         {
             switch (stateId)
             {
-                case SpeechToText.RecogObjects.LH_AUDIOSOURCE_STATE_CONSTRUCTED: return "LH_AUDIOSOURCE_STATE_CONSTRUCTED";
-                case SpeechToText.RecogObjects.LH_AUDIOSOURCE_STATE_HASAUDIOTYPE: return "LH_AUDIOSOURCE_STATE_HASAUDIOTYPE";
-                case SpeechToText.RecogObjects.LH_AUDIOSOURCE_STATE_CONNECTED: return "LH_AUDIOSOURCE_STATE_CONNECTED";
-                case SpeechToText.RecogObjects.LH_AUDIOSOURCE_STATE_READY: return "LH_AUDIOSOURCE_STATE_READY";
-                case SpeechToText.RecogObjects.LH_AUDIOSOURCE_STATE_STARTED: return "LH_AUDIOSOURCE_STATE_STARTED";
-                case SpeechToText.RecogObjects.LH_AUDIOSOURCE_STATE_NOSUPPLYDATA: return "LH_AUDIOSOURCE_STATE_NOSUPPLYDATA";
+                case VoconAsrConstants.LH_AUDIOSOURCE_STATE_CONSTRUCTED: return "LH_AUDIOSOURCE_STATE_CONSTRUCTED";
+                case VoconAsrConstants.LH_AUDIOSOURCE_STATE_HASAUDIOTYPE: return "LH_AUDIOSOURCE_STATE_HASAUDIOTYPE";
+                case VoconAsrConstants.LH_AUDIOSOURCE_STATE_CONNECTED: return "LH_AUDIOSOURCE_STATE_CONNECTED";
+                case VoconAsrConstants.LH_AUDIOSOURCE_STATE_READY: return "LH_AUDIOSOURCE_STATE_READY";
+                case VoconAsrConstants.LH_AUDIOSOURCE_STATE_STARTED: return "LH_AUDIOSOURCE_STATE_STARTED";
+                case VoconAsrConstants.LH_AUDIOSOURCE_STATE_NOSUPPLYDATA: return "LH_AUDIOSOURCE_STATE_NOSUPPLYDATA";
             }
             return string.Empty;
         }
@@ -2462,9 +2461,9 @@ namespace Dorvoza.Speakeasy
         {
             switch (stateId)
             {
-                case SpeechToText.RecogObjects.STATE_ACMOD_CONSTRUCTED: return "LH_ACMOD_STATE_CONSTRUCTED";
-                case SpeechToText.RecogObjects.STATE_ACMOD_INUSE: return "LH_ACMOD_STATE_INUSE";
-                case SpeechToText.RecogObjects.STATE_ACMOD_STARTED: return "LH_ACMOD_STATE_STARTED";
+                case VoconAsrConstants.LH_ACMOD_STATE_CONSTRUCTED: return "LH_ACMOD_STATE_CONSTRUCTED";
+                case VoconAsrConstants.LH_ACMOD_STATE_INUSE: return "LH_ACMOD_STATE_INUSE";
+                case VoconAsrConstants.LH_ACMOD_STATE_STARTED: return "LH_ACMOD_STATE_STARTED";
             }
             return string.Empty;
         }

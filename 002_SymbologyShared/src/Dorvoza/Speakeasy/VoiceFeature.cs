@@ -1,4 +1,3 @@
-using Dorvoza.Speakeasy.Features;
 using Newtonsoft.Json;
 
 namespace Dorvoza.Speakeasy
