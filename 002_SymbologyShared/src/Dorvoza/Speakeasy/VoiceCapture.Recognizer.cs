@@ -35,6 +35,7 @@ namespace Dorvoza.Speakeasy
                 if (VoconStream.CreateStreamReader(recog.m_szAcModName, recog.m_pAcModData, &readerInterface, &readerInst) != ST_ERROR.ST_OK)
                 {
                     recog.szErrorDesc = recog.szErrorDesc ?? "No acoustic model loaded";
+                    FreeObjects(false);
                     return false;
                 }
                 LHS_CHECK_FUNC(recog.VoconAsr.CreateAcMod(pVocon->g_hCompAsr, &readerInterface, readerInst, null, &pVocon->g_hAcMod), "VoconAsr.CreateAcMod");
