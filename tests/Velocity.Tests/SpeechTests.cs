@@ -1,3 +1,6 @@
+using System.Net;
+using System.Net.Sockets;
+using AccuSpeech_Shared;
 using Dorvoza.Speakeasy;
 using Xunit;
 
@@ -43,6 +46,43 @@ namespace Velocity.Tests
             builder.Substitutions.Add(builder.Tokens[0].Value, "3");
             builder.Substitutions.Add(builder.Tokens[1].Value, "bolts");
             Assert.Equal("Pick 3 of bolts at {bin}", builder.BuildPhrase("Pick {qty} of {item} at {bin}"));
+        }
+    
+
+        [Fact]
+        public void AccuSpeechClientFramesAScreenChangeTheWayMessageReaderReadsIt()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var client = new AccuSpeechClient();
+            try
+            {
+                client.Connect((IPEndPoint)listener.LocalEndpoint);
+                using (TcpClient speechSide = listener.AcceptTcpClient())
+                {
+                    client.WTEScreenChange(2, 3, "ab def".ToCharArray());
+                    client.WTEFieldValue(1, 2, "42");
+
+                    string seen = null;
+                    var reader = new MessageReader
+                    {
+                        DoScreenChange = (lines, columns, content) => seen = $"{lines}x{columns}:{new string(content)}",
+                        DoSetField = (line, column, value) => seen += $"|{line},{column}={value}"
+                    };
+                    NetworkStream stream = speechSide.GetStream();
+                    Assert.True(reader.ReadMessage(stream));
+                    Assert.True(reader.ReadMessage(stream));
+                    Assert.Equal("2x3:ab def|1,2=42", seen);
+
+                    client.Shutdown();
+                    Assert.False(reader.ReadMessage(stream));
+                }
+            }
+            finally
+            {
+                client.Shutdown();
+                listener.Stop();
+            }
         }
     }
 }
