@@ -1,0 +1,11 @@
+namespace Dorvoza.Keyboard.Elements
+{
+    /// <summary>
+    /// Weight of a key label.
+    /// </summary>
+    public enum FontWeight
+    {
+        Normal,
+        Bold
+    }
+}
