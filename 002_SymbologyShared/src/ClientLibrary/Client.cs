@@ -14,18 +14,14 @@ using Dorvoza.TE.Network;
 using Dorvoza.TE.Serialization;
 using Dorvoza.TE.Session;
 using Dorvoza.TE.Sync;
-using Dorvoza.TE.Telnet;
-using Script_Shared;
 using Session_Shared;
-using PreferencesLib;
 using HostProfiles_Shared;
 using IOCRegistry.Client.Interfaces;
-using OS;
-using HostProfiles_Shared.Client;
 using ScreenCompiler.Logging;
+using ClientLibrary.Scripting;
+using ClientLibrary.Scripting.Interfaces;
 
 using ClientLibrary.Logging;
-using Dorvoza.Velocity.Licensing;
 
 namespace ClientLibrary
 {
@@ -38,100 +34,6 @@ namespace ClientLibrary
     {
         public const int MaximumSessions = 4;
         public const string DemoHostProfileName = "Demo";
-
-        /// <summary>
-        /// Forwards script launch, broadcast and service requests to the session's app event
-        /// manager as named events for the platform layer to handle.
-        /// </summary>
-        private class ScriptLaunchActionFixup : IScriptLaunchAction
-        {
-            private IAppEventManager _appEventManager;
-
-            public ScriptLaunchActionFixup(IAppEventManager manager)
-            {
-                _appEventManager = manager;
-            }
-
-            public void LaunchAction(JavascriptIntent intent, Action<JavascriptIntent> callback)
-            {
-                _appEventManager.InvokeEvent("launch.action", intent, callback);                
-            }
-
-            public void SendBroadcast(JavascriptIntent intent)
-            {
-                _appEventManager.InvokeEvent("send.broadcast", intent);
-            }
-
-            public void StartService(JavascriptIntent intent)
-            {
-                _appEventManager.InvokeEvent("start.service", intent);
-            }
-        }
-
-        /// <summary>
-        /// Adapts scanner calls from scripts into session events. Each call returns false when no
-        /// session was given, so nothing is raised without one.
-        /// </summary>
-        private class ScanFunctionFixup : IScanFunctions
-        {
-            private IAppEventManager _appEventManager;
-            private ISession _session;
-
-            public ScanFunctionFixup(IAppEventManager manager, ISession session)
-            {
-                _appEventManager = manager;
-                _session = session;
-            }
-
-            public bool SwitchScanner(string scannerName)
-            {
-                if (_session == null)
-                {
-                    return false;
-                }
-                _appEventManager.InvokeEvent("scanner.switch", scannerName, "session");
-                return true;
-            }
-
-            public bool Enable(bool switcher)
-            {
-                if (_session == null)
-                {
-                    return false;
-                }
-                _appEventManager.InvokeEvent("scanner.enable", switcher, "session");
-                return true;
-            }
-
-            public bool ToggleLaser(bool switcher)
-            {
-                if (_session == null)
-                {
-                    return false;
-                }
-                _appEventManager.InvokeEvent("scanner.softtrigger", switcher);
-                return true;
-            }
-
-            public bool EnableSymbology(string symbology, bool toggleFlag)
-            {
-                if (_session == null)
-                {
-                    return false;
-                }
-                _appEventManager.InvokeEvent("scanner.symbology", symbology, toggleFlag);
-                return true;
-            }
-
-            /// <summary>
-            /// Unlike the other members, this one has no null check on the session, so it needs a
-            /// non-null session.
-            /// </summary>
-            public void ScanTerminator(string autoTerminator)
-            {
-                _session.ScanTerminator = autoTerminator;
-            }
-        }
 
         /// <summary>
         /// Maps each script API name to its call count. Names that are null or whitespace are never
@@ -163,6 +65,7 @@ namespace ClientLibrary
         }
 
         private readonly IXamarinNative _nativeInterface;
+        private readonly IScriptCoreFactory _scriptCoreFactory;
 
         public event Action<string> ApiCalled;
         public ISession CurrentSession { get; set; }
@@ -171,12 +74,13 @@ namespace ClientLibrary
         /// profiles load, and the preferences must be read before InitHostProfileManager, which
         /// checks RemoveDemoProfile. Authorization must exist before InitLicensing runs.
         /// </summary>
-        public Client(IPlatformContext platformContext, IXamarinNative nativeInterface, ClientLibrary.Logging.ILogger logger)
+        public Client(IScriptCoreFactory scriptCoreFactory, IPlatformContext platformContext, IXamarinNative nativeInterface, ClientLibrary.Logging.ILogger logger)
         {
+            _scriptCoreFactory = scriptCoreFactory;
             _logger = logger;
             ClientLogger.SetLogger(_logger);
             PlatformContext = platformContext;
-            AppContext = new AppContext(platformContext);
+            AppContext = new Dorvoza.TE.ApplicationContext.AppContext(platformContext);
             GlobalRegistry.Add<IAppContext>(AppContext);                        
 
             // Preferences
@@ -487,7 +391,7 @@ namespace ClientLibrary
                 limited = true;
             }
 
-            SessionContext sessionContext = new SessionContext(AppContext.GetSessionBundle(hp.Source), keypressProcessor, limited);
+            SessionContext sessionContext = new SessionContext(AppContext.GetSessionBundle(hp.Source), keypressProcessor, limited, _scriptCoreFactory.CreateScriptCore(PlatformContext, new ScriptLoggerFixup()));
             // Sessions with the same HostID share a bundle, so the bundle is disposed only when no
             // other slot still uses it.
             sessionContext.DisposeActiveBundle += (IAppBundle bundle) =>
@@ -502,14 +406,14 @@ namespace ClientLibrary
             SocketFactory socketFactor = new SocketFactory(hp);
             // A first connect prompt that is not of Terminal type selects the proxy session. This
             // check comes before the emulation type checks.
-            if (hp.ConnectProlist != null && hp.ConnectProlist.Count > 0 && hp.ConnectProlist[0].Type != ConnectPromptType.Terminal)
+            if (hp.ConnectProlist != null && hp.ConnectProlist.Count > 0 && hp.ConnectProlist[0].Type != ConnectProType.None)
             {   
                 Sessions[sessionIndex] = new TermProxySession(
-                    index: sessionIndex,
-                    hostID: hp.HostID,
-                    nativeInterface: _nativeInterface,
-                    hostProfile: hp, 
-                    sessionContext:sessionContext,
+                    sessionID: sessionIndex,
+                    hostIdx: hp.HostID,
+                    ni: _nativeInterface,
+                    profile: hp, 
+                    sessionCtx:sessionContext,
                     factory: socketFactor.Create);
             }
             else if (hp.EmulationType == "WEB")
@@ -527,11 +431,11 @@ namespace ClientLibrary
             else
             {
                 Sessions[sessionIndex] = new TelnetSession(
-                    index: sessionIndex, 
-                    nativeInterface: _nativeInterface,
-                    hostProfile: hp,
+                    sessionID: sessionIndex, 
+                    ni: _nativeInterface,
+                    profile: hp,
                     sessionContext:sessionContext, 
-                    factory: socketFactor.Create);
+                    socketFactory: socketFactor.Create);
             }
 
             if (limited)
@@ -558,20 +462,30 @@ namespace ClientLibrary
             {      
                 // Script APIs are bound only for sessions that are not limited. Each binding
                 // reports its calls through ApiCalled to the usage counter.
-                StorageFunctions.Init(sessionContext, ApiCalled);
-                PromptFunctions.Init(sessionContext.ScriptCore, Sessions[sessionIndex],ApiCalled);
-                ViewFunctions.Init(sessionContext.ScriptCore, Sessions[sessionIndex], ApiCalled);
-                DeviceFunctions.Init(sessionContext.ScriptCore, PlatformContext, Sessions[sessionIndex], Authorization.UniqueID, ApiCalled);
-                ScanFunctions.Init(sessionContext.ScriptCore, new ScanFunctionFixup(sessionContext.SessionEventManager, Sessions[sessionIndex]), ApiCalled);
-                KeyboardFunctions.Init(sessionContext.ScriptCore, Sessions[sessionIndex], ApiCalled);
-                SettingsFunctions.Init(sessionContext.ScriptCore, Sessions[sessionIndex], ApiCalled);
-                ModernScreenFunctions.Init(sessionContext.ScriptCore, Sessions[sessionIndex], ApiCalled);
-                VoiceFunctions.Init(sessionContext.ScriptCore, Sessions[sessionIndex], ApiCalled);
-                ScreenFunctions.Init(sessionContext.ScriptCore, Sessions[sessionIndex], ApiCalled);
-                ActionFunctions.Init(sessionContext.ScriptCore.ScriptEngine, sessionContext.ScriptCore.Logger, new ScriptLaunchActionFixup(sessionContext.SessionEventManager), ApiCalled);
-                NetworkFunctions.Init(sessionContext.ScriptCore, PlatformContext, Sessions[sessionIndex], ApiCalled);
-                SessionFunctions.Init(sessionContext.ScriptCore, Sessions[sessionIndex], ApiCalled);
-                MqttClientInstance.Init(sessionContext.ScriptCore, Sessions[sessionIndex].HostProfile.SSLCertificates, ApiCalled);
+                var creationParameters = new ScriptCoreCreationParameters
+                {
+                    Session = Sessions[sessionIndex],
+                    PlatformContext = PlatformContext
+                };
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Storage, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Prompt, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.View, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Device, new ScriptCoreCreationParameters
+                {
+                    Session = Sessions[sessionIndex],
+                    PlatformContext = PlatformContext,
+                    Data = Authorization.UniqueID
+                }, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Scan, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Keyboard, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Settings, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.ModernScreen, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Voice, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Screen, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Action, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Network, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Session, creationParameters, ApiCalled);
+                sessionContext.ScriptCore.CreateAndRegisterScriptableObject(ScriptableObjectTypes.Mqtt, creationParameters, ApiCalled);
             }
             else
             {
@@ -593,7 +507,7 @@ namespace ClientLibrary
         {
             if (Sessions[sessionIndex] != null)
             {
-                Sessions[sessionIndex].SessionContext?.ScriptCore?.ExitScope("session");
+                Sessions[sessionIndex].SessionContext?.ScriptCore?.ExitScope(ScriptScope.Session);
                 Sessions[sessionIndex].Disconnect(responseToServer);
                 Sessions[sessionIndex].Active = false;
                 Sessions[sessionIndex] = null; 
@@ -736,7 +650,7 @@ namespace ClientLibrary
             return result;
         }
 
-        public AppContext AppContext { get; private set; }
+        public Dorvoza.TE.ApplicationContext.AppContext AppContext { get; private set; }
 
         public Authorization Authorization { get; private set; }
 

@@ -10,7 +10,8 @@ using CaptureReader_Shared;
 using HostProfiles_Shared;
 using IOCRegistry.Client.Interfaces;
 using Jurassic.Library;
-using Script_Shared;
+using ClientLibrary;
+using ClientLibrary.Scripting;
 using Dorvoza.ComponentModel;
 using Dorvoza.Keyboard;
 using Dorvoza.Screen;
@@ -407,8 +408,8 @@ namespace Session_Shared.session
              // session.
              if (SessionContext.ScriptCore != null && !_enteredSessionScope)
             {
-                SessionContext.ScriptCore.ExitScope("beforeSession");
-                SessionContext.ScriptCore.EnterScope("session");
+                SessionContext.ScriptCore.ExitScope(ScriptScope.BeforeSession);
+                SessionContext.ScriptCore.EnterScope(ScriptScope.Session);
                 _enteredSessionScope = true;
             }
         }
@@ -532,7 +533,7 @@ namespace Session_Shared.session
 
             // A key-specific handler such as OnKey<E03B> takes precedence over the generic Key
             // event.
-            var eventName = string.Format("OnKey<{0:X4}>", keyCode);
+            var eventName = new ScriptEvent(string.Format("OnKey<{0:X4}>", keyCode));
 
             if (SessionContext.ScriptCore.HasEvent(eventName))
             {
@@ -540,7 +541,7 @@ namespace Session_Shared.session
             }
             else
             {
-                SessionContext.ScriptCore.TriggerEvent("Key", dict);
+                SessionContext.ScriptCore.TriggerEvent(ScriptEvent.Key, dict);
             }
 
             InOnKey = false;
@@ -678,7 +679,7 @@ namespace Session_Shared.session
                 ["source"] = "Android Intent"
             };
 
-            SessionContext.ScriptCore?.TriggerEvent("Scan", dict);
+            SessionContext.ScriptCore?.TriggerEvent(ScriptEvent.Scan, dict);
 
             InOnScan = false;
 
@@ -694,7 +695,7 @@ namespace Session_Shared.session
 
             if (SessionContext.ScriptCore != null)
             {
-                SessionContext.ScriptCore.TriggerEvent("Beep", dict);
+                SessionContext.ScriptCore.TriggerEvent(ScriptEvent.Beep, dict);
             }
 
             if (dict.ContainsKey("eventHandled") && Convert.ToBoolean(dict["eventHandled"]))
@@ -726,13 +727,13 @@ namespace Session_Shared.session
         public bool Preconnect()
         {
             // ScriptCore must be non-null here, unlike in OnKey, where a null is tolerated.
-            SessionContext.ScriptCore.EnterScope("beforeSession");
+            SessionContext.ScriptCore.EnterScope(ScriptScope.BeforeSession);
 
-            if (SessionContext.ScriptCore.HasEvent("Preconnect"))
+            if (SessionContext.ScriptCore.HasEvent(ScriptEvent.Preconnect))
             {
                 // The callback replaces the host profile and clears the Preconnect gate. A null
                 // profile shows status screen 3 instead, and the connection stays blocked.
-                var hostProfileObj = new HostProfileObject(SessionContext.ScriptCore.ScriptEngine, HostProfile, hp =>
+                Action<HostProfile> connectHandler = hp =>
                 {
                     if (hp != null)
                     {
@@ -743,8 +744,13 @@ namespace Session_Shared.session
                     {
                         StatusScreen.ChangeStatusScreen(3, new[] { "preconnect failed" }, true);
                     }
+                };
+                var hostProfileObj = SessionContext.ScriptCore.CreateScriptableObject(ScriptableObjectTypes.HostProfile, new ScriptCoreCreationParameters
+                {
+                    Session = this,
+                    Data = new HostProfileObjectCreationParameters { HostProfile = HostProfile, ConnectHandler = connectHandler }
                 });
-                SessionContext.ScriptCore.TriggerEvent("Preconnect", hostProfileObj);
+                SessionContext.ScriptCore.TriggerEvent(ScriptEvent.Preconnect, hostProfileObj);
                 return true;
             }
             else

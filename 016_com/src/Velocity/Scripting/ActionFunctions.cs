@@ -39,9 +39,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "launch")]
         public void Launch(ObjectInstance intent)
         {
-            // The call is reported asynchronously with BeginInvoke, so a slow listener does not
-            // hold up the script.
-            _apiCalled?.BeginInvoke($"{EngineReferenceName}.launch", null, null);
+            _apiCalled?.Invoke($"{EngineReferenceName}.launch");
 
             // The intent is parsed before the launcher check, so a malformed intent still fails
             // even when no launcher is present.
@@ -61,7 +59,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "launchForResult")]
         public void LaunchForResult(ObjectInstance intent, FunctionInstance resultDelegate)
         {
-            _apiCalled?.BeginInvoke($"{EngineReferenceName}.launchForResult", null, null);
+            _apiCalled?.Invoke($"{EngineReferenceName}.launchForResult");
 
             var jsIntent = JavascriptIntent.ParseObjectInstanceAsIntent(intent);
 
@@ -93,7 +91,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "startService")]
         public void StartService(ObjectInstance intent)
         {
-            _apiCalled?.BeginInvoke($"{EngineReferenceName}.startService", null, null);
+            _apiCalled?.Invoke($"{EngineReferenceName}.startService");
 
             var jsIntent = JavascriptIntent.ParseObjectInstanceAsIntent(intent);
 
@@ -110,7 +108,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "sendBroadcast")]
         public void SendBroadcast(ObjectInstance intent)
         {
-            _apiCalled?.BeginInvoke($"{EngineReferenceName}.sendBroadcast", null, null);
+            _apiCalled?.Invoke($"{EngineReferenceName}.sendBroadcast");
 
             var jsIntent = JavascriptIntent.ParseObjectInstanceAsIntent(intent);
 
@@ -128,7 +126,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "run")]
         public void Run(string executable, string parameters = "", FunctionInstance callback = null)
         {
-            _apiCalled?.BeginInvoke($"{EngineReferenceName}.run", null, null);
+            _apiCalled?.Invoke($"{EngineReferenceName}.run");
 
             if (_launchAction != null)
             {

@@ -44,13 +44,13 @@ namespace Velocity.Scripting
                 return false;
 
             beepSupport.Beep(nFrequency, nDurationMilliseconds, MaxVolume, nTrailingSilence);
-            _apiCalled?.BeginInvoke("Device.beep", null, null);
+            _apiCalled?.Invoke("Device.beep");
             return true;
         }
         [JSFunction(Name="errorBeep")]
         public bool ErrorBeep(int nFrequency, int nDurationMilliseconds, int nTrailingSilence)
         {
-            _apiCalled?.BeginInvoke("Device.errorBeep", null, null);
+            _apiCalled?.Invoke("Device.errorBeep");
             if (_platformContext == null || _session == null)
                 return false;
             beepSupport.ErrorBeep(nFrequency, nDurationMilliseconds, GetVolume(), nTrailingSilence);
@@ -59,7 +59,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "beepPlayFile")]
         public bool BeepPlayFile(string resourceRef)
         {
-            _apiCalled?.BeginInvoke("Device.beepPlayFile", null, null);
+            _apiCalled?.Invoke("Device.beepPlayFile");
             if (_platformContext == null || _session == null)
                 return false;
             beepSupport.Beep(resourceRef);
@@ -69,7 +69,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "sendKeys")]
         public bool SendKeys(string keys)
         {
-            _apiCalled?.BeginInvoke("Device.sendKeys", null, null);
+            _apiCalled?.Invoke("Device.sendKeys");
             if (_platformContext == null || _session == null)
                 return false;
             _session.SessionContext.SessionEventManager.InvokeEvent("keyboard.keypress", keys);
@@ -78,7 +78,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "fakeScan")]
         public bool FakeScan(string format, string data)
         {
-            _apiCalled?.BeginInvoke("Device.fakeScan", null, null);
+            _apiCalled?.Invoke("Device.fakeScan");
             if (_platformContext == null || _session == null)
                 return false;
             _session.SessionContext.SessionEventManager.InvokeEvent("fake.scan", format, data);
@@ -88,7 +88,7 @@ namespace Velocity.Scripting
         [JSFunction(Name="vibrate")]
         public bool Vibrate(int vibrateTime, string vibratePattern)
         {
-            _apiCalled?.BeginInvoke("Device.vibrate", null, null);
+            _apiCalled?.Invoke("Device.vibrate");
             if (_platformContext == null)
                 return false;
             _session.SessionContext.SessionEventManager.InvokeEvent("vibrate.notice", vibrateTime, vibratePattern);
@@ -97,7 +97,7 @@ namespace Velocity.Scripting
         [JSFunction(Name="led")]
         public bool Led(int color, int onTime, int offTime, int repeatCount)
         {
-            _apiCalled?.BeginInvoke("Device.led", null, null);
+            _apiCalled?.Invoke("Device.led");
             if (_platformContext == null)
                 return false;
             _session.SessionContext.SessionEventManager.InvokeEvent("led.notice", color, onTime, offTime, repeatCount);
@@ -112,32 +112,32 @@ namespace Velocity.Scripting
         [JSFunction(Name = "getWifiIPAddress"), Obsolete("Please use Network.GetWifiIPAddress()")]
         public string GetWifiIPAddress()
         {
-            _apiCalled?.BeginInvoke("Device.getWifiIPAddress", null, null);
+            _apiCalled?.Invoke("Device.getWifiIPAddress");
             return ((IPlatformNetworkInfo)_platformContext)?.GetWifiIPAddressAsString();
         }
         
         [JSFunction(Name = "getDeviceSerial")]
         public string GetDeviceSerial()
         {
-            _apiCalled?.BeginInvoke("Device.getDeviceSerial", null, null);
+            _apiCalled?.Invoke("Device.getDeviceSerial");
             return ((IPlatformIdentification)_platformContext)?.GetDeviceSerialNumber();
         }
         [JSFunction(Name = "getDeviceModel")]
         public string GetDeviceModel()
         {
-            _apiCalled?.BeginInvoke("Device.getDeviceModel", null, null);
+            _apiCalled?.Invoke("Device.getDeviceModel");
             return ((IPlatformIdentification)_platformContext)?.GetDeviceModel();
         }
         [JSFunction(Name = "getDeviceManufacturer")]
         public string GetDeviceManufacturer()
         {
-            _apiCalled?.BeginInvoke("Device.getDeviceManufacturer", null, null);
+            _apiCalled?.Invoke("Device.getDeviceManufacturer");
             return ((IPlatformIdentification)_platformContext)?.GetDeviceManufacturer();
         }
         [JSFunction(Name="getSystemProperty")]
         public string GetSystemProperty(string key)
         {
-            _apiCalled?.BeginInvoke("Device.getSystemProperty", null, null);
+            _apiCalled?.Invoke("Device.getSystemProperty");
             return _platformContext?.GetSystemProperty(key);
         }
 
@@ -145,7 +145,7 @@ namespace Velocity.Scripting
         public string ReadFile(string path)
         {
             string content = string.Empty;
-            _apiCalled?.BeginInvoke("Device.readFile", null, null);
+            _apiCalled?.Invoke("Device.readFile");
             if (path.StartsWith(VelocitySchemePrefix))
             {
                 var fileName = path.Substring(VelocitySchemePrefix.Length);
@@ -202,27 +202,27 @@ namespace Velocity.Scripting
         [JSFunction(Name = "setClipboardString")]
         public void SetClipboardString(string value)
         {
-            _apiCalled?.BeginInvoke("Device.setClipboardString", null, null);
+            _apiCalled?.Invoke("Device.setClipboardString");
             ((IPlatformClipboard)_platformContext).SetClipboardString(value);
         }
 
         [JSFunction(Name = "getClipboardString")]
         public string GetClipboardString()
         {
-            _apiCalled?.BeginInvoke("Device.getClipboardString", null, null);
+            _apiCalled?.Invoke("Device.getClipboardString");
             return ((IPlatformClipboard)_platformContext).GetClipboardString();
         }
 
         [JSFunction(Name = "getVelocityId")]
         public string GetVelocityId()
         {
-            _apiCalled?.BeginInvoke("Device.getVelocityId", null, null);
+            _apiCalled?.Invoke("Device.getVelocityId");
             return _velocityId;
         }
         [JSFunction(Name = "getBatteryPercent")]
         public int GetBatteryPercent()
         {
-            _apiCalled?.BeginInvoke("Device.getBatteryPercent", null, null);
+            _apiCalled?.Invoke("Device.getBatteryPercent");
             return ((IPlatformNetworkInfo)_platformContext).GetBatteryPercent();
         }
     }

@@ -68,7 +68,7 @@ namespace Velocity.Scripting
 			_session.SessionContext.SessionEventManager.InvokeEvent("keyboard.disable",
 				new object[] { !enable, !enable });
 			// The callback runs asynchronously, so the script does not wait for it.
-			_apiCalled?.BeginInvoke("Keyboard.enable", null, null);
+			_apiCalled?.Invoke("Keyboard.enable");
 		}
 
 		[JSFunction(Name = "toggleVisible")]
@@ -77,7 +77,7 @@ namespace Velocity.Scripting
 			// The script passes "visible", but the event expects "hide", so the value is inverted.
 			_session.SessionContext.SessionEventManager.InvokeEvent("keyboard.hide",
 				new object[] { !visible });
-			_apiCalled?.BeginInvoke("Keyboard.toggleVisible", null, null);
+			_apiCalled?.Invoke("Keyboard.toggleVisible");
 		}
 
 		[JSFunction(Name = "changeKeyboard")]
@@ -85,7 +85,7 @@ namespace Velocity.Scripting
 		{
 			_session.SessionContext.SessionEventManager.InvokeEvent("keyboard.context",
 				new object[] { keyboardName, keyboardName});
-			_apiCalled?.BeginInvoke("Keyboard.changeKeyboard", null, null);
+			_apiCalled?.Invoke("Keyboard.changeKeyboard");
 			return true;
 		}
 
@@ -102,7 +102,7 @@ namespace Velocity.Scripting
 				WantedState = (KeyDesc.State)enabledKeyState,
 				Result = velocityKeyCode
 			});
-			_apiCalled?.BeginInvoke("Keyboard.mapKeypress", null, null);
+			_apiCalled?.Invoke("Keyboard.mapKeypress");
 		}
 	}
 }

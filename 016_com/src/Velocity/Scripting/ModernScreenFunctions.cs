@@ -50,7 +50,7 @@ namespace Velocity.Scripting
 		[JSFunction(Name = "getTextById")]
 		public string GetTextById(string elementId)
 		{
-			_apiCalled?.BeginInvoke("ModernScreen.getTextById", null, null);
+			_apiCalled?.Invoke("ModernScreen.getTextById");
 			if (_session == null || string.IsNullOrEmpty(elementId))
 			{
 				return null;
@@ -69,7 +69,7 @@ namespace Velocity.Scripting
 		[JSFunction(Name = "getWebTextById")]
 		public void GetWebTextById(string elementId, FunctionInstance resultDelegate)
 		{
-			_apiCalled?.BeginInvoke("ModernScreen.getWebTextById", null, null);
+			_apiCalled?.Invoke("ModernScreen.getWebTextById");
 			if (_session == null || string.IsNullOrEmpty(elementId))
 			{
 				return;
@@ -115,7 +115,7 @@ namespace Velocity.Scripting
 					_predictiveConfig.PredictHeaders = false;
 				}
 			}
-			_apiCalled?.BeginInvoke("ModernScreen.disablePredictive", null, null);
+			_apiCalled?.Invoke("ModernScreen.disablePredictive");
 		}
 	}
 }

@@ -3,18 +3,9 @@ using ClientLibrary.Scripting.Interfaces;
 using Jurassic;
 using Jurassic.Library;
 using MQTTnet;
-using MQTTnet.Client;
-using MQTTnet.Client.Connecting;
-using MQTTnet.Client.Disconnecting;
-using MQTTnet.Client.Options;
-using MQTTnet.Client.Receiving;
-using MQTTnet.Client.Subscribing;
-using MQTTnet.Client.Unsubscribing;
-using MQTTnet.Exceptions;
-using MQTTnet.Extensions;
 using MQTTnet.Protocol;
-using MQTTnet.Server;
 using System;
+using System.Buffers;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
@@ -28,7 +19,7 @@ namespace Velocity.Scripting
     /// is posted back through the script core's SyncContext so script code only runs on the
     /// script's own thread.
     /// </summary>
-    public class MqttClientInstance : ObjectInstance, IMqttClientDisconnectedHandler, IScriptableObject
+    public class MqttClientInstance : ObjectInstance, IScriptableObject
     {
         private const string EngineReferenceName = "MQTTClient";
         private readonly CancellationTokenSource _cleanupSource = new CancellationTokenSource();
@@ -39,7 +30,7 @@ namespace Velocity.Scripting
         private readonly IMqttClient _client;
         private readonly List<MqttSubscription> _subscribeTo = new List<MqttSubscription>();
         private readonly List<MqttSubscription> _filterCallbacks = new List<MqttSubscription>();
-        private IMqttClientOptions _connectOptions;
+        private MqttClientOptions _connectOptions;
         private string _host;
         private Task _connectTask;
 
@@ -49,14 +40,13 @@ namespace Velocity.Scripting
         {
             ScriptEngine globalEngine = scriptCore.GetScriptEngine<ScriptEngine>();
             var mqttClientInstance = new ClrStubFunction(
-                globalEngine.Object, (engine, thisObj, args) =>
+                globalEngine.Object, (engine, thisObj, newTarget, args) =>
                 {
                     // The options object is required because ParseOptions needs at least a broker
                     // entry.
                     if (args.Length == 0 || !(args[0] is ObjectInstance))
                     {
                         throw new JavaScriptException(
-                            engine,
                             ErrorType.Error,
                             "options parameter required to create a MQTTClient"
                             );
@@ -70,7 +60,6 @@ namespace Velocity.Scripting
                 (engine, thisObj, args) =>
                 {
                     throw new JavaScriptException(
-                        engine,
                         ErrorType.Error,
                         $"Constructor {EngineReferenceName} requires 'new'"
                         );
@@ -91,15 +80,19 @@ namespace Velocity.Scripting
             _logger = scriptCore.Logger;
             _trustedCertificates = trustedCertificates;
             _logger.Debug(EngineReferenceName, "new MQTTClient");
-            var factory = new MqttFactory();
+            var factory = new MqttClientFactory();
             _client = factory.CreateMqttClient();
 
             ParseOptions(options);
 
             // The handlers are attached after ParseOptions, so a constructor that throws on bad
             // options never wires the client to this instance.
-            _client.ApplicationMessageReceivedHandler = new MqttApplicationMessageReceivedHandlerDelegate(MessageReceived);
-            _client.DisconnectedHandler = this;
+            _client.ApplicationMessageReceivedAsync += e =>
+            {
+                MessageReceived(e);
+                return Task.CompletedTask;
+            };
+            _client.DisconnectedAsync += HandleDisconnectedAsync;
 
             _scriptCore.CleanupEvent += ScriptCore_CleanupEvent;
         }
@@ -135,7 +128,7 @@ namespace Velocity.Scripting
             var message = new MqttMessageInstance(Engine)
             {
                 Topic = obj.ApplicationMessage.Topic,
-                PayloadBuffer = obj.ApplicationMessage.Payload,
+                PayloadBuffer = obj.ApplicationMessage.Payload.ToArray(),
                 Qos = (int)obj.ApplicationMessage.QualityOfServiceLevel,
                 Retain = obj.ApplicationMessage.Retain,
             };
@@ -150,7 +143,7 @@ namespace Velocity.Scripting
                 _filterCallbacks
                     .ForEach(item =>
                     {
-                        if (MqttTopicFilterComparer.IsMatch(message.Topic, item.Filter))
+                        if (MqttTopicFilterComparer.Compare(message.Topic, item.Filter) == MqttTopicFilterCompareResult.IsMatch)
                         {
                             CallWithExceptionHandling(item.Callback, message);
                         }
@@ -165,22 +158,21 @@ namespace Velocity.Scripting
             FunctionInstance onComplete = null,
             FunctionInstance onError = null)
         {
-            // The usage notification is started asynchronously, so the API call never waits on it.
-            _apiCalled?.BeginInvoke("MQTTClient.connect", null, null);
+            _apiCalled?.Invoke("MQTTClient.connect");
             _logger.Debug(EngineReferenceName, $"connect()");
             // _connectTask is only cleared in HandleDisconnectedAsync. A second connect before a
             // disconnect is reported throws, even if the first attempt failed without ever
             // connecting.
             if (_connectTask != null)
             {
-                throw new JavaScriptException(Engine, ErrorType.Error, "already connected or connecting");
+                throw new JavaScriptException(ErrorType.Error, "already connected or connecting");
             }
             _connectTask = DoWorkThenReport(
                 "connect",
                 async () =>
                 {
                     _cleanupSource.Token.ThrowIfCancellationRequested();
-                    MqttClientAuthenticateResult result = await _client.ConnectAsync(
+                    MqttClientConnectResult result = await _client.ConnectAsync(
                         _connectOptions, _cleanupSource.Token);
                     _cleanupSource.Token.ThrowIfCancellationRequested();
                     ObjectInstance successObj = _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
@@ -201,7 +193,7 @@ namespace Velocity.Scripting
                                 _filterCallbacks.Add(item);
                             }
 
-                            await _client.SubscribeAsync(item.Filter, (MqttQualityOfServiceLevel)item.Qos);
+                            await _client.SubscribeAsync(item.Filter, (MqttQualityOfServiceLevel)item.Qos, _cleanupSource.Token);
                         }
                     }
                     return successObj;
@@ -218,7 +210,7 @@ namespace Velocity.Scripting
             FunctionInstance onComplete = null,
             FunctionInstance onError = null)
         {
-            _apiCalled?.BeginInvoke("MQTTClient.disconnect", null, null);
+            _apiCalled?.Invoke("MQTTClient.disconnect");
             _logger.Debug(EngineReferenceName, $"disconnect()");
             if (_client.IsConnected)
             {
@@ -240,7 +232,6 @@ namespace Velocity.Scripting
             }
         }
 
-        // IMqttClientDisconnectedHandler
         public Task HandleDisconnectedAsync(MqttClientDisconnectedEventArgs eventArgs)
         {
             // Clearing the task here allows connect() to be called again after any disconnect,
@@ -326,7 +317,7 @@ namespace Velocity.Scripting
             {
                 // The timeout is given in whole seconds. TypeConverter.ToInteger truncates, so 2.9
                 // becomes 2 seconds.
-                builder.WithCommunicationTimeout(TimeSpan.FromSeconds(TypeConverter.ToInteger(timeout)));
+                builder.WithTimeout(TimeSpan.FromSeconds(TypeConverter.ToInteger(timeout)));
             }
 
             var clean = options.GetPropertyValue("clean");
@@ -359,7 +350,7 @@ namespace Velocity.Scripting
             }
         }
 
-        private bool ValidationHandler(MqttClientCertificateValidationCallbackContext context)
+        private bool ValidationHandler(MqttClientCertificateValidationEventArgs context)
         {
             return CertificateValidationHelper.ValidateInternalTrust(
                 context.Certificate,
@@ -377,7 +368,7 @@ namespace Velocity.Scripting
         {
             get
             {
-                _apiCalled?.BeginInvoke("MQTTClient.connected", null, null);
+                _apiCalled?.Invoke("MQTTClient.connected");
                 _logger.Debug(EngineReferenceName, $"check connected {_client.IsConnected}");
                 return _client.IsConnected;
             }
@@ -393,12 +384,12 @@ namespace Velocity.Scripting
             FunctionInstance onComplete = null,
             FunctionInstance onError = null)
         {
-            _apiCalled?.BeginInvoke("MQTTClient.subscribe", null, null);
+            _apiCalled?.Invoke("MQTTClient.subscribe");
             var sub = MqttSubscription.FromObjectOrString(subscription);
             _logger.Debug(EngineReferenceName, $"subscribe({sub})");
             if (!_client.IsConnected)
             {
-                throw new JavaScriptException(Engine, ErrorType.Error, "must be connected first");
+                throw new JavaScriptException(ErrorType.Error, "must be connected first");
             }
 
             // The callback is added before the subscribe result is known. If the broker refuses
@@ -439,12 +430,12 @@ namespace Velocity.Scripting
             FunctionInstance onComplete = null,
             FunctionInstance onError = null)
         {
-            _apiCalled?.BeginInvoke("MQTTClient.unsubscribe", null, null);
+            _apiCalled?.Invoke("MQTTClient.unsubscribe");
             var sub = MqttSubscription.FromObjectOrString(subscription);
             _logger.Debug(EngineReferenceName, $"unsubscribe(filter='{sub.Filter}')");
             if (!_client.IsConnected)
             {
-                throw new JavaScriptException(Engine, ErrorType.Error, "must be connected first");
+                throw new JavaScriptException(ErrorType.Error, "must be connected first");
             }
 
             _ = DoWorkThenReport(
@@ -455,7 +446,7 @@ namespace Velocity.Scripting
                         await _client.UnsubscribeAsync(
                         new MqttClientUnsubscribeOptionsBuilder().WithTopicFilter(sub.Filter).Build(),
                         _cleanupSource.Token))
-                        .Items.Select(i => (int)i.ReasonCode).First();
+                        .Items.Select(i => (int)i.ResultCode).First();
                     // This removes every callback registered with exactly the same filter string,
                     // including ones that came from subscribeTo, and it only runs once the broker
                     // has answered.
@@ -477,10 +468,10 @@ namespace Velocity.Scripting
             FunctionInstance onComplete = null,
             FunctionInstance onError =null)
         {
-            _apiCalled?.BeginInvoke("MQTTClient.publish", null, null);
+            _apiCalled?.Invoke("MQTTClient.publish");
             if (!_client.IsConnected)
             {
-                throw new JavaScriptException(Engine, ErrorType.Error, "must be connected first");
+                throw new JavaScriptException(ErrorType.Error, "must be connected first");
             }
             MqttMessageInstance msg = MqttMessageInstance.FromObjectInstance(msgObj);
             _logger.Debug(EngineReferenceName,

@@ -96,7 +96,7 @@ namespace Velocity.Scripting
 			var topic = obj.GetPropertyValue("topic");
 			if (topic == null)
 			{
-				throw new JavaScriptException(obj.Engine, Jurassic.Library.ErrorType.Error, "message must have a topic");
+				throw new JavaScriptException(Jurassic.Library.ErrorType.Error, "message must have a topic");
 			}
 
 			message.Topic = TypeConverter.ToString(topic);
@@ -104,7 +104,7 @@ namespace Velocity.Scripting
 			var payload = obj.GetPropertyValue("payload");
 			if (payload == null)
 			{
-				throw new JavaScriptException(obj.Engine, Jurassic.Library.ErrorType.Error, "message must have a payload");
+				throw new JavaScriptException(Jurassic.Library.ErrorType.Error, "message must have a payload");
 			}
 
 			if (payload is ArrayBufferInstance)

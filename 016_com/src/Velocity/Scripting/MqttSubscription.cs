@@ -28,7 +28,7 @@ namespace Velocity.Scripting
 
 				if (filterField == null)
 				{
-					throw new JavaScriptException(obj.Engine, Jurassic.Library.ErrorType.Error, "expected subscription object to contain field 'filter'");
+					throw new JavaScriptException(Jurassic.Library.ErrorType.Error, "expected subscription object to contain field 'filter'");
 				}
 
 				var qos = 0;
@@ -39,7 +39,7 @@ namespace Velocity.Scripting
 				// conversion, so 1.9 becomes 1 and is allowed.
 				if (qos < 0 || qos > 2)
 				{
-					throw new JavaScriptException(obj.Engine, Jurassic.Library.ErrorType.Error, "expected subscription 'qos' field to be 0, 1, or 2");
+					throw new JavaScriptException(Jurassic.Library.ErrorType.Error, "expected subscription 'qos' field to be 0, 1, or 2");
 				}
 
 				FunctionInstance callback = null;
@@ -54,7 +54,7 @@ namespace Velocity.Scripting
 					}
 					else
 					{
-						throw new JavaScriptException(obj.Engine, Jurassic.Library.ErrorType.TypeError, "expected subscription 'callback' to be a function");
+						throw new JavaScriptException(Jurassic.Library.ErrorType.TypeError, "expected subscription 'callback' to be a function");
 					}
 				}
 

@@ -40,9 +40,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "getWifiIPAddress")]
         public string GetWifiIPAddress()
         {
-            // BeginInvoke notifies the listener asynchronously, so the script call does not wait
-            // for it.
-            _apiCalled?.BeginInvoke("Network.getWifiIPAddress", null, null);
+            _apiCalled?.Invoke("Network.getWifiIPAddress");
 
             return _platformContext?.GetWifiIPAddressAsString();
         }
@@ -53,7 +51,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "getWifiRssi")]
         public int GetWifiRssi()
         {
-            _apiCalled?.BeginInvoke("Network.getWifiRssi", null, null);
+            _apiCalled?.Invoke("Network.getWifiRssi");
 
             // Unlike the other getters this does not null-check _platformContext, so a missing
             // context throws here.
@@ -66,7 +64,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "getWifiMACAddress")]
         public string GetWifiMACAddress()
         {
-            _apiCalled?.BeginInvoke("Network.getWifiMACAddress", null, null);
+            _apiCalled?.Invoke("Network.getWifiMACAddress");
 
             return _platformContext?.GetMacAddressAsString();
         }
@@ -192,7 +190,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "registerForEscapeSequence")]
         public ObjectInstance RegisterForEscapeSequence(string introducer, object terminator, bool extendedParam, FunctionInstance callback)
         {
-            _apiCalled?.BeginInvoke("Network.registerForEscapeSequence", null, null);
+            _apiCalled?.Invoke("Network.registerForEscapeSequence");
 
             string terminatorString = null;
             // Undefined, null and a missing value all mean no terminator. BytesFromString then
@@ -242,13 +240,13 @@ namespace Velocity.Scripting
             // the host.
             var rawData = BytesFromString(data);
             _session.SendRawData(rawData);
-            _apiCalled?.BeginInvoke("Network.sendRawData", null, null);
+            _apiCalled?.Invoke("Network.sendRawData");
         }
 
         [JSFunction(Name = "connectionInactivity")]
         public int ConnectionInactivity()
         {
-            _apiCalled?.BeginInvoke("Network.connectionInactivity", null, null);
+            _apiCalled?.Invoke("Network.connectionInactivity");
 
             return _session.ConnectionInactiveSeconds;
         }
@@ -256,7 +254,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "deregisterForEscapeSequence")]
         public bool DeregisterForEscapeSequence(ObjectInstance tokenObject)
         {
-            _apiCalled?.BeginInvoke("Network.deregisterForEscapeSequence", null, null);
+            _apiCalled?.Invoke("Network.deregisterForEscapeSequence");
 
             var token = tokenObject as EscapeSequenceToken;
 
@@ -285,7 +283,7 @@ namespace Velocity.Scripting
             // Passing an empty object means every setting takes its default: a GET request, a 10 s
             // timeout and no callbacks.
             SendWebRequest(url, Engine.Object.Construct());
-            _apiCalled?.BeginInvoke("Network.sendWebRequest", null, null);
+            _apiCalled?.Invoke("Network.sendWebRequest");
         }
         
         [JSFunction(Name = "sendWebRequest")]
@@ -352,7 +350,7 @@ namespace Velocity.Scripting
             Task webRequestTask = new Task(() => { SendWebRequest(webReqArgs); });
             webRequestTask.Start();
 
-            _apiCalled?.BeginInvoke("Network.sendWebRequest", null, null);
+            _apiCalled?.Invoke("Network.sendWebRequest");
         }
 
         private void SendWebRequest(WebRequestArgs webReqArgs)

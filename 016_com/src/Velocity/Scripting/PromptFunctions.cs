@@ -44,7 +44,7 @@ namespace Velocity.Scripting
         public bool Prompt(string title, string message, string defaultValue, string format, FunctionInstance resultDelegate)
         {
             // Reports use asynchronously so the notification never delays the prompt.
-            _apiCalled?.BeginInvoke("Prompt.prompt", null, null);
+            _apiCalled?.Invoke("Prompt.prompt");
             if (_session != null && _session.StatusScreen != null)
             {
                 // The dialog completes later; the return value only says whether the prompt could
@@ -72,7 +72,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "promptOptions")]
         public bool PromptOptions(string title, string message, string options, FunctionInstance resultDelegate)
         {
-            _apiCalled?.BeginInvoke("Prompt.promptOptions", null, null);
+            _apiCalled?.Invoke("Prompt.promptOptions");
             if (_session != null && _session.StatusScreen != null)
             {
                 _session.StatusScreen.PromptUserOptions(title, message, options, result =>

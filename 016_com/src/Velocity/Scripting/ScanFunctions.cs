@@ -42,7 +42,7 @@ namespace Velocity.Scripting
         {
             // These calls always return true; the result of the scanner operation is not reported.
             _scanFunctions.Enable(switcher);
-            _apiCalled?.BeginInvoke("Scanner.enable", null, null);
+            _apiCalled?.Invoke("Scanner.enable");
             return true;
         }
 
@@ -50,7 +50,7 @@ namespace Velocity.Scripting
         public bool SwitchScanner(string scannerName)
         {
             _scanFunctions.SwitchScanner(scannerName);
-            _apiCalled?.BeginInvoke("Scanner.switchScanner", null, null);
+            _apiCalled?.Invoke("Scanner.switchScanner");
             return true;
         }
 
@@ -58,7 +58,7 @@ namespace Velocity.Scripting
         public bool ToggleLaser(bool switcher)
         {
             _scanFunctions.ToggleLaser(switcher);
-            _apiCalled?.BeginInvoke("Scanner.toggleLaser", null, null);
+            _apiCalled?.Invoke("Scanner.toggleLaser");
             return true;
         }
 
@@ -66,7 +66,7 @@ namespace Velocity.Scripting
         public bool EnableSymbology(string symbology, bool toggleFlag)
         {
             _scanFunctions.EnableSymbology(symbology, toggleFlag);
-            _apiCalled?.BeginInvoke("Scanner.enableSymbology", null, null);
+            _apiCalled?.Invoke("Scanner.enableSymbology");
             return true;
         }
 
@@ -101,7 +101,7 @@ namespace Velocity.Scripting
                     break;
             }
             // Usage is reported even for unknown names, before validation.
-            _apiCalled?.BeginInvoke("Scanner.scanTerminator", null, null);
+            _apiCalled?.Invoke("Scanner.scanTerminator");
             if (input != null)
             {
                 _scanFunctions.ScanTerminator(input);

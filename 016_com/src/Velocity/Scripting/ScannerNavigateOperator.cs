@@ -1,7 +1,5 @@
-using ClientLibrary.ComponentModel;
 using ClientLibrary.Scripting;
 using ClientLibrary.Scripting.Interfaces;
-using Dorvoza.TE.Parser;
 using Dorvoza.TE.Util;
 using Dorvoza.Velocity;
 using Dorvoza.Velocity.Session;

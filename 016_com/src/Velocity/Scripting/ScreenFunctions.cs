@@ -37,7 +37,7 @@ namespace Velocity.Scripting
         [Jurassic.Library.JSFunction(Name = "getText")]
         public string GetText(int nRow, int nColumn)
         {
-            _apiCalled?.BeginInvoke("Screen.getText", null, null);
+            _apiCalled?.Invoke("Screen.getText");
             if (_session == null)
             {
                 // Null results let scripts tell "no session" or "no terminal view" apart from an
@@ -60,7 +60,7 @@ namespace Velocity.Scripting
         {
             // Reported under a distinct name so the length overload can be told apart in usage
             // tracking.
-            _apiCalled?.BeginInvoke("Screen.getText(Length)", null, null);
+            _apiCalled?.Invoke("Screen.getText(Length)");
             if (_session == null)
             {
                 return null;
@@ -77,7 +77,7 @@ namespace Velocity.Scripting
         [Jurassic.Library.JSFunction(Name = "getCursorPosition")]
         public object GetCursorPosition()
         {
-            _apiCalled?.BeginInvoke("Screen.getCursorPosition", null, null);
+            _apiCalled?.Invoke("Screen.getCursorPosition");
             if (_session == null)
             {
                 return null;

@@ -1,15 +1,9 @@
-using Android.App;
 using ClientLibrary;
-using ClientLibrary.ComponentModel;
-using ClientLibrary.ComponentModel.AttributedModel;
-using ClientLibrary.Hosting;
-using ClientLibrary.Long_Running_IO.Events;
 using ClientLibrary.Scripting;
 using ClientLibrary.Scripting.Exceptions;
 using ClientLibrary.Scripting.Interfaces;
 using ClientLibrary.Session;
 using ClientLibrary.Session.Screen;
-using ClientLibrary.Utilities;
 using Jurassic;
 using Jurassic.Library;
 using System;
@@ -21,16 +15,12 @@ using System.Text;
 using Dorvoza;
 using Dorvoza.ComponentBuilder;
 using Dorvoza.ComponentModel;
-using Velocity.Model;
-using Dorvoza.Device;
-using Dorvoza.TE.Parser;
 using Dorvoza.TE.Util;
 using Dorvoza.Velocity;
 using Dorvoza.Velocity.Session;
 using IOCRegistry;
 using IOCRegistry.Client.Interfaces;
 using System.Threading;
-using Dorvoza.ComponentModel.Settings;
 
 namespace Velocity.Scripting
 {

@@ -1,4 +1,3 @@
-using ClientLibrary.ComponentModel.AttributedModel.Actions;
 using IOCRegistry.Client.Interfaces;
 using System;
 

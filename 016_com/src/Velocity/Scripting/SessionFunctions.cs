@@ -50,9 +50,7 @@ namespace Velocity.Scripting
         {
             // Raises the event with no payload; handlers for "disconnect.session" receive null.
             _session.SessionContext.SessionEventManager.InvokeEvent("disconnect.session", null);
-	        // Reported asynchronously through BeginInvoke so a slow listener does not hold up the
-	        // script.
-	        _apiCalled?.BeginInvoke("Session.disconnect", null, null);
+	        _apiCalled?.Invoke("Session.disconnect");
         }
     }
 }

@@ -45,7 +45,7 @@ namespace Velocity.Scripting
 		public bool Set(string setting, string value)
 		{
 			// Reported before the call is made, so it is counted even when no session exists.
-			_apiCalled?.BeginInvoke("Settings.set", null, null);
+			_apiCalled?.Invoke("Settings.set");
 			_logger.Debug("TESettings", "Setting: " + setting + " to " + value);
 			// Returns false instead of throwing when there is no session, and also when SetSetting
 			// rejects the value.
@@ -58,7 +58,7 @@ namespace Velocity.Scripting
 		[JSFunction(Name = "get")]
 		public string Get(string setting)
 		{
-			_apiCalled?.BeginInvoke("Settings.get", null, null);
+			_apiCalled?.Invoke("Settings.get");
 			// Without a session every key reads as null, the same result scripts get for an
 			// unknown setting.
 			if (_session != null)

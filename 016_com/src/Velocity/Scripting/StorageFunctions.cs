@@ -49,7 +49,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "getItem")]
         public object GetItem(string key)
         {
-			_apiCalled?.BeginInvoke("Storage.getItem", null, null);
+			_apiCalled?.Invoke("Storage.getItem");
             // Values are stored as JSON text; a missing key gives null rather than undefined.
             if (_appContext.Storage.TryGetValue(key, out string storageItem))
             {
@@ -66,9 +66,9 @@ namespace Velocity.Scripting
         [JSFunction(Name = "setItem")]
         public void SetItem(string key, ObjectInstance value)
         {
-			_apiCalled?.BeginInvoke("Storage.setItem", null, null);
+			_apiCalled?.Invoke("Storage.setItem");
             // convert value to JSON
-            string jsonValue = JSONObject.Stringify(Engine, value);
+            string jsonValue = JSONObject.Stringify(Engine, value) as string;
             
             // write value to storage
             if(_appContext.Storage.ContainsKey(key))
@@ -86,7 +86,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "removeItem")]
         public void RemoveItem(string key)
 		{
-			_apiCalled?.BeginInvoke("Storage.removeItem", null, null);
+			_apiCalled?.Invoke("Storage.removeItem");
             // Removing a key that is not present is not treated as an error here.
             _appContext.Storage.Remove(key);
         }
@@ -97,7 +97,7 @@ namespace Velocity.Scripting
 		[JSFunction(Name = "keys")]
         public object Keys()
         {
-			_apiCalled?.BeginInvoke("Storage.keys", null, null);
+			_apiCalled?.Invoke("Storage.keys");
             // Builds a fresh JS array of keys; the order is the order in which Storage enumerates.
             var jsArray = Engine.Array.New();
             foreach(var kv in _appContext.Storage)

@@ -101,7 +101,7 @@ namespace Velocity.Scripting
 
             var insertOperator = new WebInsertOperator("HTML", resourceRef, atTag, insertOrder, urlMatchPattern, sourceMatchPattern);
 			(_session as WebSession)?.AddViewOperator(insertOperator);
-			_apiCalled?.BeginInvoke("View.insertHtml", null, null);
+			_apiCalled?.Invoke("View.insertHtml");
 
             return true;
         }
@@ -123,7 +123,7 @@ namespace Velocity.Scripting
 
             var insertOperator = new WebInsertOperator("JS", resourceRef, atTag, insertOrder, urlMatchPattern, sourceMatchPattern);
 			(_session as WebSession)?.AddViewOperator(insertOperator);
-			_apiCalled?.BeginInvoke("View.insertJavaScript", null, null);
+			_apiCalled?.Invoke("View.insertJavaScript");
 
             return true;
         }
@@ -145,7 +145,7 @@ namespace Velocity.Scripting
 
             var insertOperator = new WebInsertOperator("CSS", resourceRef, atTag, insertOrder, urlMatchPattern, sourceMatchPattern);
 			(_session as WebSession)?.AddViewOperator(insertOperator);
-			_apiCalled?.BeginInvoke("View.insertCss", null, null);
+			_apiCalled?.Invoke("View.insertCss");
 
             return true;
         }
@@ -180,7 +180,7 @@ namespace Velocity.Scripting
 
             string js = jsParam.Build();
             (_session.ViewPort as IWebViewPort).Load(js);
-			_apiCalled?.BeginInvoke("View.executeOnScan", null, null);
+			_apiCalled?.Invoke("View.executeOnScan");
 
             return true;
         }
@@ -199,7 +199,7 @@ namespace Velocity.Scripting
 
             string js = jsParam.Build();
             (_session.ViewPort as IWebViewPort).Load(js);
-			_apiCalled?.BeginInvoke("View.executeOnAllKeys", null, null);
+			_apiCalled?.Invoke("View.executeOnAllKeys");
 
             return true;
         }
@@ -218,7 +218,7 @@ namespace Velocity.Scripting
         public bool Navigate(string target)
         {
             bool result = false;
-			_apiCalled?.BeginInvoke("View.navigate", null, null);
+			_apiCalled?.Invoke("View.navigate");
 			if (_session is WebSession session)
             {
                 string url = session.GetCurrentUrl();
@@ -246,7 +246,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "evaluateJavascript")]
 		public bool EvaluateJavascript(string javascript, FunctionInstance resultDelegate)
         {
-			_apiCalled?.BeginInvoke("View.evaluateJavascript", null, null);
+			_apiCalled?.Invoke("View.evaluateJavascript");
 			// Each missing link in session, view port and web view returns false instead of
 			// throwing.
 			if (_session == null)
@@ -294,7 +294,7 @@ namespace Velocity.Scripting
             string js = "alert(" + jsString + ")";
             // With no web view the alert is dropped silently.
             _session?.ViewPort?.WebView?.EvaluateJavascript(js, null);
-            _apiCalled?.BeginInvoke("View.alert", null, null);
+            _apiCalled?.Invoke("View.alert");
         }
 
         /// <summary>
@@ -309,7 +309,7 @@ namespace Velocity.Scripting
             // The toast handler is optional; without one nothing is shown and false is returned.
             var toast = IOCRegistry.GlobalRegistry.Get<DisplayToast>();
             toast?.Invoke(message, longDisplay);
-			_apiCalled?.BeginInvoke("View.toast", null, null);
+			_apiCalled?.Invoke("View.toast");
 			return toast != null;
         }
     }

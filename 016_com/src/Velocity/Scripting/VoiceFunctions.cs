@@ -57,7 +57,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "getGlobalDictionary")]
         public object GetGlobalDictionary()
         {
-			_apiCalled?.BeginInvoke("Voice.getGlobalDictionary", null, null);
+			_apiCalled?.Invoke("Voice.getGlobalDictionary");
 			// A new object is built on every call, so changes by a script are not kept.
 			var obj = this._session.SessionContext.ScriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
             obj["cs"] = "cases";
@@ -71,7 +71,7 @@ namespace Velocity.Scripting
 		[JSFunction(Name = "getDefaultProperties")]
         public object GetDefaultProperties()
         {
-			_apiCalled?.BeginInvoke("Voice.getDefaultProperties", null, null);
+			_apiCalled?.Invoke("Voice.getDefaultProperties");
 			var obj = this._session.SessionContext.ScriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
             // Fixed default; it is not read from the voice context.
             obj["speechRate"] = 100;
@@ -85,7 +85,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "speak")]
         public void Speak(string phrase)
 		{
-			_apiCalled?.BeginInvoke("Voice.speak", null, null);
+			_apiCalled?.Invoke("Voice.speak");
 
 			// Uses its own throwaway engine, only to look up screen text by id.
 			var localScriptView = new ModernScreenFunctions(new Jurassic.ScriptEngine(), _session, _apiCalled, null);
@@ -119,7 +119,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "clearGrammars")]
         public void ClearGrammars()
         {
-            this._apiCalled?.BeginInvoke("Voice.clearGrammars", null, null);
+            this._apiCalled?.Invoke("Voice.clearGrammars");
             // Clearing is followed by starting recognition again, so it keeps running with no
             // grammars.
             this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.ClearGrammars");
@@ -133,7 +133,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "loadGrammars")]
         public void LoadGrammars(params string[] grammarList)
         {
-			_apiCalled?.BeginInvoke("Voice.loadGrammars", null, null);
+			_apiCalled?.Invoke("Voice.loadGrammars");
 			// Calling with no names clears all grammars and returns without starting recognition
 			// again.
 			if (grammarList.Length == 0)
@@ -159,7 +159,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "unloadGrammars")]
         public void UnloadGrammars(params string[] grammarList)
         {
-			_apiCalled?.BeginInvoke("Voice.unloadGrammars", null, null);
+			_apiCalled?.Invoke("Voice.unloadGrammars");
 			// With no names every grammar is cleared, not none, and recognition is not started
 			// again.
 			if (grammarList.Length == 0)
@@ -182,7 +182,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "setProperties")]
         public void SetProperties(ObjectInstance settings)
         {
-			_apiCalled?.BeginInvoke("Voice.setProperties", null, null);
+			_apiCalled?.Invoke("Voice.setProperties");
             List<Tuple<string, string>> settings1 = new List<Tuple<string, string>>();
             foreach (var p in settings.Properties)
             {
@@ -201,7 +201,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "setVolume")]
         public void SetVolume(int value)
 		{
-			_apiCalled?.BeginInvoke("Voice.setVolume", null, null);
+			_apiCalled?.Invoke("Voice.setVolume");
 			// Passed on unchecked; the 0 to 100 range is not enforced here.
 			this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.TextToSpeech.SetVolume", value);
         }
@@ -214,7 +214,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "createGrammar")]
         public void CreateGrammar(string grammarName, params string[] tokens)
 		{
-			_apiCalled?.BeginInvoke("Voice.createGrammar", null, null);
+			_apiCalled?.Invoke("Voice.createGrammar");
 			// An empty name does nothing; only the first token is passed, and calling with no
 			// tokens throws.
 			if (string.IsNullOrEmpty(grammarName))

@@ -1,6 +1,6 @@
 using System;
 using IOCRegistry.Client.Interfaces;
-using Dorvoza.Script;
+using ClientLibrary.Scripting.Interfaces;
 using Dorvoza.TE.Session;
 
 namespace Dorvoza.TE.ApplicationContext
@@ -14,7 +14,7 @@ namespace Dorvoza.TE.ApplicationContext
 
         IAppEventManager SessionEventManager { get; }
 
-        ScriptCore ScriptCore { get; }
+        IScriptCore ScriptCore { get; }
 
         IVoiceContext VoiceContext { get; }
 

@@ -1,5 +1,5 @@
 using ClientLibrary.Logging;
-using Dorvoza.Script;
+using ClientLibrary.Scripting.Interfaces;
 using ILogger = ClientLibrary.Logging.ILogger;
 using System;
 

@@ -1,7 +1,7 @@
 using System;
 using IOCRegistry;
 using IOCRegistry.Client.Interfaces;
-using Dorvoza.Script;
+using ClientLibrary.Scripting.Interfaces;
 using Dorvoza.TE.Session;
 
 namespace Dorvoza.TE.ApplicationContext
@@ -27,7 +27,7 @@ namespace Dorvoza.TE.ApplicationContext
         /// <summary>
         /// Gets the script core object which is used for the javascript session code
         /// </summary>
-        public ScriptCore ScriptCore { get; private set; }
+        public IScriptCore ScriptCore { get; private set; }
 
         public IVoiceContext VoiceContext { get; set; }
 
@@ -39,14 +39,15 @@ namespace Dorvoza.TE.ApplicationContext
         /// Creates an instance of a Session Context
         /// </summary>
         /// <param name="bundle">The bundle for the server/profile you wish to open this session with</param>
-        public SessionContext(IAppBundle bundle, IKeypressProcessor keypressProcessor, bool limitedLicense)
+        /// <param name="scriptCore">The session's script core, made by the client's script core factory</param>
+        public SessionContext(IAppBundle bundle, IKeypressProcessor keypressProcessor, bool limitedLicense, IScriptCore scriptCore)
         {
             LimitedLicense = limitedLicense;
             SessionEventManager = new AppEventManager();
             ActiveBundle = bundle;
             // The script core is created even under a limited license; only running session.js
             // depends on the license.
-            ScriptCore = ScriptCore.CreateSessionCore(GlobalRegistry.Get<IPlatformContext>(), new ScriptLoggerFixup());
+            ScriptCore = scriptCore;
             KeypressProcessor = keypressProcessor;
             if (bundle != null && !limitedLicense)
             {

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Threading;
 using System.IO;
 using Jurassic;
+using ClientLibrary.Scripting;
 using IOCRegistry;
 using IOCRegistry.Client.Handlers;
 using IOCRegistry.Client.Interfaces;
@@ -814,7 +815,7 @@ namespace Dorvoza.TE.Session
                     {
                         // The Connect script event runs on the main thread, while the first block
                         // of host data is parsed here on the socket thread.
-                        SessionContext?.ScriptCore?.TriggerEvent("Connect", new Dictionary<string, string>());
+                        SessionContext?.ScriptCore?.TriggerEvent(ScriptEvent.Connect, new Dictionary<string, string>());
                     });
 
                     try
@@ -1152,8 +1153,8 @@ namespace Dorvoza.TE.Session
 				    // one.
 				    if (SessionContext.ScriptCore != null)
 				    {
-				        SessionContext.ScriptCore.ExitScope("screen");
-                        SessionContext.ScriptCore.CleanRegistry("screen");
+				        SessionContext.ScriptCore.ExitScope(ScriptScope.Screen);
+                        SessionContext.ScriptCore.CleanRegistry(ScriptScope.Screen);
 				    }
 
 					Logger.Debug(LogTag, "MonitorForUpdates.onProgressUpdate(): calling updateScreen()");
@@ -1167,7 +1168,7 @@ namespace Dorvoza.TE.Session
 
 				    if (SessionContext.ScriptCore != null)
 				    {
-				        SessionContext.ScriptCore.EnterScope("screen");
+				        SessionContext.ScriptCore.EnterScope(ScriptScope.Screen);
 				    }
 				}
                 else if (displayChars != null)
