@@ -1,4 +1,3 @@
-using ClientLibrary.Config.Interfaces;
 using System;
 using System.Threading;
 using System.Threading.Tasks;

@@ -1,4 +1,3 @@
-using IOCClientInterfaces.HubCls;
 using Newtonsoft.Json;
 
 namespace ClientLibrary.Config

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using ClientLibrary.Logging;
-using Dorvoza.Velocity.Exceptions;
 using Dorvoza.XamarinNative;
 using Dorvoza.TE.Serialization;
 using Dorvoza.TE.ApplicationContext;

@@ -12,7 +12,6 @@ using Dorvoza.TE.Network;
 using Dorvoza.TE.Session;
 using Dorvoza.TE.Util;
 using Dorvoza.Velocity.Session;
-using Dorvoza.Velocity.VelocityService;
 using Dorvoza.Screen;
 using HostProfiles_Shared;
 using Dorvoza.TE.ApplicationContext;
@@ -1031,52 +1030,52 @@ namespace Dorvoza.TE.Session
             // Drains the emulator's action queue until it reports None. Custom beep and print-data
             // parameters are read with GetActionParam right after their action is dequeued, so
             // they must be fetched before the next action is requested.
-            while ((anAction = nativeInterface.GetNextPendingAction(SessionID)) != (int)Dorvoza.Velocity.Session.Action.None)
+            while ((anAction = nativeInterface.GetNextPendingAction(SessionID)) != NativeActions.ActionNone)
 			{
 				switch (anAction)
 				{
-					case (int)Dorvoza.Velocity.Session.Action.BeepStandard:
+					case NativeActions.ActionBeepStandard:
 						Logger.Debug("MonitorForUpdates", "Action_BeepStandard requested");
 						if (!OnBeep(anAction))
 						{
 							BeepSupport.StandardBeep();
 						}
 						break;
-					case (int)Dorvoza.Velocity.Session.Action.BeepError:
+					case NativeActions.ActionBeepError:
 						Logger.Debug("MonitorForUpdates", "Action_BeepError requested");
 						if (!OnBeep(anAction))
 						{
 							BeepSupport.ErrorBeep();
 						}
 						break;
-					case (int)Dorvoza.Velocity.Session.Action.BeepScan:
+					case NativeActions.ActionBeepScan:
 						Logger.Debug("MonitorForUpdates", "Action_BeepScan requested");
 						if (!OnBeep(anAction))
 						{
 							BeepSupport.ScanBeep();
 						}
 						break;
-					case (int)Dorvoza.Velocity.Session.Action.BeepComm:
+					case NativeActions.ActionBeepComm:
 						Logger.Debug("MonitorForUpdates", "Action_BeepComm requested");
 						if (!OnBeep(anAction))
 						{
 							BeepSupport.CommBeep();
 						}
 						break;
-					case (int)Dorvoza.Velocity.Session.Action.BeepCustomNoVolume:
+					case NativeActions.ActionBeepCustomNoVolume:
 						Logger.Debug("MonitorForUpdates", "Action_BeepCustomNoVolume requested");
 						int count = nativeInterface.GetActionParam(SessionID, 0);
 						int frequency = nativeInterface.GetActionParam(SessionID, 1);
 						BeepSupport.Beep(count, frequency);
 						break;
-					case (int)Dorvoza.Velocity.Session.Action.BeepCustomWithVolume:
+					case NativeActions.ActionBeepCustomWithVolume:
 						Logger.Debug("MonitorForUpdates", "Action_BeepCustomWithVolume requested");
 						int count1 = nativeInterface.GetActionParam(SessionID, 0);
 						int frequency1 = nativeInterface.GetActionParam(SessionID, 1);
 						int volume = nativeInterface.GetActionParam(SessionID, 2);
 						BeepSupport.Beep(count1, frequency1, volume);
 						break;
-					case (int)Dorvoza.Velocity.Session.Action.DisplayChar:
+					case NativeActions.ActionDisplayChar:
 						Logger.Debug("MonitorForUpdates", "Action_DisplayChar requested");
 						char ch;
 						int row, column;
@@ -1091,26 +1090,26 @@ namespace Dorvoza.TE.Session
 							displayChars.Add(new UpdateCharPos(ch, row, column));
 						}
 						break;
-					case (int)Dorvoza.Velocity.Session.Action.KeyclicksOn:
+					case NativeActions.ActionSetKeyClicksOn:
 						if (!KeyclicksEnabled)
 						{
 						    KeyclicksEnabled = true;
                             KeyclicksChanged?.Invoke();
 						}
 						break;
-					case (int)Dorvoza.Velocity.Session.Action.KeyclicksOff:
+					case NativeActions.ActionSetKeyClicksOff:
 						if (KeyclicksEnabled)
 						{
 						    KeyclicksEnabled = false;
                             KeyclicksChanged?.Invoke();
                         }
 						break;
-					case (int)Dorvoza.Velocity.Session.Action.CreatePrintJob:
+					case NativeActions.ActionCreatePrintJob:
 						// create a new print job
 						Logger.Debug("MonitorForUpdates", "Action_CreatePrintJob requested");
 					    if (printer != null)
 					    {
-					        if (HostProfile.PrinterType != ConnectionTypeOption.None &&
+					        if (HostProfile.PrinterType != PrinterTypes.None &&
 					            !printer.CreatePrintJob(SessionID))
 					        {
 					            var toaster = GlobalRegistry.Get<DisplayToastId>();
@@ -1123,7 +1122,7 @@ namespace Dorvoza.TE.Session
 					        toaster?.Invoke("printer_not_available", false);
 					    }
 					    break;
-					case (int)Dorvoza.Velocity.Session.Action.AddDataToPrintJob:
+					case NativeActions.ActionAddPrintJobData:
 					    // add job data to an active print job
 					    Logger.Debug("MonitorForUpdates", "Action_AddDataToPrintJob requested");
 					    int indexToPrint = nativeInterface.GetActionParam(SessionID, 0);
@@ -1131,7 +1130,7 @@ namespace Dorvoza.TE.Session
 					    if(printer != null)
 					        printer.AddPrintJobData(this.SessionID, bytes);
 					    break;
-					case (int)Dorvoza.Velocity.Session.Action.CompletePrintJob:
+					case NativeActions.ActionCompletePrintJob:
 						// complete an active print job
 						Logger.Debug("MonitorForUpdates", "Action_CompletePrintJob requested");
 					    printer?.CompletePrintJob(SessionID);

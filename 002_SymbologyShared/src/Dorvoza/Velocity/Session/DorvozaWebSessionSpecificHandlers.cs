@@ -7,14 +7,10 @@ using IOCRegistry;
 using IOCRegistry.Client;
 using IOCRegistry.Client.Handlers;
 
-using Dorvoza.Actions;
-using Dorvoza.CommandLine.Usability;
 using Dorvoza.ComponentModel;
 using Dorvoza.Screen;
 using Dorvoza.Template;
-using Dorvoza.TE.ComponentModel.Config;
 using Dorvoza.TE.Util;
-using Dorvoza.Velocity.Session.HandlerImpl;
 
 using ClientLibrary;
 using ClientLibrary.Logging;

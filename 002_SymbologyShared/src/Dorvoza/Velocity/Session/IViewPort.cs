@@ -1,4 +1,5 @@
 using Dorvoza.Screen;
+using IOCRegistry.Client.Interfaces;
 
 namespace Dorvoza.Velocity.Session
 {

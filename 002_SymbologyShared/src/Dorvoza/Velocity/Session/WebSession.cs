@@ -1,9 +1,11 @@
-using Script_Shared;
+using ClientLibrary.Scripting;
+using ClientLibrary.Scripting.Helpers;
+using ClientLibrary.Scripting.Interfaces;
 using System;
 using System.Collections.Generic;
 using System.Net;
 using Dorvoza.Screen;
-using Dorvoza.Screen.ScreenView;
+using static Dorvoza.Screen.ScreenView;
 using Dorvoza.Script;
 using Dorvoza.TE.ApplicationContext;
 using HostProfiles_Shared;
