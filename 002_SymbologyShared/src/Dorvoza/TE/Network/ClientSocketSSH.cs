@@ -267,7 +267,7 @@ namespace Dorvoza.TE.Network
 
             return
                 e.HostKeyName == keys[0] &&
-                e.HostKey.IsEqualTo(b64key);
+                e.HostKey.AsSpan().SequenceEqual(b64key);
         }
 
         private void OnHostKeyReceived(Object sender, HostKeyEventArgs e)

@@ -42,7 +42,7 @@ public class SecureShellImpl : ISocket
     /// </summary>
     public int Send(byte[] buffer, int offset, int length)
     {
-        if (_shellStream.IsSessionClosed)
+        if (!_shellStream.CanWrite)
         {
             return 0;
         }
@@ -56,7 +56,7 @@ public class SecureShellImpl : ISocket
     /// </summary>
     public int Receive(byte[] buffer)
     {
-        if (_shellStream.IsSessionClosed)
+        if (!_shellStream.CanWrite)
         {
             return -1;
         }

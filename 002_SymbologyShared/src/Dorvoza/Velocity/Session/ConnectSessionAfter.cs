@@ -14,6 +14,12 @@ namespace Dorvoza.Velocity.Session
         /// <summary>
         /// With all three bits set the value is 7.
         /// </summary>
-        Speakeasy = 1 << 2
+        Speakeasy = 1 << 2,
+        /// <summary>
+        /// The host app's names: the view attaching the session clears View, and voice start-up
+        /// (permissions granted or not needed) clears Speakeasy.
+        /// </summary>
+        InitialConnect = View,
+        SpeakeasyNeedsPermission = Speakeasy
     }
 }

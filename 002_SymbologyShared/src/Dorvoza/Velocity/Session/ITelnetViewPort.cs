@@ -33,6 +33,15 @@ namespace Dorvoza.Velocity.Session
 
         string GetTextFromCurrentScreen(int nRow, int nColumn, int nLength);
 
+        /// <summary>
+        /// The text from the position to the end of its row.
+        /// </summary>
+        string GetTextFromCurrentScreen(int nRow, int nColumn)
+        {
+            var screen = GetCurrentScreen();
+            return screen == null ? null : GetTextFromCurrentScreen(nRow, nColumn, screen.Matrix.Columns - nColumn);
+        }
+
         string GetTextForComponentId(string id);
 
         /// <summary>

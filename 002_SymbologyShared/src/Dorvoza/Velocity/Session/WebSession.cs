@@ -112,7 +112,7 @@ function(insertFunction, matchContent){
 
         public override void ConnectToHost(bool force)
         {
-            if (ConnectSessionAfterFlags != ConnectSessionAfterFlags.NONE && !force)
+            if (ConnectSessionAfterFlags != ConnectSessionAfter.Ready && !force)
             {
                 return;
             }
