@@ -95,7 +95,7 @@ function(insertFunction, matchContent){
                             String finalUrl = WebSession.Sprintf(input: PrintFinishCallbackString, inpVars: code);
 
                             //2. inject redirect command into webview
-                            WebSession.ViewPort?.WebView?.EvaluateJavascript("window.location.href = " + JavaScriptUtil.EncodeJsString(javaScriptText: finalUrl, wrap: true, includeEscapedSpecialChars: false) + ";", null);
+                            WebSession.ViewPort?.WebView?.EvaluateJavascript("window.location.href = " + JavaScriptUtil.EncodeJsString(finalUrl, true, false) + ";", null);
                         }
                     });
                 }
@@ -140,58 +140,58 @@ function(insertFunction, matchContent){
                 IScriptOperator scriptOperator = null;
                 if (httpequiv.Equals(value: "onloaded"))
                 {
-                    scriptOperator = new OnLoadedOperator(scope: "screen", content: content);
+                    scriptOperator = SessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.OnLoaded, ScriptScope.Screen, content);
                     metaTagScriptOperators.Add(item: scriptOperator);
                 }
                 else if (httpequiv.Equals(value: "onstartup"))
                 {
-                    scriptOperator = new OnStartupOperator(scope: "screen", content: content);
+                    scriptOperator = SessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.OnStartup, ScriptScope.Screen, content);
                     metaTagScriptOperators.Add(item: scriptOperator);
                 }
                 else if (httpequiv.Equals(value: "scanner"))
                 {
                     if (content.Equals(value: "Disable") || content.Equals(value: "Suspend"))
                     {
-                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { false, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { false, "session" });
                     }
                     else if (content.Equals(value: "Enable") || content.Equals(value: "Resume"))
                     {
-                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "AutoTab"))
                     {
                         ScanTerminator = "{TAB}";
-                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "AutoEnter"))
                     {
                         ScanTerminator = "{ENTER}";
-                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "AutoEnterAndTab"))
                     {
                         ScanTerminator = "{ENTER}{TAB}";
-                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "AutoTabAndEnter"))
                     {
                         ScanTerminator = "{TAB}{ENTER}";
-                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "NoAuto"))
                     {
                         ScanTerminator = "";
-                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
                     }
                 }
                 else if (httpequiv.Equals(value: "scannernavigate"))
                 {
-                    scriptOperator = new ScannerNavigateOperator(scope: "screen", content: content);
+                    scriptOperator = SessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.ScannerNavigate, ScriptScope.Screen, content);
                     metaTagScriptOperators.Add(item: scriptOperator);
                 }
                 else if (httpequiv.Equals(value: "scannerprocessed"))
                 {
-                    scriptOperator = new ScannerProcessedOperator(scope: "screen", content: content);
+                    scriptOperator = SessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.ScannerProcessed, ScriptScope.Screen, content);
                     metaTagScriptOperators.Add(item: scriptOperator);
                 }
                 else if (httpequiv.StartsWith(value: "onkey"))
@@ -200,18 +200,18 @@ function(insertFunction, matchContent){
                     {
                         String tempKeyName = httpequiv.ToString().Substring(startIndex: 5, length: httpequiv.ToString().Length - 5);
                         String keyName = null;
-                        keyName = KeyboardMigrationHelper.UpdateKeycode(inputKey: tempKeyName, migrateKey: true);
-                        scriptOperator = new OnKeyOperator(scope: "screen", content: content, keyName: keyName);
+                        keyName = KeyboardMigrationHelper.UpdateKeycode(tempKeyName, true);
+                        scriptOperator = SessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.OnKey, ScriptScope.Screen, content, keyName);
                         metaTagScriptOperators.Add(item: scriptOperator);
                     }
                     catch (Exception ex)
                     {
-                        Logger.Error(module: LogTag, message: "Error processing onkey meta tag: " + httpequiv, ex: ex);
+                        Logger.Error(LogTag, "Error processing onkey meta tag: " + httpequiv, ex);
                     }
                 }
                 else if (httpequiv.StartsWith(value: "onallkeys"))
                 {
-                    scriptOperator = new OnAllKeysOperator(scope: "screen", content: content);
+                    scriptOperator = SessionContext.ScriptCore.CreateScriptOperator(ScriptOperatorTypes.OnAllKeys, ScriptScope.Screen, content);
                     metaTagScriptOperators.Add(item: scriptOperator);
                 }
                 else if (httpequiv.Equals(value: "print_setup_bp") && HostProfile.PrinterType == PrinterTypes.Bluetooth)
@@ -224,9 +224,9 @@ function(insertFunction, matchContent){
                     {
                         if (SessionID != platformPrint.ActivePrintSession)
                         {
-                            platformPrint.CreatePrintJob(sessionId: SessionID);
+                            platformPrint.CreatePrintJob(SessionID);
                         }
-                        platformPrint.AddPrintJobData(sessionId: SessionID, data: PreprocessString(textIn: content));
+                        platformPrint.AddPrintJobData(SessionID, PreprocessString(textIn: content));
                     }
                 }
                 else if (httpequiv.Equals(value: "print_finish") || httpequiv.Equals(value: "print_done") || httpequiv.Equals(value: "print_final") || httpequiv.Equals(value: "plserieslabel_print") || httpequiv.Equals(value: "zebralabel_print"))
@@ -236,15 +236,15 @@ function(insertFunction, matchContent){
                     {
                         if (SessionID != platformPrint.ActivePrintSession)
                         {
-                            platformPrint.CreatePrintJob(sessionId: SessionID);
+                            platformPrint.CreatePrintJob(SessionID);
                         }
-                        platformPrint.AddPrintJobData(sessionId: SessionID, data: PreprocessString(textIn: content));
+                        platformPrint.AddPrintJobData(SessionID, PreprocessString(textIn: content));
 
                         if (_printCallback == null)
                         {
                             _printCallback = new PrintCallback(session: this);
                         }
-                        platformPrint.CompletePrintJob(sessionId: SessionID, callback: _printCallback.PrintFinishCallback);
+                        platformPrint.CompletePrintJob(SessionID, _printCallback.PrintFinishCallback);
                     }
                 }
                 else if (httpequiv.Equals(value: "print_callback") || httpequiv.Equals(value: "print_complete") || httpequiv.Equals(value: "zebralabel_complete")
@@ -261,7 +261,7 @@ function(insertFunction, matchContent){
                             }
                             _printCallback.PrintFinishCallbackString = content;
 
-                            platformPrint.AddPrintJobData(sessionId: SessionID, data: new byte[] { });
+                            platformPrint.AddPrintJobData(SessionID, new byte[] { });
                         }
                     }
                 }
@@ -272,17 +272,17 @@ function(insertFunction, matchContent){
         {
             foreach (IScriptOperator scOp in metaTagScriptOperators)
             {
-                scOp.Execute(core: SessionContext.ScriptCore);
+                scOp.Execute(SessionContext.ScriptCore);
             }
             metaTagScriptOperators.Clear();
         }
 
         public override void ProcessInput(int keyCode, InputType inputType = InputType.STANDARD_INPUT)
         {
-            Logger.Debug(module: LogTag, message: "SessionBase.ProcessInput()");
+            Logger.Debug(LogTag, "SessionBase.ProcessInput()");
             if (KeyTestModeEnabled)
             {
-                SessionContext.SessionEventManager.InvokeEvent(name: "keyboard.onkeypress", param: keyCode.ToString(format: "X4"));
+                SessionContext.SessionEventManager.InvokeEvent("keyboard.onkeypress", keyCode.ToString(format: "X4"));
                 return;
             }
 
@@ -336,12 +336,12 @@ function(insertFunction, matchContent){
 
         public override void ProcessScannerInput(string format, string contents)
         {
-            Logger.Debug(module: LogTag, message: "WebSession.processScannerInput()");
+            Logger.Debug(LogTag, "WebSession.processScannerInput()");
 
             string processedInput = OnScan(symbology: format, barcodeData: contents);
             if (ViewPort is WebPage webPage)
             {
-                webPage.ProcessScannerInput(text: processedInput);
+                webPage.ProcessScannerInput(processedInput);
 
                 actionQueue.Enqueue(item: ActionCode.SCAN_BEEP);
             }
@@ -350,7 +350,7 @@ function(insertFunction, matchContent){
 
             if (ScanTerminator != null)
             {
-                ProcessMacroCommand(macro: ScanTerminator);
+                ProcessMacroCommand(ScanTerminator);
             }
 
             CheckForPendingActions();
@@ -370,7 +370,7 @@ function(insertFunction, matchContent){
         {
             if (!string.IsNullOrEmpty(HostProfile.HardwareBackButtonKey))
             {
-                ProcessMacroCommand(macro: HostProfile.HardwareBackButtonKey);
+                ProcessMacroCommand(HostProfile.HardwareBackButtonKey);
             }
         }
 
@@ -380,7 +380,7 @@ function(insertFunction, matchContent){
             {
                 webPage.ClearCookies();
             }
-            StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.DemoModeExpired, args: null, isError: true);
+            StatusScreen.ChangeStatusScreen((int)StatusScreen.DemoModeExpired, null, true);
         }
 
         public int GetSessionNum()
@@ -406,25 +406,25 @@ function(insertFunction, matchContent){
                 switch (code)
                 {
                     case ActionCode.STANDARD_BEEP:
-                        if (!OnBeep(id: (int)code))
+                        if (!OnBeep((int)code))
                         {
                             BeepSupport.StandardBeep();
                         }
                         break;
                     case ActionCode.ERROR_BEEP:
-                        if (!OnBeep(id: (int)code))
+                        if (!OnBeep((int)code))
                         {
                             BeepSupport.ErrorBeep();
                         }
                         break;
                     case ActionCode.SCAN_BEEP:
-                        if (!OnBeep(id: (int)code))
+                        if (!OnBeep((int)code))
                         {
                             BeepSupport.ScanBeep();
                         }
                         break;
                     case ActionCode.COMM_BEEP:
-                        if (!OnBeep(id: (int)code))
+                        if (!OnBeep((int)code))
                         {
                             BeepSupport.CommBeep();
                         }
@@ -468,7 +468,7 @@ function(insertFunction, matchContent){
 
             if (e.Status == WebExceptionStatus.Timeout)
             {
-                StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.ServerUnavailable, args: new[] { e.Url }, isError: true);
+                StatusScreen.ChangeStatusScreen((int)StatusScreen.ServerUnavailable, new[] { e.Url }, true);
             }
             else if (e.Status == WebExceptionStatus.ProtocolError)
             {
@@ -476,42 +476,42 @@ function(insertFunction, matchContent){
                 if (statusCode == HttpStatusCode.NotFound
                          || statusCode == HttpStatusCode.NotImplemented)
                 {
-                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlNotFound, args: new[] { e.Url }, isError: true);
+                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlNotFound, new[] { e.Url }, true);
                 }
                 else if (statusCode == HttpStatusCode.MethodNotAllowed)
                 {
-                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlMethodNotAllowed, args: new[] { e.Url }, isError: true);
+                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlMethodNotAllowed, new[] { e.Url }, true);
                 }
                 else if (statusCode == HttpStatusCode.BadGateway)
                 {
-                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlBadGateway, args: new[] { e.Url }, isError: true);
+                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlBadGateway, new[] { e.Url }, true);
                 }
                 else if (statusCode == HttpStatusCode.InternalServerError)
                 {
-                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlInternalServerError, args: new[] { e.Url }, isError: true);
+                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlInternalServerError, new[] { e.Url }, true);
                 }
                 else
                 {
-                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlNotAccessable, args: new[] { e.Url }, isError: true);
+                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlNotAccessable, new[] { e.Url }, true);
                 }
             }
             else
             {
-                StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlNotAccessable, args: new[] { e.Url }, isError: true);
+                StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlNotAccessable, new[] { e.Url }, true);
             }
         }
 
         public bool ProcessIDA(string url)
         {
-            var actionParser = new ActionParser();
-            var action = actionParser.Parse(stringData: url);
+            var actionParser = new ActionParser(GlobalRegistry.Get<IPlatformContext>());
+            var action = actionParser.Parse(url);
 
             if (action != null)
             {
                 if (action.GetType() != typeof(ActionUnknown))
                 {
                     string s = action.Build();
-                    SessionContext.ScriptCore.ScriptEngine.Execute(expression: s);
+                    SessionContext.ScriptCore.GetScriptEngine<ScriptEngine>().Execute(s);
                 }
                 return true;
             }
@@ -531,12 +531,12 @@ function(insertFunction, matchContent){
             {
                 try
                 {
-                    Logger.Debug(module: LogTag, message: "Executing script: " + script);
-                    SessionContext.ScriptCore.ScriptEngine.Execute(expression: script);
+                    Logger.Debug(LogTag, "Executing script: " + script);
+                    SessionContext.ScriptCore.GetScriptEngine<ScriptEngine>().Execute(script);
                 }
                 catch (JavaScriptException e)
                 {
-                    Logger.Error(module: "WebSession", message:"Scripting Error", ex: e);
+                    Logger.Error("WebSession", "Scripting Error", e);
                 }
                 return true;
             }
@@ -616,7 +616,7 @@ function(insertFunction, matchContent){
                 OnError(e: e);
             }
 
-            SessionContext.SessionEventManager.InvokeEvent(name: "shortcuts.update", param: CreateContextMenu());
+            SessionContext.SessionEventManager.InvokeEvent("shortcuts.update", CreateContextMenu());
         }
 
         public void GoBack()
@@ -688,21 +688,21 @@ function(insertFunction, matchContent){
                     MenuItems = 
                                     {
                                         new ContextMenuEntity.MenuItem{
-                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString(id: "back"),
+                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString("back"),
                                             Key = "{NAVIGATE-BACK}",
                                             Enabled = _backEnabled
                                             },
                                         new ContextMenuEntity.MenuItem{
-                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString(id: "forward"),
+                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString("forward"),
                                             Key = "{NAVIGATE-FORWARD}",
                                             Enabled = _forwardEnabled
                                             },
                                         new ContextMenuEntity.MenuItem{
-                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString(id: "refresh"),
+                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString("refresh"),
                                             Key = "{NAVIGATE-REFRESH}"
                                             },
                                         new ContextMenuEntity.MenuItem{
-                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString(id: "home"),
+                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString("home"),
                                             Key = "{NAVIGATE-HOME}",
                                             Enabled = _homeEnabled
                                             }
@@ -721,7 +721,7 @@ function(insertFunction, matchContent){
 
             if (SessionContext.ScriptCore != null)
             {
-                SessionContext.ScriptCore.TriggerEvent(eventName: "AfterScan", args: AfterScan);
+                SessionContext.ScriptCore.TriggerEvent(ScriptEvent.AfterScan, AfterScan);
             }
             return AfterScan["data"];          
         }
@@ -737,7 +737,7 @@ function(insertFunction, matchContent){
             
                 Dictionary<string, string> OnStartup = new Dictionary<string, string>();
                 OnStartup["url"] = url;
-                SessionContext.ScriptCore.TriggerEvent(eventName: "OnStartup", args: OnStartup);
+                SessionContext.ScriptCore.TriggerEvent(ScriptEvent.OnStartup, OnStartup);
             }
         }
 
@@ -753,13 +753,13 @@ function(insertFunction, matchContent){
                 Dictionary<string, string> OnLoaded = new Dictionary<string, string>();
                 OnLoaded["url"] = url;
 
-                SessionContext.ScriptCore.TriggerEvent(eventName: "OnLoaded", args: OnLoaded);
+                SessionContext.ScriptCore.TriggerEvent(ScriptEvent.OnLoaded, OnLoaded);
             }
         }
 
         public void ContextMenuRefresh()
         {
-            SessionContext.SessionEventManager.InvokeEvent(name: "shortcuts.update", param: CreateContextMenu());
+            SessionContext.SessionEventManager.InvokeEvent("shortcuts.update", CreateContextMenu());
         }
 
         //********************** BEGIN SETTING METHODS***********************//
@@ -833,7 +833,7 @@ function(insertFunction, matchContent){
             if (!url.EndsWith("//velocity/basedoc.html"))
             {
                 //need to clear "screenpage" script context
-                SessionContext.ScriptCore.ExitScope("@" + webview.PageFinishedRelativePath);
+                SessionContext.ScriptCore.ExitScope(new ScriptScope("@" + webview.PageFinishedRelativePath));
             }
 
         }
@@ -845,13 +845,13 @@ function(insertFunction, matchContent){
 
             if (!url.EndsWith("//velocity/basedoc.html"))
             {
-                SessionContext.ScriptCore.ExitScope("screen");
-                SessionContext.ScriptCore.CleanRegistry("screen");
+                SessionContext.ScriptCore.ExitScope(ScriptScope.Screen);
+                SessionContext.ScriptCore.CleanRegistry(ScriptScope.Screen);
 
                 //re-enter "screen" script context and create context labelled relative path to page, this saves
                 // the context variables for future page loads
-                SessionContext.ScriptCore.EnterScope("screen");
-                SessionContext.ScriptCore.EnterScope("@" + webview.PageFinishedRelativePath);
+                SessionContext.ScriptCore.EnterScope(ScriptScope.Screen);
+                SessionContext.ScriptCore.EnterScope(new ScriptScope("@" + webview.PageFinishedRelativePath));
 
                 if (_injectionNeeded)
                 {
@@ -864,7 +864,7 @@ function(insertFunction, matchContent){
             else if (url.EndsWith("//velocity/basedoc.html") 
                      && webview != null)
             {
-                webview.EnqueueScript(jsFile: null);
+                webview.EnqueueScript(null);
             }
         }
 
@@ -882,7 +882,7 @@ function(insertFunction, matchContent){
                     else
                     {
                         //If we have a source to match onto, wrap this script up and insert it with our check function.
-                        script = "(" + TestContentJavascript + ")(" + viewOp.JavascriptInsertionFunction() + ", " + JavaScriptUtil.EncodeJsString(javaScriptText: viewOp.SourceToMatch, wrap: true, includeEscapedSpecialChars: false) + ");";
+                        script = "(" + TestContentJavascript + ")(" + viewOp.JavascriptInsertionFunction() + ", " + JavaScriptUtil.EncodeJsString(viewOp.SourceToMatch, true, false) + ");";
                     }
 
                     view.EvaluateJavascript(script, null);
@@ -1015,14 +1015,14 @@ function(insertFunction, matchContent){
 
         public override void SendRawData(byte[] data)
         {
-            Logger.Warn(module: "SendRawData", message: "Sending raw data is not supported on web sessions.", ex: null);
+            Logger.Warn("SendRawData", "Sending raw data is not supported on web sessions.", null);
         }
 
         public override int ConnectionInactiveSeconds
         {
             get
             {
-                Logger.Warn(module: "ConnectionInactiveSeconds", message: "unable to get connection inactivity for web sessions", ex: null);
+                Logger.Warn("ConnectionInactiveSeconds", "unable to get connection inactivity for web sessions", null);
                 return -1;
             }
         }
@@ -1042,12 +1042,12 @@ function(insertFunction, matchContent){
                 ["title"] = title,
                 ["message"] = message
             };
-            ScriptCore core = SessionContext.ScriptCore;
-            if (core == null || !core.HasEvent(eventName: "WebAlert"))
+            IScriptCore core = SessionContext.ScriptCore;
+            if (core == null || !core.HasEvent(ScriptEvent.WebAlert))
             {
                 return WebAlertResult.ShowBuiltInAlert;
             }
-            core.TriggerEvent(eventName: "WebAlert", args: args);
+            core.TriggerEvent(ScriptEvent.WebAlert, args);
 
             if (args.ContainsKey(key: "suppressAlert") && Convert.ToBoolean(value: args[key: "suppressAlert"]))
             {
