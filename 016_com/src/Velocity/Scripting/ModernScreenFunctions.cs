@@ -83,7 +83,7 @@ namespace Velocity.Scripting
 			// or web view, the callback is never called.
 			_session.ViewPort?.WebView?.EvaluateJavascript(js, (s) =>
 			{
-				resultDelegate.Call(null, s);
+				resultDelegate.Call(Undefined.Value, s);
 			});
 		}
 

@@ -495,7 +495,7 @@ namespace Velocity.Scripting
                     {
                         // Exceptions thrown by the script callback are logged so they do not
                         // escape the main-thread dispatch.
-                        func.Call(null, args);
+                        func.Call(Undefined.Value, args);
                     }
                     catch (Exception ex)
                     {

@@ -134,7 +134,7 @@ namespace Velocity.Scripting
                     Logger?.Debug("Timer", $"firing timer {timerId}");
                     try
                     {
-                        func.Call(null);
+                        func.Call(Undefined.Value);
                         // Drains queued engine actions such as promise continuations the callback
                         // started, before control leaves the script.
                         while (_scriptEngine.ExecuteNextEventQueueAction())
@@ -368,12 +368,12 @@ namespace Velocity.Scripting
                         for (var i = 0; i < argcount; i++)
                             argarray[i] = args[i];
 
-                        fn.Call(null, argarray);
+                        fn.Call(Undefined.Value, argarray);
                     }
                     else
                     {
                         // just do it...
-                        fn.Call(null);
+                        fn.Call(Undefined.Value);
                     }
                 }
                 catch (Exception ex)

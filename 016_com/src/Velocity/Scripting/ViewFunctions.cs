@@ -260,7 +260,7 @@ namespace Velocity.Scripting
             {
                 vp.WebView.EvaluateJavascript(javascript, result =>
                 {
-                    resultDelegate.Call(null, result);
+                    resultDelegate.Call(Undefined.Value, result);
                 });
             }
             else

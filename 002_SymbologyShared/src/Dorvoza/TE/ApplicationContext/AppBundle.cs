@@ -112,6 +112,11 @@ namespace Dorvoza.TE.ApplicationContext
         public string SystemPath { get; set; }
 
         /// <summary>
+        /// Bundles are read as plain zip archives, so none is encrypted.
+        /// </summary>
+        public bool IsEncrypted => false;
+
+        /// <summary>
         /// Get a stream containing the file at folder\file
         /// </summary>
         /// <param name="folder">Folder you want to find your file in</param>
