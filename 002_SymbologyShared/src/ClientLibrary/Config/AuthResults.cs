@@ -9,6 +9,12 @@ namespace ClientLibrary.Config
         /// needsAuth is 0, so a default AuthResults reads as needsAuth.
         /// </summary>
         needsAuth,
-        authFailed
+        authFailed,
+        /// <summary>
+        /// The host app's names: no credentials were given (needsAuth), or they were refused
+        /// (authFailed).
+        /// </summary>
+        Undefined = needsAuth,
+        Unauthorized = authFailed
     }
 }

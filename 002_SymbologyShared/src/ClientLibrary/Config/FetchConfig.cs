@@ -190,13 +190,11 @@ namespace ClientLibrary.Config
                 if (string.IsNullOrWhiteSpace(_manifestConfig.Authorization))
                 {
                     // No credentials were configured, so the caller is asked to supply some.
-                    // BeginInvoke runs the callback asynchronously, so this method does not wait
-                    // for it.
-                    authCallback?.BeginInvoke(AuthResults.needsAuth, null, null);
+                    authCallback?.Invoke(AuthResults.needsAuth);
                 }
                 else
                 {
-                    authCallback?.BeginInvoke(AuthResults.authFailed, null, null);
+                    authCallback?.Invoke(AuthResults.authFailed);
                 }
                 return null;
             }
@@ -359,11 +357,11 @@ namespace ClientLibrary.Config
                 {
                     if (string.IsNullOrWhiteSpace(_manifestConfig.Authorization))
                     {
-                        authCallback?.BeginInvoke(AuthResults.needsAuth, null, null);
+                        authCallback?.Invoke(AuthResults.needsAuth);
                     }
                     else
                     {
-                        authCallback?.BeginInvoke(AuthResults.authFailed, null, null);
+                        authCallback?.Invoke(AuthResults.authFailed);
                     }
                 }
                 else

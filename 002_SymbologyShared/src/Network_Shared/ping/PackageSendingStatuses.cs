@@ -10,6 +10,11 @@ namespace Network_Shared.ping
         /// </summary>
         Success,            // Package was successfully sent
         HostNotFound,       // Package wasn't sent. Host wasn't found
-        OtherError          // Package wasn't sent. There was some error
+        OtherError,         // Package wasn't sent. There was some error
+
+        // The names the host app reads.
+        Successfull = Success,
+        DestinationUnreachable = HostNotFound,
+        Failed = OtherError
     }
 }

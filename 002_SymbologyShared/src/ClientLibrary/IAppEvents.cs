@@ -1,9 +1,0 @@
-namespace ClientLibrary
-{
-    /// <summary>
-    /// Marks a source of application-wide events (session count, profile resync).
-    /// </summary>
-    public interface IAppEvents
-    {
-    }
-}
