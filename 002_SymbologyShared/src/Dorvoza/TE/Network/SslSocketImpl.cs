@@ -167,13 +167,15 @@ public class SslSocketImpl : ISocket
     
     /// <summary>
     /// The result decides whether the TLS handshake succeeds; the host name and any certificates
-    /// from IClientProtocol are passed on.
+    /// from IClientProtocol are passed on. A certificate whose only fault is an untrusted chain is
+    /// put to the user through the session's certificate prompt.
     /// </summary>
     public bool ValidateServerCertificate(object sender, System.Security.Cryptography.X509Certificates.X509Certificate? certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, SslPolicyErrors sslPolicyErrors)
     {
         string hostAddress = _clientProtocol.GetHostAddress();
         var validationCerts = _clientProtocol?.GetValidationCertificates();
-        return CertificateValidationHelper.ValidateInternalTrust(certificate, sslPolicyErrors, hostAddress, validationCerts, logger);
+        return CertificateValidationHelper.ValidateInternalTrust(certificate, sslPolicyErrors, hostAddress, validationCerts, logger) ||
+            (sslPolicyErrors == SslPolicyErrors.RemoteCertificateChainErrors && _socketCallbackIntf != null && _socketCallbackIntf.PromptForAuthenticateServer(certificate));
     }
 
     public IPAddress GetLocalIPAddress()

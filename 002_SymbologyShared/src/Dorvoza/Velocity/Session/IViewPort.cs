@@ -1,5 +1,4 @@
 using Dorvoza.Screen;
-using IOCRegistry.Client.Interfaces;
 
 namespace Dorvoza.Velocity.Session
 {

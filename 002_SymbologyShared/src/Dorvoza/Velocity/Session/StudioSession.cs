@@ -6,6 +6,7 @@ using ClientLibrary.Scripting;
 using Dorvoza.Studio.Screen;
 using Dorvoza.TE.ApplicationContext;
 using Dorvoza.TE.Network;
+using Dorvoza.TE.Session;
 using HostProfiles_Shared;
 using Session_Shared.session;
 
