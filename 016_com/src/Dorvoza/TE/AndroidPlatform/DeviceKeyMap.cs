@@ -3,8 +3,6 @@ using Java.Interop;
 using System;
 using System.Collections.Generic;
 using Dorvoza.TE.AndroidPlatform;
-using Dorvoza.TE.EmulationManagement;
-using Dorvoza.TE.ErrorHandling;
 using Dorvoza.TE.Keyboard;
 using static Android.Views.KeyEvent;
 

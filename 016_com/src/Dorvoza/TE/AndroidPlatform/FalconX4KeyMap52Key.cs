@@ -8,6 +8,32 @@ namespace Dorvoza.TE.AndroidPlatform
     /// </summary>
     public class FalconX4KeyMap52Key : SkorpioX4KeyMap28Key
     {
+        /// <summary>
+        /// Android key codes of the 52-key keyboard's extra keys. Its F13 to F24 keys are Android
+        /// codes 288 to 299 (as in M3UL20KeyMap), standing for Shift+F3 to Shift+F10 and Ctrl+F1 to
+        /// Ctrl+F4; the others are the Android codes of their names. The code names no key code
+        /// for the Attn key, so no key sends KEYEVENT_CTRL_A and its entries stay unused.
+        /// </summary>
+        private const int KEYEVENT_SHIFT_F3 = 288;
+        private const int KEYEVENT_SHIFT_F4 = 289;
+        private const int KEYEVENT_SHIFT_F5 = 290;
+        private const int KEYEVENT_SHIFT_F6 = 291;
+        private const int KEYEVENT_SHIFT_F7 = 292;
+        private const int KEYEVENT_SHIFT_F8 = 293;
+        private const int KEYEVENT_SHIFT_F9 = 294;
+        private const int KEYEVENT_SHIFT_F10 = 295;
+        private const int KEYEVENT_CTRL_F1 = 296;
+        private const int KEYEVENT_CTRL_F2 = 297;
+        private const int KEYEVENT_CTRL_F3 = 298;
+        private const int KEYEVENT_CTRL_F4 = 299;
+        private const int KEYEVENT_MAIN_PAGE_UP = 92;
+        private const int KEYEVENT_MAIN_PAGE_DOWN = 93;
+        private const int KEYEVENT_SYSRQ = 120;
+        private const int KEYEVENT_BREAK = 121;
+        private const int KEYEVENT_MAIN_END = 123;
+        private const int KEYEVENT_NUMPAD_ENTER = 160;
+        private const int KEYEVENT_CTRL_A = -1;
+
         private List<int> AddedKeyDictionary { get; }
 
         /// <summary>

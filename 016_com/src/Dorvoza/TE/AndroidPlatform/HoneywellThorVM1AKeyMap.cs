@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Android.Views;
-using ClientServices.WindowsCore;
 
 namespace Dorvoza.TE.AndroidPlatform
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using Android.Views;
-using ClientServices.WindowsCore;
 
 namespace Dorvoza.TE.AndroidPlatform
 {
