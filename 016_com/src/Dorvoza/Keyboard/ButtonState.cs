@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Content.Res;
-using Android.Inputmethodservices;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;

@@ -215,7 +215,7 @@ namespace Dorvoza.TE.AndroidPlatform
                 return true;
             }
 
-            Session.ProcessInput(teKeyCode, InputType.Key);
+            Session.ProcessInput(teKeyCode, InputType.STANDARD_INPUT);
             return true;
         }
 
@@ -574,39 +574,39 @@ namespace Dorvoza.TE.AndroidPlatform
 
             switch (key)
             {
-                case KeypressProcessorKey.Home:
+                case KeypressProcessorKey.RIGHT:
 
                     code = 0xE04D;
                     break;
 
-                case KeypressProcessorKey.PageDown:
+                case KeypressProcessorKey.LEFT:
 
                     code = 0xE04B;
                     break;
 
-                case KeypressProcessorKey.Delete:
+                case KeypressProcessorKey.UP:
 
                     code = 0xE048;
                     break;
 
-                case KeypressProcessorKey.End:
+                case KeypressProcessorKey.DOWN:
 
                     code = 0xE050;
                     break;
 
-                case KeypressProcessorKey.Backslash:
+                case KeypressProcessorKey.TAB:
 
-                    // Key 61 in the normal map gives backslash and in the Shift map gives pipe.
+                    // Key 61 (Tab) in the normal map gives Tab and in the Shift map Back Tab.
                     // The indexer throws if the device map has no entry for 61.
                     code = this.keyCodeMap[61];
                     break;
 
-                case KeypressProcessorKey.Pipe:
+                case KeypressProcessorKey.SHIFT_TAB:
 
                     code = this.keyCodeMapShift[61];
                     break;
 
-                case KeypressProcessorKey.F3:
+                case KeypressProcessorKey.FUNCTION3:
 
                     code = 0xE03D;
                     break;

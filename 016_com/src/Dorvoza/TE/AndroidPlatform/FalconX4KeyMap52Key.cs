@@ -34,7 +34,20 @@ namespace Dorvoza.TE.AndroidPlatform
         private const int KEYEVENT_NUMPAD_ENTER = 160;
         private const int KEYEVENT_CTRL_A = -1;
 
-        private List<int> AddedKeyDictionary { get; }
+        /// <summary>
+        /// Set by its initializer, because the base constructor already calls AddSpecialKeyCodes,
+        /// which reads it. These keys are added with Add in every map. KEYEVENT_SYSRQ is left out
+        /// because it goes into only the common and function maps.
+        /// </summary>
+        private List<int> AddedKeyDictionary { get; } = new List<int>
+        {
+            KEYEVENT_MAIN_END,
+            KEYEVENT_BREAK,
+            KEYEVENT_MAIN_PAGE_DOWN,
+            KEYEVENT_MAIN_PAGE_UP,
+            KEYEVENT_NUMPAD_ENTER,
+            KEYEVENT_CTRL_A
+        };
 
         /// <summary>
         /// Returns true if any of the tracked keys is already in any of the four maps.
@@ -65,21 +78,6 @@ namespace Dorvoza.TE.AndroidPlatform
             }
 
             return false;
-        }
-
-        public FalconX4KeyMap52Key()
-        {
-            // These keys are added with Add in every map. KEYEVENT_SYSRQ is left out because it
-            // goes into only the common and function maps.
-            AddedKeyDictionary = new List<int>
-            {
-                KEYEVENT_MAIN_END,
-                KEYEVENT_BREAK,
-                KEYEVENT_MAIN_PAGE_DOWN,
-                KEYEVENT_MAIN_PAGE_UP,
-                KEYEVENT_NUMPAD_ENTER,
-                KEYEVENT_CTRL_A
-            };
         }
 
         override protected void AddSpecialKeyCodes()
