@@ -52,13 +52,19 @@ public class SecureShellImpl : ISocket
     }
 
     /// <summary>
-    /// A closed session returns -1, the same end-of-stream value SocketImpl.Receive uses.
+    /// A closed session returns -1, the same end-of-stream value SocketImpl.Receive uses. With
+    /// nothing pending it returns 0 at once (the shell stream's Read would wait for data), so the
+    /// caller's loop can send between reads.
     /// </summary>
     public int Receive(byte[] buffer)
     {
         if (!_shellStream.CanWrite)
         {
             return -1;
+        }
+        if (!_shellStream.DataAvailable)
+        {
+            return 0;
         }
         return _shellStream.Read(buffer, 0, buffer.Length);
     }
