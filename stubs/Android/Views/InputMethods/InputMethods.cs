@@ -86,9 +86,14 @@ namespace Android.Views.InputMethods
         /// <summary>Types the text into the target, as the IME does for a plain editor: a key event per character.</summary>
         public virtual bool CommitText(Java.Lang.ICharSequence text, int newCursorPosition)
         {
+            if (target is Android.Widget.EditText editor)
+            {
+                editor.Append(text?.ToString());
+                return true;
+            }
             foreach (var c in text?.ToString() ?? "")
             {
-                var e = new KeyEvent(KeyEventActions.Multiple, Keycode.Unknown) { UnicodeCharValue = c };
+                var e = new KeyEvent(KeyEventActions.Down, Keycode.Unknown) { UnicodeCharValue = c };
                 target.DispatchKeyEvent(e);
             }
             return true;
