@@ -136,12 +136,10 @@ namespace Stubs.Host
             }
         }
 
-        /// <summary>Gives focus to the first focusable view of new content, as a window does when it is shown.</summary>
+        /// <summary>Gives focus to the first view new content can focus in touch mode (an editor, a web view), as a window does when it is shown.</summary>
         public static void FocusFirst(View content)
         {
-            var first = content.Descendants().FirstOrDefault(v => v.Focusable && v.IsShown && v is EditText)
-                ?? content.Descendants().FirstOrDefault(v => v.Focusable && v.IsShown);
-            first?.RequestFocus();
+            content.Descendants().FirstOrDefault(v => v.FocusableInTouchMode && v.IsShown)?.RequestFocus();
         }
     }
 

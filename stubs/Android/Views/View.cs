@@ -280,7 +280,7 @@ namespace Android.Views
         public bool RequestFocus(FocusSearchDirection direction)
         {
             var window = Window;
-            if (window == null || !IsShown)
+            if (window == null || !IsShown || !(Focusable || FocusableInTouchMode))
             {
                 return false;
             }
