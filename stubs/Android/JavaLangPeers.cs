@@ -268,6 +268,11 @@ namespace Android.Runtime
 
 namespace Java.Interop
 {
+    public static partial class JavaObjectExtensions
+    {
+        public static TResult JavaCast<TResult>(this Android.Runtime.IJavaObject instance) where TResult : class, Android.Runtime.IJavaObject => Android.Runtime.Extensions.JavaCast<TResult>(instance);
+    }
+
     /// <summary>Marks a method as callable from Java under its name (or the given one).</summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = false)]
     public sealed partial class ExportAttribute : Attribute

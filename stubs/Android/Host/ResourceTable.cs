@@ -49,7 +49,7 @@ namespace Stubs.Host
             byId = new Dictionary<int, (string, string)>();
             byName = new Dictionary<(string, string), int>();
             var designers = new List<Type>();
-            var framework = Type.GetType("Android.Resource");
+            var framework = AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType("Android.Resource", false)).FirstOrDefault(t => t != null);
             if (framework != null)
             {
                 designers.Add(framework);
