@@ -82,6 +82,10 @@ namespace Stubs.Host
             battery.PutExtra(BatteryManager.ExtraLevel, BatteryLevel);
             battery.PutExtra(BatteryManager.ExtraScale, 100);
             SendStickyBroadcast(battery);
+            var wifi = new Intent(Android.Net.Wifi.WifiManager.NetworkStateChangedAction);
+            wifi.PutExtra(Android.Net.Wifi.WifiManager.ExtraNetworkInfo, new Android.Net.NetworkInfo());
+            wifi.PutExtra(Android.Net.Wifi.WifiManager.ExtraWifiInfo, new Android.Net.Wifi.WifiInfo());
+            SendStickyBroadcast(wifi);
         }
 
         /// <summary>Creates the Application (the manifest's class, or the plain one) on the main thread.</summary>
