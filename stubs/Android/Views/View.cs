@@ -341,6 +341,10 @@ namespace Android.Views
         {
         }
 
+        public void ForceLayout()
+        {
+        }
+
         public void BringToFront()
         {
         }
