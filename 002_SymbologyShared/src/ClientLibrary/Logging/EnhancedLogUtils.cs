@@ -118,12 +118,12 @@ namespace ClientLibrary.Logging
 			if (TotalSize_Bytes >= MaxSize_Bytes)
 			{
 				ClientLogger.Instance.Error(Tag, $"Error: unable to start Enhanced Logging size limit exeeded");
-				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_aborted_sizeExceeded", true, true);
+				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_aborted_sizeExceeded", true);
 				return false;
 			}
 			if (SetupForEnhancedLogging() == false)
 			{
-				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_aborted", true, true);
+				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_aborted", true);
 				return false;
 			}
 
@@ -195,13 +195,13 @@ namespace ClientLibrary.Logging
 			// Strictly greater than, so a total landing exactly on the limit gives no size toast.
 			if (TotalSize_Bytes > MaxSize_Bytes)
 			{
-				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_stopped_sizeExceeded", true, true);
+				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_stopped_sizeExceeded", true);
 			}
 			TotalSize_Bytes = 0;
 
 			if (_enhancedLoggingUploader != null)
 			{
-				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_beginning_upload", true, true);
+				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_beginning_upload", true);
 				// Runs in the background; t.Result is read in the continuation, so a faulted
 				// upload task rethrows there instead of showing a toast.
 				_enhancedLoggingUploader.BackgroundUploadFileWithRetriesAndDeletionOnSuccess(Path.Combine(ZipPath, zipName), System.Threading.CancellationToken.None)
@@ -209,17 +209,17 @@ namespace ClientLibrary.Logging
 						{
 							if (t.Result)
 							{
-								GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_upload_successful", true, true);
+								GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_upload_successful", true);
 							}
 							else
 							{
-								GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_upload_failed", true, true);
+								GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_upload_failed", true);
 							}
 						});
 			}
 			else
 			{
-				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_local_done", true, true);
+				GlobalRegistry.Get<DisplayToastId>()?.Invoke("enhanced_logging_local_done", true);
 			}
 
 			return true;
