@@ -10,7 +10,6 @@ namespace HostProfiles_Shared
         /// </summary>
         Show,
         Hide,
-        Disable,
-        Default
+        Disable
     }
 }
