@@ -18,14 +18,15 @@ namespace Velocity.Tests
         {
             int columns = rows.Max(r => r.Length);
             char[] chars = string.Concat(rows.Select(r => r.PadRight(columns))).ToCharArray();
-            int[] attributes = Enumerable.Repeat(Plain, chars.Length).ToArray();
+            // A '*' stands for a concealed (SGR 8) character.
+            int[] attributes = chars.Select(c => c == '*' ? Plain | ScreenHelper.AttributeInvisible : Plain).ToArray();
             return new CurrentScreen(new ScreenMatrix(rows.Length, columns, chars, attributes, null), cursorRow, cursorColumn);
         }
 
         [Fact]
         public void NativeModeRendersRowsCursorAndFields()
         {
-            CurrentScreen screen = Screen(1, 6, "MAIN MENU <1>", "Item: _____  ");
+            CurrentScreen screen = Screen(1, 6, "MAIN MENU <1>", "Item: _____  ", "PIN: ****");
             screen.ScreenFields = new[] { ScreenField.GetInstance(1, 6, 5, ScreenField.FieldTypes.Alpha) };
             var helper = new ScreenHelper();
 
@@ -39,7 +40,8 @@ namespace Velocity.Tests
             // The cursor cell is the field's first cell, drawn reversed; the rest of the field follows underlined.
             Assert.Contains("<span class=\"field cursor\" style=\"color:#000000;background-color:#e5e5e5;text-decoration:underline\">_</span>" +
                             "<span class=\"field\" style=\"color:#e5e5e5;text-decoration:underline\">____</span>", html);
-            Assert.Equal(2, html.Split('\n').Length);
+            Assert.Contains("<span style=\"color:#000000\">****</span>", html);
+            Assert.Equal(3, html.Split('\n').Length);
             Assert.Equal("#000000", helper.HostBackgroundColor);
         }
 

@@ -10,8 +10,8 @@ namespace Dorvoza.Render
     /// <summary>
     /// Draws the host screen as it is, cell by cell, as HTML: a pre element with one line per row,
     /// runs of cells with the same look in one span, in the host's colors (ScreenHelper reads the
-    /// attributes). The host's input fields are underlined (class "field") and the cursor cell is
-    /// shown in reverse (class "cursor").
+    /// attributes; invisible text is drawn in its background color). The host's input fields are
+    /// underlined (class "field") and the cursor cell is shown in reverse (class "cursor").
     /// </summary>
     public class NativeModeScreenRenderer
     {
@@ -89,6 +89,9 @@ namespace Dorvoza.Render
                 fg = bg;
                 bg = swap;
             }
+
+            if ((attribute & ScreenHelper.AttributeInvisible) != 0 && !isCursor)
+                fg = bg;
 
             StringBuilder span = new StringBuilder("<span");
             if (inField || isCursor)

@@ -13,6 +13,7 @@ namespace Dorvoza.Screen
         public const int AttributeBold = 0x10000;
         public const int AttributeUnderline = 0x20000;
         public const int AttributeReverse = 0x40000;
+        public const int AttributeInvisible = 0x100000;
 
         private static readonly string[] BaseColors =
         {
