@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using Dorvoza.ComponentModel;
-using Dorvoza.Render;
 using Dorvoza.Screen;
 using Xunit;
 
@@ -24,15 +23,16 @@ namespace Velocity.Tests
         }
 
         [Fact]
-        public void NativeModeRendersRowsCursorAndFields()
+        public void NoTemplateMatchesAndNativeModeRendersRowsCursorAndFields()
         {
             CurrentScreen screen = Screen(1, 6, "MAIN MENU <1>", "Item: _____  ", "PIN: ****");
             screen.ScreenFields = new[] { ScreenField.GetInstance(1, 6, 5, ScreenField.FieldTypes.Alpha) };
-            var helper = new ScreenHelper();
+            TransformEngine engine = TransformEngine.getInstance();
+            engine.loadTemplates(new MemoryStream(Encoding.UTF8.GetBytes("<templates/>")));
+            var reader = new ScreenReader(screen);
+            Assert.Null(engine.matchTemplate(reader));
 
-            var output = new MemoryStream();
-            new NativeModeScreenRenderer(helper).Render(screen, null, null, output, false, null, null);
-            string html = Encoding.UTF8.GetString(output.ToArray());
+            string html = engine.doTransform(reader, null, null, true, false, null);
 
             Assert.StartsWith("<pre id=\"nativeScreen\"", html);
             Assert.Contains("MAIN MENU &lt;1&gt;", html);
@@ -42,7 +42,7 @@ namespace Velocity.Tests
                             "<span class=\"field\" style=\"color:#e5e5e5;text-decoration:underline\">____</span>", html);
             Assert.Contains("<span style=\"color:#000000\">****</span>", html);
             Assert.Equal(3, html.Split('\n').Length);
-            Assert.Equal("#000000", helper.HostBackgroundColor);
+            Assert.Equal("#000000", engine.screenHelper.HostBackgroundColor);
         }
 
         [Fact]
