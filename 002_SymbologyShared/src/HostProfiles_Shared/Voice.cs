@@ -12,6 +12,8 @@ namespace HostProfiles_Shared
         public string VoiceRecognitionLanguage { get; set; } = "";
         public bool EnableSTTAudioLogging { get; set; }
         public string AccuSpeechProjectName { get; set; } = "";
+        /// <summary>The speech output volume the Speakeasy provider starts a session with; 0 mutes.</summary>
+        public int StartingVolume { get; set; } = 100;
 
         public override bool Equals(object obj)
         {
@@ -24,7 +26,8 @@ namespace HostProfiles_Shared
             return Language == other.Language && VoiceName == other.VoiceName &&
                    VoiceRecognitionLanguage == other.VoiceRecognitionLanguage &&
                    EnableSTTAudioLogging == other.EnableSTTAudioLogging &&
-                   AccuSpeechProjectName == other.AccuSpeechProjectName;
+                   AccuSpeechProjectName == other.AccuSpeechProjectName &&
+                   StartingVolume == other.StartingVolume;
         }
 
         public override int GetHashCode()

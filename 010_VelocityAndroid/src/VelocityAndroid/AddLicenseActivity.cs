@@ -11,9 +11,8 @@ using ClientLibrary;
 using Dorvoza.License;
 using IOCClientInterfaces;
 using IOCRegistry.Client;
-using VelocityAndroid;
 
-namespace VelocityAndroid
+namespace com.dorvoza.velocity.TE
 {
     [Activity(Label = "AddLicenseActivity", Theme = "@android:style/Theme.Holo.NoActionBar")]
     public class AddLicenseActivity : Activity

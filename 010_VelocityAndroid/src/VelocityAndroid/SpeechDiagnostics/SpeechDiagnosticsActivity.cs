@@ -1,4 +1,4 @@
-namespace VelocityAndroid.SpeechDiagnostics
+namespace com.dorvoza.velocity.TE.SpeechDiagnostics
 {
     using System;
     using System.Collections.Generic;
@@ -14,7 +14,7 @@ namespace VelocityAndroid.SpeechDiagnostics
     using Dorvoza.Speakeasy;
     using Dorvoza.Velocity.SessionService;
     using Dorvoza.Velocity.Session;
-    using VelocityAndroid.Voice;
+    using com.dorvoza.velocity.TE.Voice;
     using Client = ClientLibrary.Client;
 
     /// <summary>

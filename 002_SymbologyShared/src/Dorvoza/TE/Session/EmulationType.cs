@@ -9,6 +9,9 @@ namespace Dorvoza.TE.Session
     /// </summary>
     public class EmulationType
     {
+        /// <summary>A host profile's EmulationType for a web session.</summary>
+        public const string Web = EmulationTypes.WEB;
+
         private readonly string _type;
 
         public EmulationType(string type)
@@ -20,6 +23,7 @@ namespace Dorvoza.TE.Session
         public bool IsWEB => _type == EmulationTypes.WEB;
         public bool Is32 => EmulationTypes.ET_3270.Contains(_type);
         public bool Is52 => EmulationTypes.ET_5250.Contains(_type);
+        public bool Is52or32 => Is52 || Is32;
 
         /// <summary>
         /// The field-item family a screen capture records.

@@ -148,7 +148,7 @@ namespace Dorvoza.TE.AndroidPlatform
         public override bool OnJsAlert(WebView view, string url, string message, JsResult result)
         {
             var alertResult = (getCurrentSession?.Invoke() as WebSession)?.OnWebAlert(url, message, showWebAlert);
-            if (alertResult == WebSession.WebAlertResult.Cancel)
+            if (alertResult == WebSession.WebAlertResult.SuppressAlert)
             {
                 result.Cancel();
                 return true;

@@ -13,13 +13,9 @@ using Android.Content;
 using Android.Content.Res;
 using Android.OS;
 using Android.Telephony;
-using Com.CotechHw.Datalogic;
-using ClientLibrary.Utilities;
-using Dorvoza.Security;
 using Android.Hardware;
 using Android.Database;
 using System.Collections;
-using com.dorvoza.velocity.TE.Helpers;
 
 namespace Dorvoza.TE.AndroidPlatform
 {

@@ -8,20 +8,12 @@ using Android.Hardware;
 using Android.OS;
 using Android.Runtime;
 using Dorvoza.Velocity;
-using Signus.TLS;
-using Dorvoza.Security.Certificates;
-using Dorvoza.Utilities;
-using Dorvoza.Telnet;
 using ClientLibrary.Logging;
-using static ClientLibrary.Utilities.Logger;
 using Android.Graphics.Drawables;
 using Android.Webkit;
 using Android.Views;
-using Android.Webkit.Ext.Cursor;
-using Velocity.Src.WebAuthn;
 using Android.Views.InputMethods;
 using Android.App;
-using Android.Speech.Tts;
 using AndroidX.AppCompat.App;
 using AndroidX.Core.Content;
 using Jurassic.Library;
@@ -31,7 +23,6 @@ using ClientLibrary.Web;
 using Dorvoza.Screen;
 using Dorvoza.TE.Session;
 using Java.Util.Concurrent.Atomic;
-using Android.Views.Accessibility;
 using Java.Lang;
 
 namespace Dorvoza.TE.AndroidPlatform

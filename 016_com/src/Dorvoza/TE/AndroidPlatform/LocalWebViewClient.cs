@@ -24,6 +24,7 @@ using IOCRegistry.Client.Interfaces;
 using Dorvoza.TE;
 using Dorvoza.TE.Util;
 using Dorvoza.Velocity.Session;
+using com.dorvoza.velocity.TE;
 
 using ClientLibrary.Logging;
 

@@ -128,6 +128,29 @@ namespace com.dorvoza.velocity.TE
 
 
         /// <summary>
+        /// The result of a launched activity as a script sees it: the result code, and the returned
+        /// intent's action, data, MIME type and extras (each extra in its string form).
+        /// </summary>
+        protected static JavascriptIntent BuildJSIntent(Result resultCode, Intent data)
+        {
+            var jsIntent = new JavascriptIntent { ResultCode = (int)resultCode };
+            if (data != null)
+            {
+                jsIntent.ActionName = data.Action;
+                jsIntent.DataUri = data.DataString;
+                jsIntent.MimeType = data.Type;
+                if (data.Extras != null)
+                {
+                    foreach (var key in data.Extras.KeySet())
+                    {
+                        jsIntent.Extras.Add(new JavascriptIntent.IntentExtra { Name = key, Value = data.Extras.Get(key)?.ToString() });
+                    }
+                }
+            }
+            return jsIntent;
+        }
+
+        /// <summary>
         /// Action and explicit component can both be set. A data URI takes precedence over a lone
         /// MIME type, because setting data and type separately would clear each other.
         /// </summary>

@@ -7,16 +7,13 @@ using System.Threading;
 using System.Threading.Tasks;
 
 using Android.App;
-using Android.Appwidget;
 using Android.Bluetooth;
 using Android.Content;
 using Android.Content.PM;
-using Android.Database.Sqlite;
 using Android.Graphics;
 using Android.Hardware.Usb;
 using Android.OS;
 using Android.Runtime;
-using Android.Text.Style;
 using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
@@ -25,35 +22,21 @@ using AndroidX.AppCompat.App;
 using AndroidX.Core;
 using AndroidX.Core.Content;
 using AndroidX.Fragment.App;
-using Android.Bluetooth.LE;
 using Android.Text;
-using AndroidX.ViewPager.Widget;
-using Javax.Security.Auth;
 
 using ClientLibrary;
 using ClientLibrary.Scripting;
-using ClientLibrary.Utilities;
 using HostProfiles_Shared;
 using HostProfiles;
 using IOCRegistry;
 using IOCRegistry.Client.Interfaces;
-using IOCRegistry.Client.Platform;
-using IPC.Android;
-using Scanner.Clients.Android;
-using SpeechToGo;
-using SpeechToGo.Client;
-using UserRFID;
 using ScreenCompiler.src.parser;
-using Debugging;
 
 using Dorvoza.Velocity.Session;
 using Dorvoza.Velocity.SessionService;
-using Dorvoza.Security;
 using Dorvoza.License;
 using Dorvoza.Screen;
 using Dorvoza.TE.AndroidPlatform;
-using Dorvoza.TE.ScriptingInterfaces;
-using Dorvoza.TE.UserRFID;
 using Dorvoza.TE.ApplicationContext;
 using Dorvoza.TE.Notification;
 using Dorvoza.Velocity.Adapters;
@@ -61,16 +44,13 @@ using Dorvoza.Velocity.Adapters;
 using com.dorvoza.velocity.TE;
 using com.dorvoza.velocity.TE.Scanner;
 using com.dorvoza.velocity.TE.src.Monitor;
-using com.dorvoza.velocity.TE.src.Sharing;
 using com.dorvoza.velocity.TE.src;
 using com.dorvoza.velocity.TE.src.Telemetry;
 using com.dorvoza.velocity.TE.Voice;
 
 using DE.Fensazo.HW;
 
-using Android.Hardware.Camera2;
 using Android.Net;
-using Android.Views.Accessibility;
 
 namespace com.dorvoza.velocity.TE {
     public partial class MainActivity : ActionXActivity, Android_Shared.CustomDialogFragment.ICustomDialogHandler,

@@ -20,39 +20,18 @@ using Android_Shared;
 using ClientLibrary;
 using ClientLibrary.Logging;
 using com.dorvoza.velocity.TE.src.Monitor;
-using IO.Cotech.Ngac.Ccl;
-using IO.Cotech.Ngac.Fido;
-using MQTTnet.Client;
-using MQTTnet.Protocol;
 using Newtonsoft.Json;
-using Dorvoza.Exam;
 using Dorvoza.Keyboard;
-using Dorvoza.Linea;
-using Dorvoza.LogManager;
 using Dorvoza.Screen;
 using Dorvoza.TE.ApplicationContext;
 using Dorvoza.TE.AndroidPlatform;
-using Dorvoza.TE.CCAManagement;
-using Dorvoza.TE.DataCapture;
 using Dorvoza.TE.Session;
-using Dorvoza.TE.Voice;
-using Dorvoza.Velocity.Actions;
 using Dorvoza.Velocity.Adapters;
-using Dorvoza.Velocity.BluetoothManagement;
-using Dorvoza.Velocity.Host_Profiles;
-using Dorvoza.Velocity.Scanner;
 using Dorvoza.Velocity.Screen;
 using Dorvoza.Velocity.SessionService;
-using Dorvoza.Velocity.VoiceContext;
-using Dorvoza.VoiceProviderInfo;
-using Dorvoza.VoicelogManager;
-using Android.OS.Storage;
-using Java.Lang.Ref;
 using Android.Graphics.Drawables;
 using Android.Util;
 using com.dorvoza.velocity.TE.src;
-using Android.Icu.Text;
-using Android.Graphics.Pdf;
 
 namespace com.dorvoza.velocity.TE
 {
@@ -432,11 +411,6 @@ namespace com.dorvoza.velocity.TE
             EnableDisableIcon(hamburgerIcon, true);
         }
 
-        private void SpeechDiagnosticsTextView_Click(object sender, EventArgs e)
-        {
-          SpeechDiagnosticsTextView_OnClick();
-        }
-
         public void InitContextMenu()
         {
             mainLayout.AddView(LayoutInflater.Inflate(Resource.Layout.context_menu, null));
@@ -468,9 +442,9 @@ namespace com.dorvoza.velocity.TE
             // a ReversePortrait profile gives a portrait keyboard.
             bool isPortrait = Resources.Configuration.Orientation != Android.Content.Res.Orientation.Landscape;
 
-            if (session.HostProfile.ScreenRotation != HostProfiles_Shared.ScreenRotation.NotSet)
+            if (session.HostProfile.ScreenRotation != HostProfiles_Shared.ScreenRotation.Dynamic)
             {
-                isPortrait = session.HostProfile.ScreenRotation == HostProfiles_Shared.ScreenRotation.Portrait || session.HostProfile.ScreenRotation == HostProfiles_Shared.ScreenRotation.ReversePortrait;
+                isPortrait = session.HostProfile.ScreenRotation == HostProfiles_Shared.ScreenRotation.LockPortrait || session.HostProfile.ScreenRotation == HostProfiles_Shared.ScreenRotation.LockReversePortrait;
             }
 
             session.VirtualKeyboardModel.Init(isPortrait);
@@ -482,9 +456,9 @@ namespace com.dorvoza.velocity.TE
 
             // Unlike InitKeyboardModel, this checks HostProfile for null before reading the
             // rotation.
-            if (session.HostProfile != null && session.HostProfile.ScreenRotation != HostProfiles_Shared.ScreenRotation.NotSet)
+            if (session.HostProfile != null && session.HostProfile.ScreenRotation != HostProfiles_Shared.ScreenRotation.Dynamic)
             {
-                isPortrait = session.HostProfile.ScreenRotation == HostProfiles_Shared.ScreenRotation.Portrait || session.HostProfile.ScreenRotation == HostProfiles_Shared.ScreenRotation.ReversePortrait;
+                isPortrait = session.HostProfile.ScreenRotation == HostProfiles_Shared.ScreenRotation.LockPortrait || session.HostProfile.ScreenRotation == HostProfiles_Shared.ScreenRotation.LockReversePortrait;
             }
 
             KeyboardOrientation orientation = isPortrait ? KeyboardOrientation.Portrait : KeyboardOrientation.Landscape;
@@ -615,6 +589,21 @@ namespace com.dorvoza.velocity.TE
             return webPage;
         }
 
+        /// <summary>
+        /// The alert shown while a web session's network is out of range. It cannot be cancelled;
+        /// key presses still reach the activity's OnKeyDown.
+        /// </summary>
+        private Android.App.Dialog CreateOutOfRangeAlert()
+        {
+            var keyListener = new OutOfRangeAlertKeyListener { OnKeyDownHandler = OnKeyDown };
+            return new Android.App.AlertDialog.Builder(this)
+                .SetTitle(Resource.String.out_of_range_title)
+                .SetMessage(Resource.String.out_of_range_message)
+                .SetCancelable(false)
+                .SetOnKeyListener(keyListener)
+                .Create();
+        }
+
         private void InitOutOfRangeMonitor()
         {
             _outOfRangeMonitor = new OutOfRangeMonitor(GetSystemService(ConnectivityService) as ConnectivityManager,
@@ -651,7 +640,7 @@ namespace com.dorvoza.velocity.TE
                 {
                     RunOnUiThread(() =>
                     {
-                        sessionContext.SessionEventManager.InvokeEvent(SessionEvent.ScannerEnable, !value, "session");
+                        sessionContext.SessionEventManager.InvokeEvent(SessionEvents.ScannerEnable, !value, "session");
                     });
                 }
 

@@ -17,7 +17,6 @@ using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android_Shared;
-using EmbedIO.Routing;
 using HostProfiles_Shared;
 using IOCRegistry;
 using IOCRegistry.Client.Interfaces;
@@ -25,7 +24,6 @@ using ScreenCompiler;
 using Velocity;
 using Velocity.Scripting;
 using Dorvoza.TE;
-using Dorvoza.TE.Android.MagTek;
 using Dorvoza.TE.AndroidPlatform;
 using Dorvoza.TE.ApplicationContext;
 using Dorvoza.TE.Notification;
@@ -37,12 +35,10 @@ using Dorvoza.Velocity.Adapters;
 using Dorvoza.Velocity.Session;
 using Dorvoza.Velocity.SessionService;
 using Dorvoza.Screen;
-using Webservice;
 using Object = Java.Lang.Object;
 using ClientLibrary.Scripting;
 using Java.Interop;
 using Session_Shared.session;
-using Session_Shared.utils;
 
 namespace com.dorvoza.velocity.TE
 {
@@ -195,7 +191,7 @@ namespace com.dorvoza.velocity.TE
                 string special = args[0] as string;
                 if (special?.Equals("scan", StringComparison.OrdinalIgnoreCase) == true)
                 {
-                    Scanner.Toggle();
+                    Scanner.Toggle(null);
                 }
             });
 
@@ -363,7 +359,7 @@ namespace com.dorvoza.velocity.TE
                     var currentHostProfile = session.HostProfile;
                     if (currentHostProfile != null && currentHostProfile.AutoRestartEnabled)
                     {
-                        RunOnUiThread(() => session.ConnectToHost(false, true));
+                        RunOnUiThread(() => session.ConnectToHost(false));
                     }
                     else
                     {

@@ -4,45 +4,27 @@ using Android.OS;
 using Android.Runtime;
 using Android_Shared;
 using Dorvoza.TE.AndroidPlatform;
-using Dorvoza.TE.L10n;
 using Dorvoza.Velocity;
-using Dorvoza.Velocity.AndroidPlatform;
 using Dorvoza.Velocity.SessionService;
 using Android.Views;
 using Dorvoza.Screen;
 using Dorvoza.Velocity.Screen;
-using Android.Speech.Tts;
 using Android.Widget;
 using ClientLibrary.Scripting;
 using HostProfiles_Shared;
 using Dorvoza.Velocity.Session;
 using IOCRegistry;
-using ClientLibrary.Configuration;
 using System;
-using ClientLibrary.Notification;
 using Java.Lang;
-using Dorvoza.TE.BarcodeScanner;
 using System.Collections.Generic;
 using System.Text;
 using ClientLibrary;
-using ScannerSDK;
-using static ScannerSDK.Interfaces.IScannerManager;
-using Dorvoza.TE.Extensions;
-using Dorvoza.TE.Scanner;
-using Dorvoza.TE.EHCSupport;
 using System.Timers;
 using ClientLibrary.Logging;
-using CalreTixNFC;
 using IOCRegistry.Client.Interfaces;
 using Dorvoza.Keyboard;
 using ClientLibrary.Session;
-using HostProfileLoader;
 using Dorvoza.TE.Session;
-using Google.Android.Material.Snackbar;
-using Dorvoza.TE.WebViewUtils;
-using static Dorvoza.TE.Session.TextFieldInfo;
-using static Dorvoza.TE.Session.KeypressProcessor;
-using static Dorvoza.TE.WebViewUtils.WebContextMenuPopulater;
 using static ClientLibrary.Client;
 using Android;
 using Android.Content.PM;
@@ -104,7 +86,7 @@ namespace com.dorvoza.velocity.TE
 
             float deviceDensity = this.Resources.DisplayMetrics.Density;
 
-            PrimaryLayout primaryLayout = FindViewById<PrimaryLayout>(Resource.Id.PrimaryLayout);
+            PrimaryLayout primaryLayout = FindViewById<PrimaryLayout>(Resource.Id.xarin);
             paragraph2 = string.Format(Resources.GetString(Resource.String.App_Screen_Details2), primaryLayout.Width, primaryLayout.Height, deviceDensity);
             paragraph2 = paragraph2 + System.Environment.NewLine + CreateWifiInfoMessage();
 
@@ -134,7 +116,7 @@ namespace com.dorvoza.velocity.TE
 
         private void ConfigureKeyTestMode(bool enable)
         {
-            ViewFlipper flipper1 = FindViewById<ViewFlipper>(Resource.Id.flipper);
+            ViewFlipper flipper1 = FindViewById<ViewFlipper>(Resource.Id.webViewContainer);
 
             if (enable)
             {
@@ -165,7 +147,7 @@ namespace com.dorvoza.velocity.TE
         private void RemoveKeyTestMode()
         {
             keyTestModeTextView.Text = Resources.GetString(Resource.String.key_test_title);
-            ViewFlipper flipper1 = FindViewById<ViewFlipper>(Resource.Id.flipper);
+            ViewFlipper flipper1 = FindViewById<ViewFlipper>(Resource.Id.webViewContainer);
             session.KeyTestModeEnabled = false;
             // The flipper is switched back and the view removed only if the key-test view is the
             // one on screen. _keyTestModeView is cleared either way.
@@ -258,7 +240,7 @@ namespace com.dorvoza.velocity.TE
                 // Handle the Enter key in a special manner for TW. 
                 // Necessary because the WebView interprets the KeyEvent underlying the Enter keypress
                 // as two distinct actions: A CONTROL_MASK keydown and a keypress with keyCode == 13.
-                if (!_keyDownPressed && _client != null && _client.GetSession()?.EmulationType.IsWEB == true && e.Action == KeyEventActions.Up)
+                if (!_keyDownPressed && _client != null && _client.GetSession(-1)?.EmulationType.IsWEB == true && e.Action == KeyEventActions.Up)
                 {
                     if (e.KeyCode == Keycode.Enter || e.KeyCode == Keycode.Tab)
                     {
@@ -641,24 +623,24 @@ namespace com.dorvoza.velocity.TE
             ScreenOrientation rot = ScreenOrientation.Unspecified;
             switch (rotationEnum)
             {
-                case ScreenRotation.Portrait:
+                case ScreenRotation.LockPortrait:
                     this.RequestedOrientation = ScreenOrientation.Portrait;
                     rot = ScreenOrientation.Portrait;
                     break;
-                case ScreenRotation.Landscape:
+                case ScreenRotation.LockLandscape:
                     this.RequestedOrientation = ScreenOrientation.Landscape;
                     rot = ScreenOrientation.Landscape;
                     break;
-                case ScreenRotation.ReversePortrait:
+                case ScreenRotation.LockReversePortrait:
                     this.RequestedOrientation = ScreenOrientation.ReversePortrait;
                     rot = ScreenOrientation.ReversePortrait;
                     break;
-                case ScreenRotation.ReverseLandscape:
+                case ScreenRotation.LockReverseLandscape:
                     this.RequestedOrientation = ScreenOrientation.ReverseLandscape;
                     rot = ScreenOrientation.ReverseLandscape;
                     break;
                 // Sensor maps to Unspecified, which lets the platform choose the orientation.
-                case ScreenRotation.Sensor:
+                case ScreenRotation.Dynamic:
                     this.RequestedOrientation = ScreenOrientation.Unspecified;
                     rot = ScreenOrientation.Unspecified;
                     break;

@@ -11,15 +11,12 @@ using com.dorvoza.velocity.TE.Scanner;
 using Dorvoza.TE.AndroidPlatform;
 using Dorvoza.Velocity.Session;
 using ClientLibrary;
-using Dorvoza.ClientLibrary;
 using System.IO;
 using Android.Runtime;
 using Android_Shared;
 using Android.Graphics;
 using ClientLibrary.Scripting;
-using Dorvoza.OSUtilities;
 using Dorvoza.Velocity.SessionService;
-using Dorvoza.Velocity.Session.Scripting;
 using HostProfiles_Shared;
 using com.dorvoza.velocity.TE.src.Logging;
 using Android.Views;
@@ -27,10 +24,8 @@ using IOCRegistry.Client.Interfaces;
 using Android.Views.Animations;
 using Dorvoza.Speakeasy;
 using ClientLibrary.Logging;
-using Dorvoza.ApplicationContext;
 using Dorvoza.TE.ApplicationContext;
 using Java.Interop;
-using com.dorvoza.velocity.TE.Session;
 using Dorvoza.TE.Session;
 using Android.Hardware;
 using Android.Content.Res;
@@ -668,7 +663,7 @@ namespace com.dorvoza.velocity.TE
             return result;
         }
 
-        private void BTDeviceFound(string deviceName, string address)
+        private void BTDiscoveryDeviceFound(string deviceName, string address)
         {
             var dialog = FragmentManager.FindFragmentByTag<BrowseHeadsetDialogFragment>(BROWSEHEADSET_DIALOG_TAG);
 

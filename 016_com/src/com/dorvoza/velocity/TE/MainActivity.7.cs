@@ -10,20 +10,9 @@ using Android.Provider;
 using Java.Interop;
 using Dorvoza.TE.AndroidPlatform;
 using Dorvoza.TE.ApplicationContext;
-using Dorvoza.TE.Configuration;
-using Dorvoza.TE.KeyMap;
-using Dorvoza.TE.MetaKeys;
 using Dorvoza.TE.Notification;
-using Dorvoza.TE.ProtocolConnection;
-using Dorvoza.TE.Screen;
-using Terminal_Shared.Serialization;
 using Dorvoza.TE.Serialization;
 using Dorvoza.TE.Session;
-using Dorvoza.TE.UserFeedback;
-using Dorvoza.TE.KeyMap.ShortPressAction;
-using Dorvoza.TE.KeyMap.ShortPressActionEntry;
-using Dorvoza.TE.KeyMap.GenericKeyAction;
-using Dorvoza.Telnet.Telnet;
 using Dorvoza.Velocity.Session;
 using Android_Shared;
 using Android.Content;
@@ -31,8 +20,6 @@ using ClientLibrary;
 using Android.Views.InputMethods;
 using Android.Widget;
 using Android.Text;
-using Security.Cryptography;
-using Dorvoza.Velocity.Session.KeyMap.GenericKeyAction;
 using ClientLibrary.Logging;
 using ZXing.Common;
 using RFID;
@@ -46,32 +33,17 @@ using AndroidX.Core.Content;
 using System.IO;
 using AndroidX.Core.App;
 using Velocity.Scripting;
-using Dorvoza.TE.Terminal;
-using MQTTnet;
-using Telnet_Shared.Connection;
-using ScannerSDKBinding;
 using com.dorvoza.velocity.TE.src.Monitor;
 using Android.Net;
-using com.dorvoza.velocity.TE.src.Glyphs;
-using Datalogic.DAL;
 using AndroidX.Fragment.App;
-using Datalogic.Device;
-using Dorvoza.TE.Classes;
 using System.Drawing;
 using Android.Media;
-using Velocity.GlobalExtensionMethods; 
 using com.dorvoza.velocity.TE.src.Logging;
-using com.dorvoza.velocity.TE.Localization;
-using Velocity.Connection;
-using Dorvoza.TE.Configuration.Blackbird;
 using Android.Graphics;
 using Color = Android.Graphics.Color;
-using ClientLibrary.Classes;
-using ClientLibrary.Settings;
 using System.Collections.Concurrent;
 using RelativeLayout = Android.Widget.RelativeLayout;
 using Exception= System.Exception;
-using Android.OS.Storage;
 
 namespace com.dorvoza.velocity.TE {
 	public partial class MainActivity : ActionXActivity, CustomDialogFragment.ICustomDialogHandler,
@@ -419,11 +391,11 @@ namespace com.dorvoza.velocity.TE {
             private AnimationCallback animationRepeatCallback;
             private AnimationCallback animationStartCallback;
 
-            public HandleAnimation(AnimationCallback animationEndCallback, AnimationCallback animationRepeatCallback, AnimationCallback animationStartCallback)
+            public HandleAnimation(AnimationCallback post, AnimationCallback repeat = null, AnimationCallback start = null)
             {
-                this.animationEndCallback = animationEndCallback;
-                this.animationRepeatCallback = animationRepeatCallback;
-                this.animationStartCallback = animationStartCallback;
+                this.animationEndCallback = post;
+                this.animationRepeatCallback = repeat;
+                this.animationStartCallback = start;
             }
 
             public void OnAnimationEnd(Animation animation)

@@ -20,20 +20,14 @@ using Android.Views;
 using Android.Webkit;
 using Android.Widget;
 using AndroidX.Fragment.App;
-using AndroidX.ViewPager.Widget;
-using Com.Dorvoza.Velocity.TE.Camera;
 using Dorvoza.Keyboard;
-using AppTools = Dorvoza.TE.ApplicationContext.AppTools;
 using CalreTix;
-using Cotech;
 using Microsoft.ApplicationInsights;
 
 using ClientLibrary;
 using ClientLibrary.Logging;
 using Android_Shared;
 using Android_Shared.Bluetooth;
-using Android_Shared.CustomDialogFragment;
-using SessionAttachments = Dorvoza.Velocity.Session.SessionAttachments;
 using View = Android.Views.View;
 using IOCRegistry;
 using IOCRegistry.Client.Handlers;
@@ -41,53 +35,33 @@ using IOCClient = IOCRegistry.Client;
 using Dorvoza.Velocity.SessionService;
 using Dorvoza.TE.Notification;
 using IOCRegistry.Client.Interfaces;
-using Dorvoza.TE.Position;
 using Dorvoza.TE.Printing;
-using Dorvoza.TE.Scan;
-using Dorvoza.TE.Speech.Kit;
-using Dorvoza.TE.Speech.Service;
-using Dorvoza.TE.Speech.Speakeasy;
 using Dorvoza.TE.ApplicationContext;
 using Dorvoza.Velocity.Adapters;
-using Com.Dorvoza.Velocity.TE.Fido;
-using HostProfiles_Shared.Proxies;
 using Dorvoza.Velocity.Session;
 using AC = Dorvoza.Velocity;
-using Com.Dorvoza.Velocity.TE.Utils;
 using com.dorvoza.velocity.TE.Scanner;
-using com.dorvoza.velocity.TE.src.MonitoringAgent;
 using com.dorvoza.velocity.TE.src.Monitor;
 using com.dorvoza.velocity.TE.src.Telemetry;
 using com.dorvoza.velocity.TE.EMDK;
-using Com.Dorvoza.Velocity.TE.Dialogs;
-using Android_Shared.WiFi;
 using Dorvoza.TE.AndroidPlatform;
 using Dorvoza.TE.Session;
 using HostProfiles_Shared;
 using ScreenCompiler.src.parser;
-using Android_Shared.CustomScanIntentReceiver;
-using Android_Shared.WebView.WebViewPool;
-using Logger = ClientLibrary.Logging.Logger;
 using System.Threading;
 using System.IO.Compression;
-using Com.Dorvoza.Velocity.TE.Voice;
 using Newtonsoft.Json;
 using Java.Util.Concurrent;
 using Java.Lang;
 using VelveZo;
-using Com.Dorvoza.Android.Fido2;
-using Com.Dorvoza.Velocity.Dialog;
-using Com.Dorvoza.Velocity.TE.Authenticator;
 using com.dorvoza.velocity.TE.src;
-using Com.Cotech.Scancert.Nfccert.Models;
-using Signature = Com.Cotech.Scancert.Nfccert.Models.Signature;
 using Fido2Exception = VelveZo.Fido2Exception;
 
 namespace com.dorvoza.velocity.TE
 {
     [Activity(Name = "com.dorvoza.velocity.te.MainActivity", Label = "Velocity Session", Theme = "@style/Theme.AppCompat.NoActionBar", LaunchMode = LaunchMode.SingleTask,
         ConfigurationChanges = ConfigChanges.Orientation | ConfigChanges.Keyboard | ConfigChanges.KeyboardHidden | ConfigChanges.ScreenLayout | ConfigChanges.UiMode | ConfigChanges.ScreenSize)]
-    public partial class MainActivity : Dorvoza.TE.AndroidPlatform.ActionXActivity, ICustomDialogHandler, PairMyHeadsetDialogFragment.IPairMyHeadsetListener, BrowseHeadsetDialogFragment.IBrowseHeadsetListener, ActionMode.ICallback, IMenuItemOnMenuItemClickListener
+    public partial class MainActivity : ActionXActivity, CustomDialogFragment.ICustomDialogHandler, PairMyHeadsetDialogFragment.IPairMyHeadsetListener, BrowseHeadsetDialogFragment.IBrowseHeadsetListener, ActionMode.ICallback, IMenuItemOnMenuItemClickListener
     {
 
         #region Constants

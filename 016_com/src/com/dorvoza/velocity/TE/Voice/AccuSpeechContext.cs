@@ -4,7 +4,6 @@ using AccuSpeech_Shared;
 using Dorvoza.Screen;
 using Dorvoza.Velocity.Session;
 using Dorvoza.TE.ApplicationContext;
-using Dorvoza.Misc;
 using System.Threading;
 using System.Net;
 using ClientLibrary.Logging;

@@ -7,7 +7,6 @@ using AccuSpeech_Shared;
 using Dorvoza.Screen;
 using Dorvoza.Velocity.Session;
 using Dorvoza.TE.ApplicationContext;
-using Dorvoza.Misc;
 using ClientLibrary.Logging;
 using com.dorvoza.velocity.TE.src.Logging;
 using Dorvoza.Velocity.SessionService;
@@ -55,7 +54,7 @@ namespace com.dorvoza.velocity.TE.Voice
         {
             try
             {
-                serviceConnection.ConnectService();
+                serviceConnection.ConnectService(null);
                 return true;
             }
             catch (Exception ex)

@@ -1,10 +1,8 @@
 using Android.Content;
 using Android.Views;
-using comm.dorvoza.client.app;
 using System;
 using Velocity;
 using Dorvoza.Velocity.Session;
-using Dorvoza.Velocity.Transport;
 
 namespace com.dorvoza.velocity.TE.Voice
 {

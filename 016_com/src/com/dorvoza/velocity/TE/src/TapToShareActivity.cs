@@ -14,8 +14,6 @@ using com.dorvoza.velocity.TE.src.Logging;
 using com.dorvoza.velocity.TE.src.TapToShare;
 using System.Threading;
 using ClientLibrary.Logging;
-using ClientLibrary.Networking;
-using com.dorvoza.velocity.TE.Helpers;
 using Button = Android.Widget.Button;
 using System.IO;
 using System.Threading.Tasks;
