@@ -4,27 +4,6 @@ using System.Collections.Generic;
 using Android.Content;
 using Android.OS;
 
-namespace Android
-{
-    /// <summary>The framework's resource ids (android.R) the app names.</summary>
-    public partial class Resource
-    {
-        public partial class String
-        {
-            public const int Cancel = 0x01040000;
-            public const int No = 0x01040009;
-            public const int Ok = 0x0104000a;
-            public const int Yes = 0x01040013;
-            public const int DialogAlertTitle = 0x01040014;
-        }
-
-        public partial class Attribute
-        {
-            public const int TextColorPrimary = 0x01010036;
-        }
-    }
-}
-
 namespace Android.Content
 {
     public partial class Intent
