@@ -32,6 +32,8 @@ namespace Symbology_Shared.EMDK
 		public string V63_1dQuietZoneLvl { get; set; }
 		public string V63_PoorQualityEffet { get; set; }
 		public string V63_CharsetName { get; set; }
+		public string V110_AimType { get; set; }
+		public string V110_CharsetName { get; set; }
 
 		/// <summary>
 		/// Defaults here are the baseline that Equals compares against, so changing one makes

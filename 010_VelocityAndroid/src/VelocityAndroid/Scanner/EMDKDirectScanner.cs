@@ -6,7 +6,7 @@ using Android.Util;
 
 using Symbology_Shared;
 
-namespace VelocityAndroid.Scanner
+namespace com.dorvoza.velocity.TE.Scanner
 {
 	internal class EMDKDirectScanner : BaseScanner
 	{

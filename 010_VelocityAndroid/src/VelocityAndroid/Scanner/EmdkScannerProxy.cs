@@ -14,7 +14,7 @@ using static Symbol.Emdk.Barcode.Scanner;
 using static Symbol.Emdk.Barcode.ScannerConfig;
 using Exception = Java.Lang.Exception;
 
-namespace VelocityAndroid.Scanner;
+namespace com.dorvoza.velocity.TE.Scanner;
 
 /// <summary>
 /// Wraps one reader from the vendor scanning service. Callers say which State they want through

@@ -4,7 +4,7 @@ using ClientLibrary.Logging;
 using System;
 using System.Text;
 
-namespace VelocityAndroid.Scanner
+namespace com.dorvoza.velocity.TE.Scanner
 {
     /// <summary>
     /// Turns scan event broadcasts into barcode results; every scan event resets the trigger,

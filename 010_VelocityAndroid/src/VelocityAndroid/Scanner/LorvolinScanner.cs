@@ -9,7 +9,7 @@ using System.Linq;
 using Symbology_Shared;
 using Symbology_Shared.Lorvolin;
 
-namespace VelocityAndroid.Scanner
+namespace com.dorvoza.velocity.TE.Scanner
 {
     internal class LorvolinScanner : BaseScanner, ILorvolinScanner
     {

@@ -4,7 +4,7 @@ using Symbology_Shared;
 using System;
 using System.Collections.Generic;
 
-namespace VelocityAndroid.Scanner
+namespace com.dorvoza.velocity.TE.Scanner
 {
     /// <summary>
     /// Scanner that does nothing: every call is a no-op, Initialized is always false, Scanned is

@@ -4,8 +4,8 @@ using Android.Content;
 using Android.OS;
 using ClientLibrary.Logging;
 using Symbology_Shared;
-using VelocityAndroid.src;
-namespace VelocityAndroid.Scanner
+using com.dorvoza.velocity.TE.src;
+namespace com.dorvoza.velocity.TE.Scanner
 {
     /// <summary>
     /// Drives a scanner toward a wanted state on the caller's thread; every public call records the
@@ -47,7 +47,7 @@ namespace VelocityAndroid.Scanner
         public StatefulBaseScanner(bool requiresConfigToInit)
         {
             _requiresConfigToInit = requiresConfigToInit;
-            _logger = VelocityAndroid.src.Logging.Logger.Instance;
+            _logger = com.dorvoza.velocity.TE.src.Logging.Logger.Instance;
         }
 
         /// <summary>
@@ -217,7 +217,7 @@ namespace VelocityAndroid.Scanner
             _wantedScannerState = ScannerState.Uninitialized;
             UpdateState();
         }
-        public abstract ScannerSetting GetDefaultSettings();
+        public virtual ScannerSetting GetDefaultSettings() => null;
 
         public virtual void ReadyForBufferedScan()
         {

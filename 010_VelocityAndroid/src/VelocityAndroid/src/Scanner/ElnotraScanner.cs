@@ -8,9 +8,9 @@ using Symbology_Shared.Elnotra;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using VelocityAndroid.Scanner;
+using com.dorvoza.velocity.TE.Scanner;
 
-namespace VelocityAndroid.src.Scanner
+namespace com.dorvoza.velocity.TE.src.Scanner
 {
     internal class ElnotraScanner : StatefulBaseScanner
     {
@@ -25,7 +25,7 @@ namespace VelocityAndroid.src.Scanner
         /// <summary>
         /// forceConfiguration is passed as true to the base class.
         /// </summary>
-        internal ElnotraScanner() : base(forceConfiguration: true)
+        internal ElnotraScanner() : base(true)
         {
         }
 

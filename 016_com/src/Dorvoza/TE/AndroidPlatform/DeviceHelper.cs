@@ -1,6 +1,5 @@
 using Android.OS;
 using Android.Util;
-using Com.Datalogic.Device.Config;
 using Com.Datalogic.Device.Info;
 using Device.Sdk;
 using Java.IO;

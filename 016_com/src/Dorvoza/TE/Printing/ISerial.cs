@@ -1,5 +1,4 @@
 using Android.Content;
-using comm.dorvoza.serial;
 using System;
 
 namespace Dorvoza.TE.Printing

@@ -171,6 +171,14 @@ namespace com.dorvoza.velocity.TE.Scanner
         {
 
         }
+
+        /// <summary>
+        /// The settings a new profile gets for this scanner; none unless the scanner says.
+        /// </summary>
+        public virtual ScannerSetting GetDefaultSettings()
+        {
+            return null;
+        }
         #endregion
     }
 }

@@ -5,7 +5,6 @@ using Android.Content;
 using Symbology_Shared;
 using Device.Common;
 using Device.Sdk;
-using GWTypes.Logging;
 using Symbology_Shared.GalteTec;
 using com.dorvoza.velocity.TE.Scanner;
 

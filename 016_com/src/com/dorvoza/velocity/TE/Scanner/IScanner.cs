@@ -15,7 +15,7 @@ namespace com.dorvoza.velocity.TE.Scanner
         /// <summary>
         /// Nullable, so null is a third state alongside on and off.
         /// </summary>
-        void Toggle(bool? on);
+        void Toggle(bool? on = null);
         void Config(List<ScannerSetting> settings);
         event System.EventHandler<ScannedEventArgs> Scanned;
         void ReadyForBufferedScan();

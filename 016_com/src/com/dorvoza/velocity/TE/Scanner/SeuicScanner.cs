@@ -31,7 +31,7 @@ namespace com.dorvoza.velocity.TE.Scanner
 		/// Initializes a new instance of the <see cref="SeuicScanner"/> class.
 		/// </summary>
 		public SeuicScanner()
-			: base(disableSettingsAfterConfiguration: false)
+			: base(false)
 		{
 			this._handler = new SeuicScannerHandler(this, _logger);
 		}

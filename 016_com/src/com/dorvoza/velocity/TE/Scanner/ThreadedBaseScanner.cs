@@ -159,10 +159,10 @@ namespace com.dorvoza.velocity.TE.Scanner
         /// </summary>
         public void UnInit()
         {
-            // The uninit step is posted before Close, so it can still run if Close lets queued
-            // work finish.
+            // The uninit step is posted before Dispose, which lets queued work finish, so it still
+            // runs.
             UpdateState(ScannerState.Uninitialized);
-            TaskScheduler?.Close();
+            TaskScheduler?.Dispose();
             TaskScheduler = null;
             Initialized = false;
         }

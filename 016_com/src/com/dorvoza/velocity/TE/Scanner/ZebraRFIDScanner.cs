@@ -6,7 +6,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
-using RFID.src;
 
 using System;
 using System.Collections.Generic;
@@ -101,7 +100,7 @@ namespace com.dorvoza.velocity.TE.Scanner
                 {
                     // ScannerInitialized is reported only when a context exists; otherwise the
                     // state stays Initializing.
-                    _zebraRFID = new ZebraRFID(context, ZebraRFID.TRIGGER_MODE.RFID);
+                    _zebraRFID = new ZebraRFID(context, ZebraRFID.TRIGGER_MODE.Rfid);
                     _zebraRFID.ReadNotifyEvent += _zebraRFID_ReadNotifyEvent;
 
                     ScannerInitialized(true);

@@ -1,0 +1,75 @@
+// Stand-in for the Zebra EMDK for Xamarin (Symbol.Emdk): the manager the app opens, handing out the barcode,
+// serial and notification features of one plain device.
+using System.Collections.Generic;
+using Android.Content;
+using Stubs.Host;
+
+namespace Symbol.Emdk
+{
+    public partial class EMDKManager : Java.Lang.Object
+    {
+        public enum FEATURE_TYPE
+        {
+            Barcode,
+            Serialcomm,
+            Notification
+        }
+
+        public partial interface IEMDKListener
+        {
+            void OnOpened(EMDKManager emdkManager);
+
+            void OnClosed();
+        }
+
+        private readonly Dictionary<FEATURE_TYPE, Java.Lang.Object> features = new Dictionary<FEATURE_TYPE, Java.Lang.Object>();
+
+        /// <summary>
+        /// The manager reaches the listener later, on the main thread, as the EMDK service's answer does.
+        /// </summary>
+        public static void GetEMDKManager(Context context, IEMDKListener listener)
+        {
+            var manager = new EMDKManager();
+            AndroidDevice.Post(() => listener.OnOpened(manager));
+        }
+
+        /// <summary>
+        /// One instance of each feature per manager.
+        /// </summary>
+        public Java.Lang.Object GetInstance(FEATURE_TYPE featureType)
+        {
+            lock (features)
+            {
+                if (!features.TryGetValue(featureType, out var feature))
+                {
+                    switch (featureType)
+                    {
+                        case FEATURE_TYPE.Barcode:
+                            feature = new Barcode.BarcodeManager();
+                            break;
+                        case FEATURE_TYPE.Serialcomm:
+                            feature = new Serial.SerialComm();
+                            break;
+                        default:
+                            feature = new NotificationPackage.NotificationManager();
+                            break;
+                    }
+                    features[featureType] = feature;
+                }
+                return feature;
+            }
+        }
+
+        public void Release()
+        {
+            lock (features)
+            {
+                if (features.TryGetValue(FEATURE_TYPE.Barcode, out var barcodeManager))
+                {
+                    ((Barcode.BarcodeManager)barcodeManager).ReleaseDevices();
+                }
+                features.Clear();
+            }
+        }
+    }
+}
