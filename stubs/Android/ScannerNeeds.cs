@@ -6,3 +6,19 @@ namespace Android.Util
         public static int Warn(string tag, Java.Lang.Throwable tr) => Warn(tag, tr?.ToString());
     }
 }
+
+namespace Android.OS
+{
+    public partial interface IBinder
+    {
+        IInterface QueryLocalInterface(string descriptor);
+    }
+
+    public partial class Binder
+    {
+        /// <summary>
+        /// The interface a service's binder gives in its own process, by AIDL descriptor; none unless the service says.
+        /// </summary>
+        public virtual IInterface QueryLocalInterface(string descriptor) => null;
+    }
+}
