@@ -9,7 +9,6 @@ using Android.Widget;
 using System;
 using System.Collections.Concurrent;
 using ZXing;
-using static Android.Graphics.ColorSpace;
 
 namespace com.dorvoza.velocity.TE.Scanner
 {
