@@ -1,21 +1,15 @@
-// Stand-in for the GalteTec device SDK's device information (Device.Sdk.Information): the scan engine's model and
-// the keyboard type, as the launcher's device has them.
+// Stand-in for the GalteTec device SDK's device information (Device.Sdk.Information): the scan engine's model, as
+// the launcher's device has it (the keyboard type is in DeviceSdkInformation.cs).
 namespace Device.Sdk
 {
-    public partial class Information : Java.Lang.Object
+    public partial class Information
     {
-        public static Information Instance { get; } = new Information();
-
         /// <summary>
         /// The scan engine's model name.
         /// </summary>
         public static string ScannerName { get; set; } = "SE4750";
 
-        public static int Keyboard { get; set; }
-
         public int ScannerType => 0;
-
-        public int KeyboardType => Keyboard;
 
         public string GetScannerName(int scannerType) => ScannerName;
     }
