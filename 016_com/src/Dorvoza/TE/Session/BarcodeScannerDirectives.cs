@@ -4,12 +4,12 @@ using ClientLibrary.Logging;
 namespace Dorvoza.TE.Session
 {
     /// <summary>
-    /// A scan as a device's scan intent hands it over: where it came from, its label (symbology)
-    /// type, the decoded data, and every extra of the intent in Bundle.
+    /// What a scanner's intent carries: the source, the decoded data, the label type and every
+    /// extra as it came.
     /// </summary>
-    public abstract class BarcodeScannerDirectives
+    public class BarcodeScannerDirectives
     {
-        protected ILogger logger = ClientLogger.Instance;
+        protected ILogger logger = com.dorvoza.velocity.TE.src.Logging.Logger.Instance;
 
         public IDictionary<string, object> Bundle { get; protected set; }
 

@@ -3,14 +3,16 @@ using System;
 namespace Dorvoza.TE.Session
 {
     /// <summary>
-    /// Hands a scan read from a scan intent on as (format, content): the label type and the decoded
-    /// data. A scan without data is dropped.
+    /// Hands the data of a scanner's directives on as one scan (label type, data).
     /// </summary>
     public static class BarcodeScannerInput
     {
+        /// <summary>
+        /// Directives without decoded data are no scan and are dropped.
+        /// </summary>
         public static void HandleScannerInput(BarcodeScannerDirectives directives, Action<string, string> scanned)
         {
-            if (directives != null && !string.IsNullOrEmpty(directives.DecodeData))
+            if (!string.IsNullOrEmpty(directives?.DecodeData))
             {
                 scanned(directives.LabelType, directives.DecodeData);
             }
