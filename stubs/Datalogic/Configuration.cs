@@ -69,7 +69,7 @@ namespace Com.Datalogic.Decode.Configuration
         /// <summary>
         /// The reader's configuration, to change and then Store.
         /// </summary>
-        public static ScannerProperties Edit(BarcodeManager manager) => manager.Properties;
+        public static ScannerProperties Edit(BarcodeManager manager) => BarcodeManager.Properties;
 
         /// <summary>
         /// Writes every pending value; 0 is success.

@@ -110,7 +110,10 @@ namespace Com.Datalogic.Decode
             AndroidDevice.Scanning += OnTrigger;
         }
 
-        internal ScannerProperties Properties { get; } = new ScannerProperties();
+        /// <summary>
+        /// The reader's configuration, as stored on the device.
+        /// </summary>
+        public static ScannerProperties Properties { get; } = new ScannerProperties();
 
         public bool Decoding { get; private set; }
 

@@ -44,10 +44,15 @@ namespace Symbol.Emdk.Barcode
             void OnConnectionChange(ScannerInfo scannerInfo, ConnectionState connectionState);
         }
 
+        /// <summary>
+        /// The device's built-in imager.
+        /// </summary>
+        public static readonly Scanner Imager = new Scanner(new ScannerInfo(DeviceIdentifier.Default, "2D Barcode Imager"));
+
         private readonly List<IScannerConnectionListener> connectionListeners = new List<IScannerConnectionListener>();
         private readonly List<Scanner> devices = new List<Scanner>();
 
-        public IList<ScannerInfo> SupportedDevicesInfo { get; } = new List<ScannerInfo> { new ScannerInfo(DeviceIdentifier.Default, "2D Barcode Imager") };
+        public IList<ScannerInfo> SupportedDevicesInfo { get; } = new List<ScannerInfo> { Imager.ScannerInfo };
 
         public void AddConnectionListener(IScannerConnectionListener listener) => connectionListeners.Add(listener);
 
@@ -58,14 +63,12 @@ namespace Symbol.Emdk.Barcode
         /// </summary>
         public Scanner GetDevice(DeviceIdentifier deviceIdentifier)
         {
-            var info = SupportedDevicesInfo.FirstOrDefault(i => i.DeviceIdentifier == deviceIdentifier);
-            if (info == null)
+            if (deviceIdentifier != Imager.ScannerInfo.DeviceIdentifier)
             {
                 return null;
             }
-            var scanner = new Scanner(info);
-            devices.Add(scanner);
-            return scanner;
+            devices.Add(Imager);
+            return Imager;
         }
 
         internal void ReleaseDevices()
@@ -116,23 +119,23 @@ namespace Symbol.Emdk.Barcode
     {
         public enum LabelType
         {
-            Undefined,
-            Aztec,
-            Codabar,
-            Code128,
-            Code39,
-            Code93,
-            Datamatrix,
-            Ean128,
-            Ean13,
-            Ean8,
-            Gs1Databar,
-            I2of5,
-            Maxicode,
-            Pdf417,
-            Qrcode,
-            Upca,
-            Upce0
+            UNDEFINED,
+            AZTEC,
+            CODABAR,
+            CODE128,
+            CODE39,
+            CODE93,
+            DATAMATRIX,
+            EAN128,
+            EAN13,
+            EAN8,
+            GS1_DATABAR,
+            I2OF5,
+            MAXICODE,
+            PDF417,
+            QRCODE,
+            UPCA,
+            UPCE0
         }
 
         public partial class ScanData : Java.Lang.Object
@@ -260,7 +263,7 @@ namespace Symbol.Emdk.Barcode
             if (IsReadPending)
             {
                 IsReadPending = false;
-                var label = ScanSymbology.Parse(symbology, ScanDataCollection.LabelType.Undefined);
+                var label = ScanSymbology.Parse(symbology, ScanDataCollection.LabelType.UNDEFINED);
                 var collection = new ScanDataCollection(new ScanDataCollection.ScanData(label, Encoding.UTF8.GetBytes(data)));
                 dataListeners.ToList().ForEach(l => l.OnData(collection));
                 var idle = new StatusData(StatusData.ScannerStates.Idle);

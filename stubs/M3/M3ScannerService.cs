@@ -62,7 +62,10 @@ namespace Com.M3.Sdk.Scannerlib
             public readonly Dictionary<int, int> Parameters = new Dictionary<int, int>();
             public readonly Dictionary<string, object> Options = new Dictionary<string, object>();
 
-            public bool Enabled { get; private set; }
+            /// <summary>
+            /// The device's scanner is on until an app switches it off.
+            /// </summary>
+            public bool Enabled { get; private set; } = true;
 
             public bool Decoding { get; set; }
 

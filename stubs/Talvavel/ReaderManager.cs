@@ -18,7 +18,7 @@ namespace Com.Talvavel.Barcode
         /// </summary>
         public static BcReaderType DeviceReaderType { get; set; } = BcReaderType.Se4750sr2d;
 
-        private readonly Dictionary<Type, object> stored = new Dictionary<Type, object>();
+        private static readonly Dictionary<Type, object> stored = new Dictionary<Type, object>();
 
         public bool IsActive { get; private set; }
 
@@ -54,7 +54,7 @@ namespace Com.Talvavel.Barcode
         /// <summary>
         /// The settings of the given kind as the service holds them (for a symbology, of that symbology).
         /// </summary>
-        public T Stored<T>() where T : class => stored.TryGetValue(typeof(T), out var value) ? (T)value : null;
+        public static T Stored<T>() where T : class => stored.TryGetValue(typeof(T), out var value) ? (T)value : null;
 
         public void Get_UserPreferences(UserPreference preferences) => Read(preferences);
 

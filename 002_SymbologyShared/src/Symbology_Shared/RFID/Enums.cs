@@ -7,6 +7,7 @@ namespace Symbology_Shared.RFID
     [ExtendXmlType(typeof(DataFormats))]
     public enum DataFormats
     {
-        DEFAULT
+        DEFAULT,
+        SGTIN
     }
 }

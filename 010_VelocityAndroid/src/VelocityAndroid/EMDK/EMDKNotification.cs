@@ -1,4 +1,4 @@
-namespace VelocityAndroid.EMDK
+namespace com.dorvoza.velocity.TE.EMDK
 {
     using System;
     using System.Linq;

@@ -1,5 +1,4 @@
 using Android.Content;
-using comm.dorvoza.app;
 using System;
 
 namespace Dorvoza.TE.Notification
