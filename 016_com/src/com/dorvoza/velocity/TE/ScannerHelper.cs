@@ -3,7 +3,7 @@ namespace com.dorvoza.velocity.TE
     /// <summary>
     /// The manufacturer (Build.Manufacturer) and model names that pick a device's scanner.
     /// </summary>
-    public static class ScannerHelper
+    public static partial class ScannerHelper
     {
         public const string ZEBRA_MANUFACTURE1 = "Zebra Technologies";
         public const string ZEBRA_MANUFACTURE2 = "Motorola Solutions";
