@@ -1,6 +1,7 @@
-// Stand-in for the Zebra EMDK for Xamarin (Symbol.Emdk): the manager the app opens, handing out the barcode,
-// serial and notification features of one plain device.
+// Stand-in for the Zebra EMDK for Xamarin (Symbol.Emdk): the EMDK service (installed, version 6.3) and the manager
+// the app opens, handing out the barcode, serial and notification features of one plain device.
 using System.Collections.Generic;
+using System.Runtime.CompilerServices;
 using Android.Content;
 using Stubs.Host;
 
@@ -20,6 +21,18 @@ namespace Symbol.Emdk
             void OnOpened(EMDKManager emdkManager);
 
             void OnClosed();
+        }
+
+        /// <summary>
+        /// The EMDK service app the manager talks to is installed, as on a Zebra device.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void Install()
+        {
+            lock (AndroidDevice.InstalledPackages)
+            {
+                AndroidDevice.InstalledPackages["com.symbol.emdk.emdkservice"] = "6.3.20";
+            }
         }
 
         private readonly Dictionary<FEATURE_TYPE, Java.Lang.Object> features = new Dictionary<FEATURE_TYPE, Java.Lang.Object>();
