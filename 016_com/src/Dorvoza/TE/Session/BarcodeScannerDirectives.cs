@@ -4,12 +4,12 @@ using ClientLibrary.Logging;
 namespace Dorvoza.TE.Session
 {
     /// <summary>
-    /// What a scanner's intent carries: the source, the decoded data, the label type and every
-    /// extra as it came.
+    /// A scan as a device's scan intent hands it over: where it came from, its label (symbology)
+    /// type, the decoded data, and every extra of the intent in Bundle.
     /// </summary>
-    public class BarcodeScannerDirectives
+    public abstract class BarcodeScannerDirectives
     {
-        protected ILogger logger = com.dorvoza.velocity.TE.src.Logging.Logger.Instance;
+        protected ILogger logger = ClientLogger.Instance;
 
         public IDictionary<string, object> Bundle { get; protected set; }
 
