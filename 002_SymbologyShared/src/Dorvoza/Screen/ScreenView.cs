@@ -1,4 +1,5 @@
 using System;
+using IOCRegistry;
 using System.Collections.Generic;
 using Jurassic;
 using Jurassic.Library;
@@ -1258,7 +1259,7 @@ namespace Dorvoza.Screen
             _noInputSetKeyboardState = true;
 
             WebView.ToggleZoom(!disablePinchZoom);
-            WebView.LockScreenMode(nativeMode && lockScreenMode, session is WebSession);
+            WebView.LockScreenMode(nativeMode && lockScreenMode, session is WebSession, session is Dorvoza.TE.Session.TelnetSession);
             WebView.UpdateForNativeMode(nativeMode);
             if (currentScreen != null)
             {

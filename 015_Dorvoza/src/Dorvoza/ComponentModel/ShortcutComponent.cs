@@ -14,6 +14,8 @@ namespace Dorvoza.ComponentModel
 
         public string Key { get; set; }
 
+        public bool IsGlobal { get; set; }
+
         public bool IsHide { get; set; }
 
         public bool IsVoiceEnabled { get; set; }
