@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Threading;
+using Dorvoza.TE.Serialization;
 using HostProfiles_Shared;
 using Xunit;
 
@@ -9,6 +10,43 @@ namespace Velocity.Tests
 {
     public class HostProfileTests
     {
+        [Fact]
+        public void ProfilesSaveToHostProfilesXmlAndLoadBackEqual()
+        {
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "hp" + Guid.NewGuid().ToString("N"))).FullName;
+            var te = HostProfileManager.CreateHostProfile();
+            te.Name = "Warehouse";
+            te.Address = "127.0.0.1";
+            te.ScannerSettinglist.Add(new Symbology_Shared.Camera.CameraScannerSettings(true));
+            te.ScannerSettinglist.Add(new Symbology_Shared.DataLogic.DataLogicScannerSetting());
+            te.Printing.Port = "COM1";
+            te.Printing.BaudRate = 19200;
+            te.SSHAutoLoginPasswordObfuscated = "pw";
+            var web = HostProfileManager.CreateHostProfile(HostProfileManager.WEB);
+            web.Name = "Portal";
+            web.WebEmulationParameters.TextSize = 150;
+
+            var manager = new HostProfileManager();
+            foreach (var hp in new[] { te, web })
+            {
+                hp.UpdateHostProfile();
+                manager.AddHostProfile(hp);
+            }
+            manager.SaveHostProfiles(dir);
+            Assert.False(manager.Modified);
+
+            var loaded = new HostProfileManager();
+            loaded.LoadHostProfiles(dir);
+            Assert.Equal(manager.HostProfileList, loaded.HostProfileList);
+            Assert.Equal("pw", loaded.GetHostProfileByName("Warehouse").SSHAutoLoginPasswordObfuscated);
+            Assert.Equal(new HostProfile(te), te);
+
+            File.WriteAllText(Path.Combine(dir, HostProfileSerialization.HostProfilesFileName), "<ArrayOfHostProfile><HostProfile>");
+            loaded.LoadHostProfiles(dir);
+            Assert.Equal(2, loaded.HostProfileList.Count);
+            Directory.Delete(dir, true);
+        }
+
         [Fact]
         public void SecretsAreStoredObfuscatedAndLegacyBase64StillReads()
         {
