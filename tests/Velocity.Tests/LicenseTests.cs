@@ -67,6 +67,25 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void UnlicensedProfileRunsInDemoModeUntilItsTimerShowsDemoExpired()
+        {
+            using var client = new ClientHost();
+            var session = (Session_Shared.session.SessionBase)client.CreateSession("127.0.0.1", 9, hp => hp.LicenseServerAddress = "127.0.0.1");
+            Assert.False(client.Client.Authorization.IsLicensed(Authorization.GetAuthorizationFlagsForProfile(session.HostProfile)));
+
+            var flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            var timer = (System.Timers.Timer)typeof(Dorvoza.Velocity.Session.DemoMode).GetField("_timer", flags).GetValue(session.DemoMode);
+            Assert.True(timer.Enabled);
+            Assert.Equal(TimeSpan.FromMinutes(30).TotalMilliseconds, timer.Interval);
+
+            // The timer's end, as its thread-pool callback would run it.
+            typeof(Dorvoza.Velocity.Session.DemoMode).GetMethod("DemoMode_Elapsed", flags)
+                .Invoke(session.DemoMode, new object[] { timer, new System.Timers.ElapsedEventArgs(DateTime.Now) });
+            Assert.Equal(Dorvoza.Velocity.Session.StatusScreens.DemoExpired, session.StatusScreen.ScreenIndex);
+            timer.Stop();
+        }
+
+        [Fact]
         public void LicenseFileIsWrittenAndReadBackWithoutAnyUnauthorizedLicence()
         {
             var auth = new Authorization("device1");
