@@ -65,6 +65,12 @@ namespace ClientLibrary.Scripting
                         case "IDA_URL_BACK_DISABLE":
                         case "IDA_BACK_DISABLE":
                             return new ActionBackDisable();
+                        case "IDA_URL_REFRESH_ENABLE":
+                        case "IDA_REFRESH_ENABLE":
+                            return new ActionRefreshEnable();
+                        case "IDA_URL_REFRESH_DISABLE":
+                        case "IDA_REFRESH_DISABLE":
+                            return new ActionRefreshDisable();
                     }
                 }
 

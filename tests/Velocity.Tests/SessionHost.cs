@@ -192,11 +192,18 @@ namespace Velocity.Tests
         public string FindShortcut(string speechResult) => null;
         public void Reset() { }
         public string PageFinishedRelativePath => null;
-        public void LoadUrl(string url) { }
-        public void GoBack() { }
-        public void GoForward() { }
-        public void Reload() { }
-        public void ClearCookies() { }
+        /// <summary>
+        /// Loaded pages as a browser keeps them: loading drops the pages after the current one.
+        /// </summary>
+        public readonly List<string> History = new List<string>();
+        public int At = -1, Reloads;
+        public bool CookiesCleared;
+        public string Url => At < 0 ? null : History[At];
+        public void LoadUrl(string url) { History.RemoveRange(At + 1, History.Count - At - 1); History.Add(url); At++; }
+        public void GoBack() { if (At > 0) At--; }
+        public void GoForward() { if (At < History.Count - 1) At++; }
+        public void Reload() => Reloads++;
+        public void ClearCookies() => CookiesCleared = true;
         public volatile string Html = "";
         public void UpdateScreen(string html) => Html = html;
         public void EnqueueScript(string jsFile) { }

@@ -37,12 +37,14 @@ namespace Dorvoza.Velocity.Session
         private bool _homeEnabled = true;
         private bool _forwardEnabled = true;
         private bool _backEnabled = true;
+        private bool _refreshEnabled = true;
         private bool _keyboardBlocked;
         private PrintCallback _printCallback;
 
         private const string HomeEnabledSetting = "homeEnabled";
         private const string ForwardEnabledSetting = "forwardEnabled";
         private const string BackEnabledSetting = "backEnabled";
+        private const string RefreshEnabledSetting = "refreshEnabled";
         private const string KeyboardBlockedSetting = "keyboardBlocked";
 
         private readonly Queue<ActionCode> actionQueue = new Queue<ActionCode>();
@@ -323,7 +325,10 @@ function(insertFunction, matchContent){
                     }
                     break;
                 case 57862:
-                    Refresh();
+                    if (_refreshEnabled)
+                    {
+                        Refresh();
+                    }
                     break;
                 case 0:
                     break;
@@ -699,7 +704,8 @@ function(insertFunction, matchContent){
                                             },
                                         new ContextMenuEntity.MenuItem{
                                             Label = GlobalRegistry.Get<IPlatformContext>().GetString("refresh"),
-                                            Key = "{NAVIGATE-REFRESH}"
+                                            Key = "{NAVIGATE-REFRESH}",
+                                            Enabled = _refreshEnabled
                                             },
                                         new ContextMenuEntity.MenuItem{
                                             Label = GlobalRegistry.Get<IPlatformContext>().GetString("home"),
@@ -791,6 +797,13 @@ function(insertFunction, matchContent){
                 return true;
             }
 
+            if (setting == RefreshEnabledSetting)
+            {
+                _refreshEnabled = value != FalseText;
+                ContextMenuRefresh();
+                return true;
+            }
+
             if (setting == KeyboardBlockedSetting)
             {
                 _keyboardBlocked = value != FalseText;
@@ -813,6 +826,10 @@ function(insertFunction, matchContent){
             if (setting == BackEnabledSetting)
             {
                 return _backEnabled ? TrueText : FalseText;
+            }
+            if (setting == RefreshEnabledSetting)
+            {
+                return _refreshEnabled ? TrueText : FalseText;
             }
 
             if (setting == KeyboardBlockedSetting)
