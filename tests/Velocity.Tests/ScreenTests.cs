@@ -4,10 +4,15 @@ using System.Linq;
 using System.Text;
 using Dorvoza.ComponentModel;
 using Dorvoza.Screen;
+using Dorvoza.Velocity.Session;
+using IOCRegistry;
+using IOCRegistry.Client.Handlers;
+using Session_Shared.session;
 using Xunit;
 
 namespace Velocity.Tests
 {
+    [Collection("Client")]
     public class ScreenTests
     {
         // White on black, as a VT host draws plain text.
@@ -83,6 +88,83 @@ namespace Velocity.Tests
 
             previous.CheckForDifferences(new CurrentScreen(previous), out differs, out outside);
             Assert.False(differs);
+        }
+
+        [Fact]
+        public void StatusScreensReachThePageAndAnswersComeBack()
+        {
+            using var host = new ClientHost();
+            ISession session = host.CreateSession("127.0.0.1", 1);
+            var page = new TestView();
+            var view = new ScreenView(session);
+            var retries = 0;
+            session.SessionContext.SessionEventManager.Subscribe("retry.connection", args => retries++);
+            PromptUser prompt = (title, message, defaultValue, format, result) => result(title + ":" + defaultValue);
+            GlobalRegistry.Subscribe(prompt);
+            try
+            {
+                host.Platform.Run(() => view.init(null, null, page, null, page, session.SessionContext));
+                host.Platform.Run(() => { });
+                // A new session waits on the connecting screen, with the profile's name on it.
+                Assert.Equal(new[] { "updateStatusParameter('STATUS_CONNECTING_0', \"Test\")", "displayStatusScreen('STATUS_CONNECTING')",
+                    "setElementBackgroundColor('body', '#333333')" }, page.Evaluated);
+
+                page.Evaluated.Clear();
+                host.Platform.Run(() => session.StatusScreen.ChangeStatusScreen(StatusScreens.ConnectionTimeOut, new[] { "host:23" }, true));
+                host.Platform.Run(() => { });
+                Assert.Equal("updateStatusParameter('STATUS_CONNECTION_TIMEOUT_0', \"host:23\")", page.Evaluated[0]);
+                Assert.Equal("displayStatusScreen('STATUS_CONNECTION_TIMEOUT')", page.Evaluated[1]);
+                Assert.True(session.DisableAllInput);
+
+                // The page's retry button, then the Enter key, ask the session to connect again.
+                session.SessionContext.SessionEventManager.InvokeEvent("status.action", "retry");
+                host.Platform.Run(() => session.StatusScreen.EnterOnStatusScreen());
+                Assert.Equal(2, retries);
+
+                // A script's prompt goes to the registered dialog; its answer takes the prompt down.
+                string answer = null;
+                host.Platform.Run(() => session.StatusScreen.PromptUser("Qty", "How many?", "1", "N", result => answer = result));
+                host.Platform.Run(() => { });
+                Assert.Equal("Qty:1", answer);
+                Assert.Equal(StatusScreens.None, session.StatusScreen.ScreenIndex);
+                Assert.Contains("displayStatusScreen('STATUS_NONE')", page.Evaluated);
+                Assert.False(session.DisableAllInput);
+                view.Close();
+            }
+            finally
+            {
+                GlobalRegistry.Unsubscribe(prompt);
+            }
+        }
+
+        [Fact]
+        public void WorkflowActionsRunInOrderFromACopy()
+        {
+            using var host = new ClientHost();
+            ISession session = host.CreateSession("127.0.0.1", 1);
+
+            var workflow = new Workflow();
+            workflow.Append(new SpeakWorkflowAction { RunScript = "said = 'Item?';" });
+            workflow.Append(new ListenWorkflowAction { RunScript = "said += '|listen';", Grammars = new List<string> { "digits" } });
+            workflow.Append(new SpeakWorkflowAction { RunScript = "said += '|Done';" });
+
+            // A template's workflow is copied with the template.
+            var copy = (Workflow)workflow.CopyComponent();
+            Assert.IsType<ListenWorkflowAction>(copy.List[1]);
+            Assert.NotSame(((ListenWorkflowAction)workflow.List[1]).Grammars, ((ListenWorkflowAction)copy.List[1]).Grammars);
+
+            var manager = new WorkflowManager(copy, session);
+            string said = null;
+            bool afterLast = true;
+            host.Platform.Run(() =>
+            {
+                foreach (var action in copy)
+                    manager.ProcessWorkflowAction();
+                afterLast = manager.ProcessWorkflowAction();
+                said = session.SessionContext.ScriptCore.Evaluate("said");
+            });
+            Assert.Equal("Item?|listen|Done", said);
+            Assert.False(afterLast);
         }
     }
 }
