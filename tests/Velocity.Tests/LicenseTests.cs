@@ -15,6 +15,7 @@ using Xunit;
 
 namespace Velocity.Tests
 {
+    [Collection("Client")]
     public class LicenseTests
     {
         // A platform context that only knows its two storage folders.
