@@ -27,6 +27,7 @@ namespace Velocity.Tests
         {
             InternalStoragePath = Path.Combine(Path.GetTempPath(), "velocity-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(InternalStoragePath);
+            ExternalStoragePath = InternalStoragePath;
             _mainThread = new Thread(() =>
             {
                 foreach (var action in _queue.GetConsumingEnumerable())
@@ -66,7 +67,7 @@ namespace Velocity.Tests
         }
 
         public string InternalStoragePath { get; }
-        public string ExternalStoragePath => InternalStoragePath;
+        public string ExternalStoragePath { get; set; }
         public string OldExternalStoragePath => InternalStoragePath;
         public string MDMPath => InternalStoragePath;
         public double CurrentSystemVolume => 1;

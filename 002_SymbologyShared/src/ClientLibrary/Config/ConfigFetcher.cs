@@ -58,6 +58,8 @@ namespace ClientLibrary.Config
                 if (fetchConfig.GetConfig(FetchConfigUnAuthCallback) && _client != null)
                 {
                     _client.HostProfileManager.ClearHostProfiles();
+                    // The fetch replaced host_profiles.xml: its profiles are the list now.
+                    Dorvoza.TE.Serialization.HostProfileSerialization.LoadHostProfiles(_client.HostProfileManager, _client.PlatformContext.InternalStoragePath);
                     _client.HostProfileManager.Modified = true;
                     _client.ResyncHostProfiles(true);
                 }
