@@ -16,6 +16,10 @@ namespace Dorvoza.Render
         /// </summary>
         private static IComponent inlineMessage;
 
+        /// <summary>
+        /// With no template markup there is nothing to translate and no template expression for
+        /// the script delegate to evaluate, so neither is kept.
+        /// </summary>
         public HtmlScreenRenderer(RenderMode renderMode, EvaluateJavaScriptDelegate scriptDelegate)
         {
         }
