@@ -191,7 +191,7 @@ namespace com.dorvoza.velocity.TE
                 string special = args[0] as string;
                 if (special?.Equals("scan", StringComparison.OrdinalIgnoreCase) == true)
                 {
-                    Scanner.Toggle(null);
+                    Scanner.Toggle();
                 }
             });
 
