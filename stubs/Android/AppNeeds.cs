@@ -47,6 +47,19 @@ namespace Android.Webkit
 
 namespace Android.Widget
 {
+    public partial class EditText
+    {
+        /// <summary>A tap on an editor gives it the focus (touch mode), as Android's TextView does, then acts as a view's tap.</summary>
+        public override bool OnTouchEvent(Android.Views.MotionEvent e)
+        {
+            if (e.Action == Android.Views.MotionEventActions.Up && Enabled && FocusableInTouchMode)
+            {
+                RequestFocus();
+            }
+            return base.OnTouchEvent(e);
+        }
+    }
+
     public partial class ListView
     {
         public void AddHeaderView(Android.Views.View v, Java.Lang.Object data, bool isSelectable) => AddHeaderView(v);
