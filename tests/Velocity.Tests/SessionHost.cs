@@ -27,6 +27,7 @@ namespace Velocity.Tests
         {
             InternalStoragePath = Path.Combine(Path.GetTempPath(), "velocity-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(InternalStoragePath);
+            ExternalStoragePath = InternalStoragePath;
             _mainThread = new Thread(() =>
             {
                 foreach (var action in _queue.GetConsumingEnumerable())
@@ -66,7 +67,7 @@ namespace Velocity.Tests
         }
 
         public string InternalStoragePath { get; }
-        public string ExternalStoragePath => InternalStoragePath;
+        public string ExternalStoragePath { get; set; }
         public string OldExternalStoragePath => InternalStoragePath;
         public string MDMPath => InternalStoragePath;
         public double CurrentSystemVolume => 1;
@@ -192,11 +193,18 @@ namespace Velocity.Tests
         public string FindShortcut(string speechResult) => null;
         public void Reset() { }
         public string PageFinishedRelativePath => null;
-        public void LoadUrl(string url) { }
-        public void GoBack() { }
-        public void GoForward() { }
-        public void Reload() { }
-        public void ClearCookies() { }
+        /// <summary>
+        /// Loaded pages as a browser keeps them: loading drops the pages after the current one.
+        /// </summary>
+        public readonly List<string> History = new List<string>();
+        public int At = -1, Reloads;
+        public bool CookiesCleared;
+        public string Url => At < 0 ? null : History[At];
+        public void LoadUrl(string url) { History.RemoveRange(At + 1, History.Count - At - 1); History.Add(url); At++; }
+        public void GoBack() { if (At > 0) At--; }
+        public void GoForward() { if (At < History.Count - 1) At++; }
+        public void Reload() => Reloads++;
+        public void ClearCookies() => CookiesCleared = true;
         public volatile string Html = "";
         public void UpdateScreen(string html) => Html = html;
         public void EnqueueScript(string jsFile) { }
