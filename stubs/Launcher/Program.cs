@@ -177,6 +177,15 @@ namespace Launcher
                 case "scan":
                     OnMain(() => AndroidDevice.Scan(Arg(words, 1), words.Count > 2 ? words[2] : null));
                     break;
+                case "say":
+                    OnMain(() =>
+                    {
+                        if (!AndroidDevice.Say(rest.Length > 1 && rest.StartsWith("\"") && rest.EndsWith("\"") ? rest.Substring(1, rest.Length - 2) : rest))
+                        {
+                            throw new ArgumentException("no voice app is listening");
+                        }
+                    });
+                    break;
                 case "broadcast":
                     OnMain(() => AndroidDevice.SendBroadcast(IntentOf(words)));
                     break;
@@ -190,7 +199,7 @@ namespace Launcher
                     Thread.Sleep(int.Parse(Arg(words, 1)));
                     break;
                 default:
-                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, broadcast, intent, bridge, wait, quit");
+                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, say, broadcast, intent, bridge, wait, quit");
             }
         }
 

@@ -11,8 +11,8 @@ namespace Dorvoza.Velocity.Session
         public ServiceMessageType Type { get; set; }
 
         /// <summary>
-        /// True only for the seven permission types listed; any other type, including ones added
-        /// later, reads as not a permission.
+        /// True only for the permission types listed; any other type, including ones added later,
+        /// reads as not a permission.
         /// </summary>
         public bool IsPermission
         {
@@ -27,6 +27,12 @@ namespace Dorvoza.Velocity.Session
                     case ServiceMessageType.ClearProfilePermission:
                     case ServiceMessageType.UserInitiatedRequestPermission:
                     case ServiceMessageType.ExitApplicationPermission:
+                    case ServiceMessageType.LogPermissionDenied:
+                    case ServiceMessageType.MicrophonePermissionDenied:
+                    case ServiceMessageType.PhoneStatePermissionDenied:
+                    case ServiceMessageType.RecordAudioPermissionDenied:
+                    case ServiceMessageType.RequestPermissions:
+                    case ServiceMessageType.PermissionsGranted:
                         return true;
                 }
                 return false;

@@ -505,6 +505,9 @@ namespace Dorvoza.Velocity.SessionService
                 // main activity queue.
                 case ServiceMessageType.SPEAKEASY_ENGINE_LOADED:
                 case ServiceMessageType.SPEAKEASY_ENGINE_CONNECTED:
+                case ServiceMessageType.ViewRecognitionResults:
+                case ServiceMessageType.ViewSettings:
+                case ServiceMessageType.IncomingEnergyLevel:
                     TryToQueueMessageToSpeechDiagnostics(msg);
                     break;
                 case ServiceMessageType.SPEAKEASY_CONNECTED:
@@ -524,6 +527,26 @@ namespace Dorvoza.Velocity.SessionService
                     break;
                 // Voice recognition types
                 case ServiceMessageType.SPEAKEASY_VOICE_RECOGNITION_RESULT:
+                case ServiceMessageType.RecognitionResults:
+                    TryToQueueMessage(msg);
+                    break;
+                // Permission, calibration and headset messages the main activity handles
+                case ServiceMessageType.RequestPermissions:
+                case ServiceMessageType.PermissionsGranted:
+                case ServiceMessageType.LogPermissionDenied:
+                case ServiceMessageType.MicrophonePermissionDenied:
+                case ServiceMessageType.PhoneStatePermissionDenied:
+                case ServiceMessageType.RecordAudioPermissionDenied:
+                case ServiceMessageType.DidStartNoiseSampling:
+                case ServiceMessageType.DidStopNoiseSampling:
+                case ServiceMessageType.DidStopVoiceSampling:
+                case ServiceMessageType.DidFinishCalibration:
+                case ServiceMessageType.HeadsetIsConnected:
+                case ServiceMessageType.BTDiscoveryDeviceFound:
+                case ServiceMessageType.BTDiscoveryFinished:
+                case ServiceMessageType.BTAdapterStateChanged:
+                case ServiceMessageType.BTHeadsetPairingResult:
+                case ServiceMessageType.WiredHeadsetConnectedResult:
                     TryToQueueMessage(msg);
                     break;
                 // Speakeasy File Operations
