@@ -205,7 +205,7 @@ namespace Stubs.Speakeasy
         /// <summary>
         /// Words reach the service only while it calibrates the microphone or recognizes. A calibration takes them
         /// as its voice sample (a sample with no words fails, and the app asks again); recognition hears them exactly
-        /// (full confidence) in the grammar loaded last, and in full calibration also sends them to the diagnostics.
+        /// (full confidence) in the grammar loaded last: the session's input, or in full calibration the diagnostics' result.
         /// </summary>
         private bool Hear(string words)
         {
@@ -230,10 +230,13 @@ namespace Stubs.Speakeasy
                 new XElement("SpeechResult", words),
                 new XElement("Result", words),
                 new XElement("Grammar", grammar)).ToString(SaveOptions.DisableFormatting);
-            client.Send(SpeakeasyApp.Message(SpeakeasyApp.RecognitionResults, (SpeakeasyApp.Param + "GrammarName", grammar), (SpeakeasyApp.Param + "SpeechResults", result)));
             if (fullCalibration)
             {
                 client.Send(SpeakeasyApp.Message(SpeakeasyApp.ViewRecognitionResults, (SpeakeasyApp.Param + "SpeechResults", result)));
+            }
+            else
+            {
+                client.Send(SpeakeasyApp.Message(SpeakeasyApp.RecognitionResults, (SpeakeasyApp.Param + "GrammarName", grammar), (SpeakeasyApp.Param + "SpeechResults", result)));
             }
             return true;
         }

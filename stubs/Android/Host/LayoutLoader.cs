@@ -201,7 +201,7 @@ namespace Stubs.Host
             {
                 view.Id = ResourceTable.Reference(id);
             }
-            view.LayoutParameters = new ViewGroup.LayoutParams(Size(Get("layout_width")), Size(Get("layout_height")));
+            view.LayoutParameters = new ViewGroup.MarginLayoutParams(Size(Get("layout_width")), Size(Get("layout_height")));
             switch (Get("visibility"))
             {
                 case "gone":
