@@ -94,6 +94,22 @@ namespace Velocity.Tests
             Assert.Contains("[Restart session]", dialog);
         }
 
+        [Fact]
+        public void SpeakeasyRecognitionResultReachesTheDemoHostAsKeys()
+        {
+            var manager = new HostProfileManager();
+            manager.LoadHostProfiles(ProfilesDir);
+            manager.HostProfileList.Single(p => p.Name == "Demo").VoiceProvider = 1;
+            manager.SaveHostProfiles(ProfilesDir);
+
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\nwait 1000\n" +
+                "say DEMO\nwait 1000\nscreen\ntap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+            Assert.Contains("[toast] Speakeasy started", output);
+            Assert.Matches("User: +DEMO", output.Split("> screen")[1]);
+        }
+
         System.Collections.Generic.List<HostProfile> SavedProfiles()
         {
             var manager = new HostProfileManager();
