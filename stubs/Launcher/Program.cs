@@ -95,6 +95,8 @@ namespace Launcher
                 AndroidDevice.WaitIdle();
                 PrintScreen(output);
             }
+            // Android ends an app by killing its process: the app's threads (sessions, servers) end with it.
+            Environment.Exit(0);
             return 0;
         }
 
@@ -138,8 +140,17 @@ namespace Launcher
                 case "longtap":
                     OnMain(() =>
                     {
-                        var view = AndroidDevice.FindView(Arg(words, 1)) ?? throw new ArgumentException("no view #" + words[1] + " on the screen");
-                        int? item = words.Count > 2 ? ItemIndex(view, string.Join(" ", words.Skip(2))) : null;
+                        var view = AndroidDevice.FindView(Arg(words, 1));
+                        int? item = null;
+                        if (view == null && words.Count > 2)
+                        {
+                            view = InItem(words[1], string.Join(" ", words.Skip(2)));
+                        }
+                        else if (view != null && words.Count > 2)
+                        {
+                            item = ItemIndex(view, string.Join(" ", words.Skip(2)));
+                        }
+                        view = view ?? throw new ArgumentException("no view #" + words[1] + " on the screen");
                         if (!AndroidDevice.Tap(view, command == "longtap", item))
                         {
                             throw new ArgumentException("#" + words[1] + " can't be tapped there");
@@ -228,6 +239,30 @@ namespace Launcher
                 }
             }
             throw new ArgumentException("no item \"" + item + "\"");
+        }
+
+        /// <summary>A view by id inside an item (by position or shown text) of a list on the screen, as the list shows it.</summary>
+        static View InItem(string idName, string item)
+        {
+            var content = AndroidDevice.Foreground?.Window.DecorView;
+            foreach (var list in content == null ? new Android.Widget.AdapterView[0] : Descendants(content).OfType<Android.Widget.AdapterView>().Where(l => l.IsShown))
+            {
+                int index;
+                try
+                {
+                    index = ItemIndex(list, item);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
+                }
+                var view = index < list.ItemCount ? Descendants(list.ItemView(index)).FirstOrDefault(v => v.Id != 0 && v.Id == ResourceTable.Id("id", idName)) : null;
+                if (view != null)
+                {
+                    return view;
+                }
+            }
+            return null;
         }
 
         /// <summary>A key by name (DpadUp, KEYCODE_F1, Enter ...), with optional Shift+, Ctrl+, Alt+ prefixes.</summary>

@@ -6,7 +6,8 @@ namespace CaptureReader_Shared
 {
     /// <summary>
     /// Appends captured screens to a session's capture file as text: a header line per screen,
-    /// then its rows. The capture that is written becomes the session's last capture.
+    /// then its rows. The capture that is written becomes the session's last capture, and a run
+    /// that has just started goes on capturing into the same file.
     /// </summary>
     public static class CaptureWriter
     {
@@ -39,6 +40,11 @@ namespace CaptureReader_Shared
             }
 
             session.LastCapture = capture;
+            // Once the first screen is in the file, the run goes on appending to it.
+            if (session.State == ScreenCaptureSession.CaptureState.Started)
+            {
+                session.State = ScreenCaptureSession.CaptureState.Capturing;
+            }
             return true;
         }
     }

@@ -10,6 +10,7 @@ namespace CaptureReader_Shared
         public enum CaptureState
         {
             Started,
+            Capturing,
             Ending
         }
 

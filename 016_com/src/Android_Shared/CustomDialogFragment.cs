@@ -4,9 +4,9 @@ using Android.OS;
 namespace Android_Shared
 {
     /// <summary>
-    /// A message dialog: a title, a message, an optional second paragraph, OK and an optional neutral
-    /// button. The activity that shows it hears the buttons through ICustomDialogHandler, by the
-    /// fragment's tag.
+    /// A message dialog: a title, a message, an optional second paragraph and one button: the named
+    /// (neutral) button, which leads on (About to the EULA, the EULA to the notices), or else OK. The
+    /// activity that shows it hears the buttons through ICustomDialogHandler, by the fragment's tag.
     /// </summary>
     public class CustomDialogFragment : DialogFragment
     {
@@ -45,11 +45,14 @@ namespace Android_Shared
             AlertDialog.Builder builder = new AlertDialog.Builder(Activity);
             builder.SetTitle(Arguments.GetString(TitleKey));
             builder.SetMessage(message);
-            builder.SetPositiveButton(Android.Resource.String.Ok, (sender, args) => handler?.CustomDialogOK(Tag));
             string neutral = Arguments.GetString(NeutralKey);
             if (neutral != null)
             {
                 builder.SetNeutralButton(neutral, (sender, args) => handler?.CustomDialogNeutral(Tag));
+            }
+            else
+            {
+                builder.SetPositiveButton(Android.Resource.String.Ok, (sender, args) => handler?.CustomDialogOK(Tag));
             }
             return builder.Create();
         }

@@ -87,7 +87,26 @@ namespace Android.App
 
         public View CurrentFocus => Window.CurrentFocus;
 
-        public virtual ScreenOrientation RequestedOrientation { get; set; } = ScreenOrientation.Unspecified;
+        ScreenOrientation requestedOrientation = ScreenOrientation.Unspecified;
+
+        /// <summary>A fixed orientation turns the display; the activity then hears of the new configuration, as one that handles orientation changes itself does.</summary>
+        public virtual ScreenOrientation RequestedOrientation
+        {
+            get => requestedOrientation;
+            set
+            {
+                requestedOrientation = value;
+                var config = Resources.Configuration;
+                var turned = value == ScreenOrientation.Landscape || value == ScreenOrientation.ReverseLandscape ? Android.Content.Res.Orientation.Landscape
+                    : value == ScreenOrientation.Portrait || value == ScreenOrientation.ReversePortrait ? Android.Content.Res.Orientation.Portrait : config.Orientation;
+                if (turned != config.Orientation)
+                {
+                    config.Orientation = turned;
+                    (config.ScreenWidthDp, config.ScreenHeightDp) = (config.ScreenHeightDp, config.ScreenWidthDp);
+                    Stubs.Host.AndroidDevice.Post(() => OnConfigurationChanged(config));
+                }
+            }
+        }
 
         public virtual void SetContentView(int layoutResID) => Window.SetContentView(LayoutInflater.Inflate(layoutResID, null));
 

@@ -1,6 +1,6 @@
 // Stand-in for Android's layout inflation: reads the app's layout XML (Resources/layout/<name>.xml) and builds the
 // view objects it names (framework views by their short name, the app's custom views by their class name), with
-// the attributes the app reads: id, text, hint, visibility, enabled, focus, tag, input type, progress.
+// the attributes the app reads: id, text, hint, visibility, enabled, focus, onClick, tag, input type, progress.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -222,6 +222,12 @@ namespace Stubs.Host
             if (Get("clickable") != null)
             {
                 view.Clickable = Get("clickable") == "true";
+            }
+            var onClick = Get("onClick");
+            if (onClick != null)
+            {
+                // As Android does: a click calls the public method of that name on the view's context, which takes the view.
+                view.Click += (sender, e) => view.Context.GetType().GetMethod(onClick, new[] { typeof(View) }).Invoke(view.Context, new object[] { view });
             }
             if (Get("tag") != null)
             {

@@ -221,7 +221,9 @@ namespace Stubs.Host
         {
             var sb = new StringBuilder();
             var activity = Foreground;
-            sb.AppendLine("== " + (activity == null ? "(no activity)" : activity.GetType().Name + (activity.Title != null ? " \"" + activity.Title + "\"" : "")));
+            sb.AppendLine("== " + (activity == null ? "(no activity)" : activity.GetType().Name + (activity.Title != null ? " \"" + activity.Title + "\"" : "")
+                + (activity.RequestedOrientation != Android.Content.PM.ScreenOrientation.Unspecified ? " [" + activity.RequestedOrientation + "]" : "")
+                + (((SystemUiFlags)activity.Window.DecorView.SystemUiVisibility & SystemUiFlags.Fullscreen) != 0 ? " [immersive]" : "")));
             if (activity != null && activity.Window.Content != null)
             {
                 Describe(activity.Window.Content, sb, 1);

@@ -115,7 +115,9 @@ namespace Android.Content.Res
             /// <summary>Theme attributes resolve to the default light theme's values: colours black text on white.</summary>
             public bool ResolveAttribute(int resid, Android.Util.TypedValue outValue, bool resolveRefs)
             {
-                outValue.Data = string.Equals(Stubs.Host.ResourceTable.Name(resid)?.Name, "textColorPrimary", StringComparison.OrdinalIgnoreCase) ? Android.Graphics.Color.Black.ToArgb() : 0;
+                bool primary = string.Equals(Stubs.Host.ResourceTable.Name(resid)?.Name, "textColorPrimary", StringComparison.OrdinalIgnoreCase);
+                outValue.Data = primary ? Android.Graphics.Color.Black.ToArgb() : 0;
+                outValue.ResourceId = primary ? Android.Resource.Color.PrimaryTextLight : 0;
                 return true;
             }
         }
