@@ -94,6 +94,53 @@ namespace Velocity.Tests
             Assert.Contains("[Restart session]", dialog);
         }
 
+        [Fact]
+        public void ASecondSessionFromTheAppMenuAndTheSessionListSwitchesBack()
+        {
+            var manager = new HostProfileManager();
+            manager.LoadHostProfiles(ProfilesDir);
+            manager.AddHostProfile(new HostProfile { Name = "Dock door", Address = "127.0.0.1", Port = 2300, LicenseServerAddress = "127.0.0.1" });
+            manager.SaveHostProfiles(ProfilesDir);
+
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\n" +
+                "key D\nkey E\nkey M\nkey O\nkey Enter\nwait 1000\n" +
+                "tap hambergerMenuButton\nwait 300\ntap addSessionTextView\nwait 500\ntap hostProfilesList \"Dock door\"\n" +
+                "dialog Continue without a valid licence\nwait 2000\nscreen\n" +
+                "tap hambergerMenuButton\nwait 300\nscreen\ntap sessionList \"1.  Demo\"\nwait 500\nscreen\n");
+
+            string[] screens = output.Split("> screen");
+            Assert.Contains("Sign On", screens[1]);
+            Assert.Contains("#AndroidListRowLabel TextView: \"2.  Dock door\"", screens[2]);
+            Assert.Contains("Main Menu", screens[3]);
+        }
+
+        [Fact]
+        public void ADisconnectedSessionReturnsToTheHostProfileList()
+        {
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\n" +
+                "bridge statusAction disconnect\nwait 500\n");
+
+            Assert.Contains("== HostProfilesActivity", LastScreen(output));
+            Assert.DoesNotContain("#lockIcon", LastScreen(output));
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionAndTheLicenceUid()
+        {
+            string version = System.Xml.Linq.XDocument.Load(Path.Combine(RepoRoot, "016_com", "AndroidManifest.xml")).Root
+                .Attribute(System.Xml.Linq.XName.Get("versionName", "http://schemas.android.com/apk/res/android")).Value;
+
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\n" +
+                "tap hambergerMenuButton\nwait 300\ntap aboutTextView\n");
+
+            string about = output.Split('\n').Single(line => line.StartsWith("[dialog] Velocity About"));
+            Assert.Contains("Version: " + version, about);
+            Assert.Matches("Device ID: [0-9a-f]{12} \\| No licences installed", about);
+        }
+
         System.Collections.Generic.List<HostProfile> SavedProfiles()
         {
             var manager = new HostProfileManager();
