@@ -42,7 +42,8 @@ namespace Stubs.Host
             }
         }
 
-        /// <summary>The shown view with the id of that name, in the front-most window that has one.</summary>
+        /// <summary>The shown view with the id of that name, in the front-most window that has one; else a shown text view
+        /// with that text and no id (a view the app makes in code, such as a shortcut menu item).</summary>
         public static View FindView(string idName)
         {
             var id = ResourceTable.Id("id", idName);
@@ -54,7 +55,7 @@ namespace Stubs.Host
                     return view;
                 }
             }
-            return null;
+            return Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v is Android.Widget.TextView t && t.Text == idName);
         }
 
         /// <summary>Taps (or long-taps) a view: a touch down and up delivered through its window; an item of a list by its position.</summary>
