@@ -17,7 +17,7 @@ namespace Launcher
 {
     public static class Program
     {
-        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--data DIR] [--restrictions FILE] [--manifest FILE] [--app ASSEMBLY] < commands";
+        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--data DIR] [--restrictions FILE] [--nfc PORT] [--manifest FILE] [--app ASSEMBLY] < commands";
 
         public static int Main(string[] args)
         {
@@ -34,6 +34,7 @@ namespace Launcher
                     case "--serial": AndroidDevice.Serial = Next(); break;
                     case "--data": data = Next(); break;
                     case "--restrictions": AndroidDevice.RestrictionsFile = Path.GetFullPath(Next()); break;
+                    case "--nfc": AndroidDevice.NfcPort = int.Parse(Next()); break;
                     case "--manifest": manifest = Next(); break;
                     case "--app": app = Next(); break;
                     default:
@@ -183,6 +184,9 @@ namespace Launcher
                 case "intent":
                     OnMain(() => AndroidDevice.StartActivity(IntentOf(words)));
                     break;
+                case "nfc":
+                    AndroidDevice.TouchNfc();
+                    break;
                 case "bridge":
                     output.WriteLine("= " + CallBridge(Arg(words, 1), words.Skip(2).ToArray()));
                     break;
@@ -190,7 +194,7 @@ namespace Launcher
                     Thread.Sleep(int.Parse(Arg(words, 1)));
                     break;
                 default:
-                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, broadcast, intent, bridge, wait, quit");
+                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, broadcast, intent, nfc, bridge, wait, quit");
             }
         }
 

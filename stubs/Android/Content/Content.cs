@@ -1,5 +1,5 @@
 // Stand-in for the rest of Android.Content the app uses: the clipboard (kept in the device), the managed
-// configuration (RestrictionsManager, read from the key=value file the launcher names), and the content
+// configuration (RestrictionsManager, read from the key=value file the launcher names; bundle.key for a nested bundle), and the content
 // resolver (file: URIs and the app's FileProvider content: URIs).
 using System;
 using System.Collections.Generic;
@@ -71,7 +71,14 @@ namespace Android.Content
                         var i = line.IndexOf('=');
                         if (i > 0 && !line.TrimStart().StartsWith("#"))
                         {
-                            bundle.PutString(line.Substring(0, i).Trim(), line.Substring(i + 1).Trim());
+                            // "bundle.key=value" puts the value into the nested bundle of that name.
+                            var target = bundle;
+                            var keys = line.Substring(0, i).Trim().Split('.');
+                            foreach (var name in keys.Take(keys.Length - 1))
+                            {
+                                target = target.GetBundle(name) ?? (Bundle)(target.Map[name] = new Bundle());
+                            }
+                            target.PutString(keys[keys.Length - 1], line.Substring(i + 1).Trim());
                         }
                     }
                 }

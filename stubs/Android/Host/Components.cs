@@ -136,6 +136,11 @@ namespace Stubs.Host
                 {
                     resultTo.PerformActivityResult(activity.RequestCode, activity.ResultCode, activity.ResultData);
                 }
+                else if (resultTo == null && activity.ResultData != null)
+                {
+                    // Started from outside the app (the launcher's intent): the result goes to the app that asked.
+                    Show("[result] " + activity.ResultCode + " " + activity.ResultData);
+                }
                 var next = Foreground;
                 if (wasTop && next != null)
                 {

@@ -286,6 +286,10 @@ namespace Stubs.Host
                     line.Append(" hint \"").Append(text.Hint).Append('"');
                 }
             }
+            if (view is EditText edit && edit.Error != null)
+            {
+                line.Append(" error \"").Append(edit.Error).Append('"');
+            }
             if (view is CompoundButton compound)
             {
                 line.Append(compound.Checked ? " [x]" : " [ ]");

@@ -1,6 +1,6 @@
 // Stand-in for the device's hardware services: Bluetooth (an adapter with no bonded or discoverable devices),
-// audio (AudioManager, AudioTrack that accepts and discards samples), NFC (the device has no NFC controller),
-// USB (no devices attached), telephony and location (no SIM, no fix).
+// audio (AudioManager, AudioTrack that accepts and discards samples), USB
+// (no devices attached), telephony and location (no SIM, no fix). NFC is in stubs/Nfc.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -434,77 +434,6 @@ namespace Android.Media
         Stopped = 1,
         Paused = 2,
         Playing = 3,
-    }
-}
-
-namespace Android.Nfc
-{
-    [Flags]
-    public enum NfcReaderFlags
-    {
-        NfcA = 1,
-        NfcB = 2,
-        NfcF = 4,
-        NfcV = 8,
-        NfcBarcode = 16,
-        SkipNdefCheck = 128,
-        NoPlatformSounds = 256,
-    }
-
-    public sealed partial class Tag : Java.Lang.Object, Android.OS.IParcelable
-    {
-        public byte[] GetId() => new byte[0];
-
-        public string[] GetTechList() => new string[0];
-    }
-
-    /// <summary>This device has no NFC controller: GetDefaultAdapter answers null.</summary>
-    public sealed partial class NfcAdapter : Java.Lang.Object
-    {
-        NfcAdapter()
-        {
-        }
-
-        public static NfcAdapter GetDefaultAdapter(Context context) => null;
-
-        public bool IsEnabled => false;
-
-        public void EnableReaderMode(Android.App.Activity activity, IReaderCallback callback, NfcReaderFlags flags, Android.OS.Bundle extras)
-        {
-        }
-
-        public void DisableReaderMode(Android.App.Activity activity)
-        {
-        }
-
-        public partial interface IReaderCallback : Android.Runtime.IJavaObject
-        {
-            void OnTagDiscovered(Tag tag);
-        }
-    }
-}
-
-namespace Android.Nfc.Tech
-{
-    public sealed partial class IsoDep : Java.Lang.Object
-    {
-        IsoDep()
-        {
-        }
-
-        public static IsoDep Get(Tag tag) => null;
-
-        public bool IsConnected => false;
-
-        public int Timeout { get; set; }
-
-        public void Connect() => throw new Java.IO.IOException("Tag was lost");
-
-        public byte[] Transceive(byte[] data) => throw new Java.IO.IOException("Tag was lost");
-
-        public void Close()
-        {
-        }
     }
 }
 

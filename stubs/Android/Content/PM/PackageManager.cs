@@ -173,7 +173,11 @@ namespace Android.Content.PM
 
         public bool HasSystemFeature(string name) => name != FeatureNfc;
 
-        public void SetComponentEnabledSetting(ComponentName componentName, ComponentEnabledState newState, ComponentEnableOption flags) => componentStates[componentName.ClassName] = newState;
+        public void SetComponentEnabledSetting(ComponentName componentName, ComponentEnabledState newState, ComponentEnableOption flags)
+        {
+            componentStates[componentName.ClassName] = newState;
+            Stubs.Host.AndroidDevice.ComponentEnabledChanged(componentName.ClassName, newState);
+        }
 
         public ComponentEnabledState GetComponentEnabledSetting(ComponentName componentName) => componentStates.TryGetValue(componentName.ClassName, out var s) ? s : ComponentEnabledState.Default;
 
