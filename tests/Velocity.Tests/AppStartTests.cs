@@ -94,6 +94,22 @@ namespace Velocity.Tests
             Assert.Contains("[Restart session]", dialog);
         }
 
+        [Fact]
+        public void OpeningADeploymentBundleWithTheAppCopiesItIntoStorageAndListsItsProfile()
+        {
+            var bundle = Path.Combine(device, "Dock.wldep");
+            using (var zip = System.IO.Compression.ZipFile.Open(bundle, System.IO.Compression.ZipArchiveMode.Create))
+            using (var entry = zip.CreateEntry("hosts/hostprofile.xml").Open())
+            {
+                Dorvoza.TE.Serialization.Serialization.SerializeObject(new HostProfile { Name = "Dock door", Address = "127.0.0.1", Port = 2323, LicenseServerAddress = "127.0.0.1" }, entry);
+            }
+
+            string output = Launch("wait 1000\nintent android.intent.action.VIEW data=file://" + bundle + "\nwait 1000\nscreen\n");
+
+            Assert.Equal(File.ReadAllBytes(bundle), File.ReadAllBytes(Path.Combine(device, "sdcard", "Android", "data", "com.dorvoza.velocity", "files", "Dock.wldep")));
+            Assert.Contains("#txtProfileName TextView: \"Dock door\"", LastScreen(output));
+        }
+
         System.Collections.Generic.List<HostProfile> SavedProfiles()
         {
             var manager = new HostProfileManager();

@@ -13,7 +13,9 @@ using System.Threading;
 using System.Threading.Tasks;
 using ClientLibrary.Config;
 using ClientLibrary.ManagedConfigurations;
-using ClientLibrary.ManagedConfigurations.Interfaces;
+using Android.OS;
+using com.dorvoza.velocity.TE;
+using com.dorvoza.velocity.TE.src.TapToShare;
 using HostProfiles_Shared;
 using Xunit;
 
@@ -179,30 +181,47 @@ namespace Velocity.Tests
             }
         }
 
-        /// <summary>
-        /// A managed bundle as the device hands it over: values and nested bundles by key.
-        /// </summary>
-        sealed class Bundle : Dictionary<string, object>, IManagedSettingsProvider
+        [Fact]
+        public void TapToShareHostServesItsFilesToTheReceivingFetchAndNothingOutsideExternalStorage()
         {
-            public IManagedSettingsProvider GetProvider(string key) => TryGetValue(key, out var v) ? (IManagedSettingsProvider)v : null;
-            public string GetString(string key) => GetString(key, null);
-            public string GetString(string key, string defaultValue) => TryGetValue(key, out var v) ? (string)v : defaultValue;
-            public int GetInt(string key, int defaultValue) => TryGetValue(key, out var v) ? (int)v : defaultValue;
-            public bool GetBool(string key, bool defaultValue) => TryGetValue(key, out var v) ? (bool)v : defaultValue;
+            using var host = Storage();
+            using var receiver = Storage();
+            File.WriteAllText(Path.Combine(host.ExternalStoragePath, "global.wlxgp"), "G");
+            var profiles = Profiles("Shared");
+            File.WriteAllBytes(Path.Combine(host.InternalStoragePath, "host_profiles.xml"), profiles);
+            using var server = new EmbeddedWebServer("127.0.0.1", host.ExternalStoragePath, Path.Combine(host.InternalStoragePath, "host_profiles.xml"));
+            _ = Task.Run(server.RunWebServer);
+            using var http = new System.Net.Http.HttpClient();
+            var deadline = DateTime.Now.AddSeconds(10);
+            while (!http.GetAsync("http://127.0.0.1:9696/Manifest.wlcfg").ContinueWith(t => t.IsCompletedSuccessfully).Result && DateTime.Now < deadline)
+            {
+                Thread.Sleep(50);
+            }
+
+            // The receiver's side, as TapToShareActivity fetches from the address the NFC tap gave.
+            Assert.True(Fetch(new ManifestConfig { Manifest = "http://127.0.0.1:9696/Manifest.wlcfg" }, receiver));
+
+            Assert.Equal("G", File.ReadAllText(Path.Combine(receiver.ExternalStoragePath, "global.wlxgp")));
+            Assert.Equal(profiles, File.ReadAllBytes(Path.Combine(receiver.InternalStoragePath, "host_profiles.xml")));
+            Assert.Equal(HttpStatusCode.NotFound, http.GetAsync("http://127.0.0.1:9696/..%2Fhost_profiles.xml").Result.StatusCode);
         }
 
         [Fact]
         public void ManagedBundleSetsTheProfileGlobalsIdAndManifestAndRemovesTheProfileWhenCleared()
         {
             using var host = new ClientHost();
-            var bundle = new Bundle
+            Bundle Nested(Action<Bundle> fill)
             {
-                ["hp_bundle"] = new Bundle { ["hp_name"] = "Managed", ["hp_type"] = "TE", ["hp_address"] = "10.1.1.1", ["hp_port"] = 23 },
-                ["global_bundle"] = new Bundle { ["global_maxSessions"] = "2", ["global_removeDemoProfile"] = true, ["global_configPassword"] = "secret" },
-                ["velocity_id"] = "00-11-22-33-44-55",
-                ["fetch_config_bundle"] = new Bundle { ["manifest_info"] = "{\"manifest\":\"http://127.0.0.1/Manifest.wlcfg\"}", ["config_timeout"] = 5 },
-            };
-            var manager = new ManagedConfigurationsManager(bundle, host.Logger);
+                var nested = new Bundle();
+                fill(nested);
+                return nested;
+            }
+            var bundle = new Bundle();
+            bundle.PutBundle("hp_bundle", Nested(b => { b.PutString("hp_name", "Managed"); b.PutString("hp_type", "TE"); b.PutString("hp_address", "10.1.1.1"); b.PutInt("hp_port", 23); }));
+            bundle.PutBundle("global_bundle", Nested(b => { b.PutString("global_maxSessions", "2"); b.PutBoolean("global_removeDemoProfile", true); b.PutString("global_configPassword", "secret"); }));
+            bundle.PutString("velocity_id", "00-11-22-33-44-55");
+            bundle.PutBundle("fetch_config_bundle", Nested(b => { b.PutString("manifest_info", "{\"manifest\":\"http://127.0.0.1/Manifest.wlcfg\"}"); b.PutInt("config_timeout", 5); }));
+            var manager = new ManagedConfigurationsManager(new ManagedSettingsProvider(bundle), host.Logger);
 
             manager.ApplyManagedConfigurations(host.Client);
             host.Client.ResyncHostProfiles();
