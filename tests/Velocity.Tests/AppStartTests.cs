@@ -94,6 +94,34 @@ namespace Velocity.Tests
             Assert.Contains("[Restart session]", dialog);
         }
 
+        [Fact]
+        public void VirtualKeysReachTheHostAndTheToolbarHidesTheKeyboard()
+        {
+            // A virtual key's view id is its key code: d, e, m, o and Enter sign on.
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\nwait 1000\n" +
+                "tap 100\ntap 101\ntap 109\ntap 111\ntap 13\nwait 1000\ntap toggleKeyboardButton\nwait 500\nscreen\n" +
+                "tap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+            string screen = output.Split("> screen")[1];
+            Assert.Contains("Main Menu     User: demo", screen);
+            Assert.DoesNotContain("#virtualKeyboard", screen);
+        }
+
+        [Fact]
+        public void KeyTestModeShowsTheLastKeysCodes()
+        {
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\nwait 1000\n" +
+                "tap hambergerMenuButton\ntap keyTestModeTextView\nkey Shift+F1\nwait 500\nscreen\n" +
+                "tap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+            string screen = output.Split("> screen")[1];
+            Assert.Contains("#key_test_content TextView: \"Last key pressed: E056\"", screen);
+            Assert.Contains("#key_test_diagnostic_content TextView: \"Key event keycode value: 0083\"", screen);
+            Assert.Contains("ShiftOn", screen);
+        }
+
         System.Collections.Generic.List<HostProfile> SavedProfiles()
         {
             var manager = new HostProfileManager();

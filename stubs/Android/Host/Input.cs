@@ -42,13 +42,13 @@ namespace Stubs.Host
             }
         }
 
-        /// <summary>The shown view with the id of that name, in the front-most window that has one.</summary>
+        /// <summary>The shown view with the id of that name (or number, for an id set in code), in the front-most window that has one.</summary>
         public static View FindView(string idName)
         {
             var id = ResourceTable.Id("id", idName);
             foreach (var root in Roots())
             {
-                var view = root.Descendants().FirstOrDefault(v => v.IsShown && (v.Id == id && id != 0 || v.Id > 0 && ResourceTable.Name(v.Id)?.Name == idName));
+                var view = root.Descendants().FirstOrDefault(v => v.IsShown && (v.Id == id && id != 0 || v.Id > 0 && (ResourceTable.Name(v.Id)?.Name ?? v.Id.ToString()) == idName));
                 if (view != null)
                 {
                     return view;

@@ -255,7 +255,7 @@ namespace Stubs.Host
             return sb.ToString();
         }
 
-        /// <summary>One line a visible view: its id name, type and text (password fields masked); lists show each item's view.</summary>
+        /// <summary>One line a visible view: its id name (or number, for an id set in code), type and text (password fields masked); lists show each item's view.</summary>
         public static void Describe(View view, StringBuilder sb, int depth)
         {
             if (view.Visibility != ViewStates.Visible)
@@ -263,7 +263,7 @@ namespace Stubs.Host
                 return;
             }
             var line = new StringBuilder(new string(' ', depth * 2));
-            var name = view.Id > 0 ? ResourceTable.Name(view.Id)?.Name : null;
+            var name = view.Id > 0 ? ResourceTable.Name(view.Id)?.Name ?? view.Id.ToString() : null;
             if (name != null)
             {
                 line.Append('#').Append(name).Append(' ');

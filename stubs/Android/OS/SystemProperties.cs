@@ -27,6 +27,8 @@ namespace Android.OS
                 case "ro.serialno": return Stubs.Host.AndroidDevice.Serial;
                 case "ro.build.version.sdk": return Stubs.Host.AndroidDevice.SdkInt.ToString();
                 case "ro.build.version.release": return Build.VERSION.Release;
+                // A Zebra MC92 always reports its keyboard (hardware config 1: the 53-key one).
+                case "ro.config.device.keyboard" when Stubs.Host.AndroidDevice.Model.StartsWith("MC92"): return "1";
             }
             lock (Extra)
             {

@@ -77,7 +77,15 @@ namespace Android.Views
         public virtual ViewStates Visibility
         {
             get => visibility;
-            set => visibility = value;
+            set
+            {
+                visibility = value;
+                // A focused view that is hidden gives up its focus, as Android's does.
+                if (value != ViewStates.Visible)
+                {
+                    ClearFocus();
+                }
+            }
         }
 
         public virtual bool Enabled
