@@ -319,7 +319,7 @@ namespace com.dorvoza.velocity.TE
 
             //If onKeyDown is called, IME is disatble, hence disable keyboard input.
             //This will allow event handling to be identical for APP_TE and HTML5 web sessions
-            if (disableKeyboardInput)
+            if (activeWebView?.LocalClient.DisableKeyboardInput == true)
             {
                 // While keyboard input is disabled every remaining key is consumed here.
                 return true;
