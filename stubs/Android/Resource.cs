@@ -9,6 +9,11 @@ namespace Android
             public const int TextColorPrimary = 0x01010036;
         }
 
+        public sealed partial class Color
+        {
+            public const int PrimaryTextLight = 0x01060003;
+        }
+
         public sealed partial class String
         {
             public const int Cancel = 0x01040000;

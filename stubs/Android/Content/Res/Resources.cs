@@ -112,10 +112,13 @@ namespace Android.Content.Res
 
         public partial class Theme : Java.Lang.Object
         {
-            /// <summary>Theme attributes resolve to the default light theme's values: colours black text on white.</summary>
+            /// <summary>Theme attributes resolve to the default light theme's values: colours black text on white
+            /// (primary text: the colour resource primary_text_light).</summary>
             public bool ResolveAttribute(int resid, Android.Util.TypedValue outValue, bool resolveRefs)
             {
-                outValue.Data = string.Equals(Stubs.Host.ResourceTable.Name(resid)?.Name, "textColorPrimary", StringComparison.OrdinalIgnoreCase) ? Android.Graphics.Color.Black.ToArgb() : 0;
+                bool primaryText = string.Equals(Stubs.Host.ResourceTable.Name(resid)?.Name, "textColorPrimary", StringComparison.OrdinalIgnoreCase);
+                outValue.Data = primaryText ? Android.Graphics.Color.Black.ToArgb() : 0;
+                outValue.ResourceId = primaryText ? Android.Resource.Color.PrimaryTextLight : 0;
                 return true;
             }
         }
