@@ -139,6 +139,11 @@ namespace Launcher
                     OnMain(() =>
                     {
                         var view = AndroidDevice.FindView(Arg(words, 1)) ?? throw new ArgumentException("no view #" + words[1] + " on the screen");
+                        if (words.Count > 2 && view is ViewGroup group && !(view is Android.Widget.AdapterView))
+                        {
+                            view = Child(group, string.Join(" ", words.Skip(2)));
+                            words = words.Take(2).ToList();
+                        }
                         int? item = words.Count > 2 ? ItemIndex(view, string.Join(" ", words.Skip(2))) : null;
                         if (!AndroidDevice.Tap(view, command == "longtap", item))
                         {
@@ -183,6 +188,16 @@ namespace Launcher
                 case "intent":
                     OnMain(() => AndroidDevice.StartActivity(IntentOf(words)));
                     break;
+                case "link":
+                    var pages = WebViews();
+                    OnMain(() =>
+                    {
+                        if (!pages.Any(web => web.FollowLink(rest.Trim('"'))))
+                        {
+                            throw new ArgumentException("no link \"" + rest + "\" on the page");
+                        }
+                    });
+                    break;
                 case "bridge":
                     output.WriteLine("= " + CallBridge(Arg(words, 1), words.Skip(2).ToArray()));
                     break;
@@ -190,7 +205,7 @@ namespace Launcher
                     Thread.Sleep(int.Parse(Arg(words, 1)));
                     break;
                 default:
-                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, broadcast, intent, bridge, wait, quit");
+                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, broadcast, intent, link, bridge, wait, quit");
             }
         }
 
@@ -206,6 +221,21 @@ namespace Launcher
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>A child of a layout by the text it shows (a view with no id of its own, such as a menu row).</summary>
+        static View Child(ViewGroup group, string text)
+        {
+            for (int i = 0; i < group.ChildCount; i++)
+            {
+                var sb = new StringBuilder();
+                AndroidDevice.Describe(group.GetChildAt(i), sb, 0);
+                if (sb.ToString().Contains("\"" + text + "\""))
+                {
+                    return group.GetChildAt(i);
+                }
+            }
+            throw new ArgumentException("no \"" + text + "\" in the layout");
         }
 
         /// <summary>A list item by its position, or by the text its view shows.</summary>
@@ -304,7 +334,7 @@ namespace Launcher
             }
         }
 
-        /// <summary>Calls a bridge method as the page's script would: on a thread of its own, arguments as strings or numbers.</summary>
+        /// <summary>Calls a bridge method as the page's script would: on a thread of its own, arguments as strings or numbers; "alert" with no such method is the page's window.alert.</summary>
         static string CallBridge(string name, string[] args)
         {
             foreach (var web in WebViews())
@@ -340,6 +370,13 @@ namespace Launcher
                     }
                     return result?.ToString() ?? "";
                 }
+            }
+            // window.alert is the page's own call: the WebView hands it to the app's chrome client.
+            var page = name == "alert" && args.Length == 1 ? WebViews().FirstOrDefault() : null;
+            if (page != null)
+            {
+                OnMain(() => page.Alert(args[0]));
+                return "";
             }
             throw new ArgumentException("no bridge method " + name + " with " + args.Length + " arguments on the screen");
         }

@@ -29,6 +29,7 @@ namespace Android.Webkit
         readonly List<string> scripts = new List<string>();
         readonly StringBuilder committed = new StringBuilder();
         int historyIndex = -1;
+        int described;
         int loadGeneration;
         WebSettings settings;
 
@@ -96,7 +97,16 @@ namespace Android.Webkit
 
         public void RemoveJavascriptInterface(string name) => interfaces.Remove(name);
 
-        public virtual void LoadUrl(string url) => Navigate(url, null, null, true);
+        /// <summary>Loads the page; a javascript: URL is run in the page on show, as an evaluation.</summary>
+        public virtual void LoadUrl(string url)
+        {
+            if (url.StartsWith("javascript:", StringComparison.OrdinalIgnoreCase))
+            {
+                EvaluateJavascript(url.Substring("javascript:".Length), null);
+                return;
+            }
+            Navigate(url, null, null, true);
+        }
 
         public virtual void LoadUrl(string url, IDictionary<string, string> additionalHttpHeaders) => LoadUrl(url);
 
@@ -114,6 +124,35 @@ namespace Android.Webkit
             if (resultCallback != null)
             {
                 Stubs.Host.AndroidDevice.Post(() => resultCallback.OnReceiveValue(new Java.Lang.String("null")));
+            }
+        }
+
+        /// <summary>The user taps the page's link with this text: the app's client may take the URL, else it loads.</summary>
+        public bool FollowLink(string text)
+        {
+            foreach (Match link in Regex.Matches(PageHtml ?? "", @"<a\s[^>]*href\s*=\s*[""']([^""']*)[""'][^>]*>(.*?)</a>", RegexOptions.Singleline | RegexOptions.IgnoreCase))
+            {
+                if (WebUtility.HtmlDecode(Regex.Replace(link.Groups[2].Value, "<[^>]+>", "")).Trim() == text)
+                {
+                    var href = WebUtility.HtmlDecode(link.Groups[1].Value);
+                    var url = Url != null && System.Uri.TryCreate(new System.Uri(Url), href, out var absolute) ? absolute.ToString() : href;
+                    if (!WebViewClient.ShouldOverrideUrlLoading(this, new WebResourceRequest(url, true)))
+                    {
+                        Navigate(url, null, null, true);
+                    }
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>The page's window.alert: the app's chrome client may take it, else the WebView's own dialog shows it.</summary>
+        public void Alert(string message)
+        {
+            var result = new JsResult();
+            if (WebChromeClient == null || !WebChromeClient.OnJsAlert(this, Url, message, result))
+            {
+                new Android.App.AlertDialog.Builder(Context).SetMessage(message).SetPositiveButton("OK", (sender, e) => result.Confirm()).Show();
             }
         }
 
@@ -233,6 +272,7 @@ namespace Android.Webkit
                     return;
                 }
                 Url = url;
+                committed.Clear();
                 if (push)
                 {
                     var entry = historyUrl ?? url;
@@ -371,11 +411,12 @@ namespace Android.Webkit
                 sb.AppendLine(pad + "bridges: " + string.Join(", ", interfaces.Keys));
             }
             var evaluated = EvaluatedScripts;
-            if (evaluated.Count > 0)
+            foreach (var script in evaluated.Skip(described))
             {
-                var last = evaluated[evaluated.Count - 1];
-                sb.AppendLine(pad + "scripts: " + evaluated.Count + ", last: " + (last.Length > 120 ? last.Substring(0, 120) + "..." : last));
+                var line = Regex.Replace(script, @"\s+", " ").Trim();
+                sb.AppendLine(pad + "evaluated: " + (line.Length > 160 ? line.Substring(0, 70) + " ... " + line.Substring(line.Length - 70) : line));
             }
+            described = evaluated.Count;
         }
 
         public partial class WebViewTransport : Java.Lang.Object

@@ -148,7 +148,7 @@ namespace Dorvoza.TE.AndroidPlatform
         public override bool OnJsAlert(WebView view, string url, string message, JsResult result)
         {
             var alertResult = (getCurrentSession?.Invoke() as WebSession)?.OnWebAlert(url, message, showWebAlert);
-            if (alertResult == WebSession.WebAlertResult.SuppressAlert)
+            if (alertResult == WebSession.WebAlertResult.SuppressAlert || alertResult == WebSession.WebAlertResult.ShowCustomAlert)
             {
                 result.Cancel();
                 return true;
