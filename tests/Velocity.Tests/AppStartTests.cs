@@ -94,6 +94,63 @@ namespace Velocity.Tests
             Assert.Contains("[Restart session]", dialog);
         }
 
+        [Fact]
+        public void WebProfileLoadsItsPageWhoseMetaTagsAndAlertReachTheSession()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using (var site = new System.Net.HttpListener())
+            {
+                site.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                site.Start();
+                // The pages shipped for web-run.txt, served until the test stops the listener.
+                System.Threading.Tasks.Task.Run(() =>
+                {
+                    while (site.IsListening)
+                    {
+                        System.Net.HttpListenerContext context;
+                        try
+                        {
+                            context = site.GetContext();
+                        }
+                        catch (System.Net.HttpListenerException)
+                        {
+                            return;
+                        }
+                        var page = Path.Combine(RepoRoot, "stubs", "Launcher", "web-site", context.Request.Url.AbsolutePath.TrimStart('/'));
+                        context.Response.StatusCode = File.Exists(page) ? 200 : 404;
+                        if (File.Exists(page))
+                        {
+                            context.Response.OutputStream.Write(File.ReadAllBytes(page));
+                        }
+                        context.Response.Close();
+                    }
+                });
+                var manager = new HostProfileManager();
+                manager.LoadHostProfiles(ProfilesDir);
+                manager.AddHostProfile(new HostProfile { Name = "Dock", Address = "http://127.0.0.1:" + port + "/index.html", EmulationType = "WEB", LicenseServerAddress = "127.0.0.1" });
+                manager.SaveHostProfiles(ProfilesDir);
+
+                string output = Launch(
+                    "wait 1000\ntap hostProfilesList Dock\ndialog Continue without a valid licence\nwait 2000\n" +
+                    "bridge processMetaTag ScannerNavigate pallet.html\nbridge processMetaTag OnStartup \"wls:WLEvent.on('WebAlert', function (e) { e.title = 'Dock door 4'; })\"\n" +
+                    "bridge doMetaTags\nbridge alert \"Door 4 is open\"\ndialog OK\nscan 12345\nwait 1000\ntap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+                // The home page fetched from the server, its meta tags handed to the bridge by the script the
+                // app evaluated; the page's alert shown once, as the session's WebAlert handler titles it; the
+                // scan running the page's ScannerNavigate tag.
+                string[] beforeAndAfterScan = output.Split("> scan 12345");
+                Assert.Contains("page: http://127.0.0.1:" + port + "/index.html", beforeAndAfterScan[0]);
+                Assert.Contains("Scan a pallet label.", beforeAndAfterScan[0]);
+                Assert.Contains("processMetaTag(equiv, content); } } Velocity.doMetaTags();", beforeAndAfterScan[0]);
+                Assert.Equal("[dialog] Dock door 4 | Door 4 is open [OK]", Assert.Single(output.Split('\n'), line => line.StartsWith("[dialog] ") && line.Contains("Door 4 is open")));
+                Assert.Contains("Pallet received", beforeAndAfterScan[1]);
+                site.Stop();
+            }
+        }
+
         System.Collections.Generic.List<HostProfile> SavedProfiles()
         {
             var manager = new HostProfileManager();
