@@ -411,10 +411,16 @@ namespace Android.Webkit
                 sb.AppendLine(pad + "bridges: " + string.Join(", ", interfaces.Keys));
             }
             var evaluated = EvaluatedScripts;
-            foreach (var script in evaluated.Skip(described))
+            for (int i = described; i < evaluated.Count; i++)
             {
-                var line = Regex.Replace(script, @"\s+", " ").Trim();
-                sb.AppendLine(pad + "evaluated: " + (line.Length > 160 ? line.Substring(0, 70) + " ... " + line.Substring(line.Length - 70) : line));
+                int repeats = 1;
+                while (i + 1 < evaluated.Count && evaluated[i + 1] == evaluated[i])
+                {
+                    i++;
+                    repeats++;
+                }
+                var line = Regex.Replace(evaluated[i], @"\s+", " ").Trim();
+                sb.AppendLine(pad + "evaluated" + (repeats > 1 ? " " + repeats + " times" : "") + ": " + (line.Length > 160 ? line.Substring(0, 70) + " ... " + line.Substring(line.Length - 70) : line));
             }
             described = evaluated.Count;
         }
