@@ -1,5 +1,5 @@
 // Stand-in for the Zebra EMDK serial API (Symbol.Emdk.Serial): the device's serial port with a ready device on
-// it (DSR follows DTR); the settings the app sets are kept and what it writes is kept in Written.
+// it (DSR follows DTR); the settings the app sets are kept and what it writes is kept in Written and shown.
 using System.IO;
 using Stubs.Host;
 
@@ -83,7 +83,7 @@ namespace Symbol.Emdk.Serial
         {
             CheckEnabled();
             Written.Write(data, 0, length);
-            AndroidDevice.Logcat.WriteLine("serial: " + length + " bytes at " + Config.BaudRate + " baud");
+            AndroidDevice.ShowReceived("serial " + Config.BaudRate + " baud", data, 0, length);
             return length;
         }
 

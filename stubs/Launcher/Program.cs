@@ -17,7 +17,7 @@ namespace Launcher
 {
     public static class Program
     {
-        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--data DIR] [--restrictions FILE] [--manifest FILE] [--app ASSEMBLY] < commands";
+        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--data DIR] [--restrictions FILE] [--manifest FILE] [--app ASSEMBLY] [--bluetooth-printer NAME] < commands";
 
         public static int Main(string[] args)
         {
@@ -36,6 +36,7 @@ namespace Launcher
                     case "--restrictions": AndroidDevice.RestrictionsFile = Path.GetFullPath(Next()); break;
                     case "--manifest": manifest = Next(); break;
                     case "--app": app = Next(); break;
+                    case "--bluetooth-printer": Android.Bluetooth.BluetoothAdapter.PairPrinter(Next()); break;
                     default:
                         Console.Error.WriteLine(Usage);
                         return 2;
@@ -57,6 +58,8 @@ namespace Launcher
             AndroidDevice.AssetsDir = Path.Combine(manifestDir, "Assets");
             AndroidDevice.AppAssembly = app == null ? Assembly.Load("Velocity") : Assembly.LoadFrom(Path.GetFullPath(app));
             Manifest.Install(manifest, AndroidDevice.AppAssembly);
+            // As on a device, the app's process has its files directory as HOME (SpecialFolder.Personal/MyDocuments).
+            Environment.SetEnvironmentVariable("HOME", Directory.CreateDirectory(Path.Combine(AndroidDevice.InternalDataDir, "files")).FullName);
 
             AndroidDevice.StartApplication();
             var launcher = AndroidDevice.Activities.FirstOrDefault(a => a.MainLauncher);
@@ -178,7 +181,7 @@ namespace Launcher
                     OnMain(() => AndroidDevice.Scan(Arg(words, 1), words.Count > 2 ? words[2] : null));
                     break;
                 case "broadcast":
-                    OnMain(() => AndroidDevice.SendBroadcast(IntentOf(words)));
+                    OnMain(() => AndroidDevice.Broadcast(IntentOf(words)));
                     break;
                 case "intent":
                     OnMain(() => AndroidDevice.StartActivity(IntentOf(words)));

@@ -255,7 +255,7 @@ namespace Stubs.Host
             return sb.ToString();
         }
 
-        /// <summary>One line a visible view: its id name, type and text (password fields masked); lists show each item's view.</summary>
+        /// <summary>One line a visible view: its id name, type and text (password fields masked) or image; lists show each item's view.</summary>
         public static void Describe(View view, StringBuilder sb, int depth)
         {
             if (view.Visibility != ViewStates.Visible)
@@ -285,6 +285,10 @@ namespace Stubs.Host
                 {
                     line.Append(" hint \"").Append(text.Hint).Append('"');
                 }
+            }
+            if (view is ImageView image && image.Drawable != null && ResourceTable.Name(image.Drawable.ResourceId) is var (_, drawable))
+            {
+                line.Append(" @").Append(drawable);
             }
             if (view is CompoundButton compound)
             {

@@ -1,6 +1,6 @@
-// Stand-in for the device's hardware services: Bluetooth (an adapter with no bonded or discoverable devices),
-// audio (AudioManager, AudioTrack that accepts and discards samples), NFC (the device has no NFC controller),
-// USB (no devices attached), telephony and location (no SIM, no fix).
+// Stand-in for the device's hardware services: Bluetooth (an adapter with no discoverable devices, bonded only to the
+// printers the launcher pairs), audio (AudioManager; AudioTrack and MediaPlayer record what they play), NFC (the
+// device has no NFC controller), USB (no devices attached), telephony and location (no SIM, no fix).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -65,9 +65,9 @@ namespace Android.Bluetooth
 
     public partial class BluetoothClass : Java.Lang.Object
     {
-        public MajorDeviceClass MajorDeviceClass => MajorDeviceClass.Uncategorized;
+        public MajorDeviceClass MajorDeviceClass { get; internal set; } = MajorDeviceClass.Uncategorized;
 
-        public DeviceClass DeviceClass => 0;
+        public DeviceClass DeviceClass { get; internal set; }
     }
 
     public partial interface IBluetoothProfile : Android.Runtime.IJavaObject
@@ -114,9 +114,9 @@ namespace Android.Bluetooth
 
         public string Address { get; }
 
-        public string Name => null;
+        public string Name { get; internal set; }
 
-        public Bond BondState => Bond.None;
+        public Bond BondState { get; internal set; } = Bond.None;
 
         public BluetoothDeviceType Type => BluetoothDeviceType.Unknown;
 
@@ -124,7 +124,7 @@ namespace Android.Bluetooth
 
         public bool CreateBond() => false;
 
-        /// <summary>No Bluetooth device is in range: connecting the socket fails.</summary>
+        /// <summary>Only a paired device is in range: connecting another's socket fails.</summary>
         public BluetoothSocket CreateRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
 
         public BluetoothSocket CreateInsecureRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
@@ -143,9 +143,16 @@ namespace Android.Bluetooth
 
         public Stream InputStream => Stream.Null;
 
-        public Stream OutputStream => Stream.Null;
+        public Stream OutputStream => IsConnected ? new ReceivedStream("bluetooth " + RemoteDevice.Name, RemoteDevice.Received) : Stream.Null;
 
-        public void Connect() => throw new Java.IO.IOException("read failed, socket might closed or timeout, read ret: -1");
+        public void Connect()
+        {
+            if (RemoteDevice.BondState != Bond.Bonded)
+            {
+                throw new Java.IO.IOException("read failed, socket might closed or timeout, read ret: -1");
+            }
+            IsConnected = true;
+        }
 
         public void Close() => IsConnected = false;
     }
@@ -171,7 +178,7 @@ namespace Android.Bluetooth
 
         public string Name => Stubs.Host.AndroidDevice.Model;
 
-        public ICollection<BluetoothDevice> BondedDevices => new List<BluetoothDevice>();
+        public ICollection<BluetoothDevice> BondedDevices => Bonded();
 
         public bool Enable() => IsEnabled = true;
 
@@ -386,14 +393,18 @@ namespace Android.Media
         KeyClick = 0,
     }
 
-    /// <summary>Plays PCM into nowhere, keeping the playback head where a real track would be.</summary>
+    /// <summary>Plays PCM into nowhere, keeping the playback head where a real track would be; Play records what was written.</summary>
     public partial class AudioTrack : Java.Lang.Object
     {
         readonly int bytesPerFrame;
+        readonly int sampleRate;
+        readonly Stream stream;
 
         public AudioTrack(Stream streamType, int sampleRateInHz, ChannelOut channelConfig, Encoding audioFormat, int bufferSizeInBytes, AudioTrackMode mode)
         {
             bytesPerFrame = (channelConfig == ChannelOut.Stereo ? 2 : 1) * (audioFormat == Encoding.Pcm16bit ? 2 : 1);
+            sampleRate = sampleRateInHz;
+            stream = streamType;
         }
 
         public int PlaybackHeadPosition { get; private set; }
@@ -402,7 +413,11 @@ namespace Android.Media
 
         public static int GetMinBufferSize(int sampleRateInHz, ChannelOut channelConfig, Encoding audioFormat) => sampleRateInHz / 10 * 2;
 
-        public void Play() => PlayState = PlayState.Playing;
+        public void Play()
+        {
+            PlayState = PlayState.Playing;
+            Stubs.Host.AndroidDevice.Play($"{stream}: {PlaybackHeadPosition} frames at {sampleRate} Hz ({PlaybackHeadPosition * 1000L / sampleRate} ms)");
+        }
 
         public void Stop() => PlayState = PlayState.Stopped;
 
@@ -604,7 +619,7 @@ namespace Android.Locations
 
 namespace Android.Media
 {
-    /// <summary>Plays a sound file into nowhere; its duration is read from a WAV header.</summary>
+    /// <summary>Plays a sound file into nowhere, recording it; its duration is read from a WAV header.</summary>
     public partial class MediaPlayer : Java.Lang.Object
     {
         string path;
@@ -651,6 +666,7 @@ namespace Android.Media
                 throw new Java.Lang.Exception("start called in state 1");
             }
             IsPlaying = true;
+            Stubs.Host.AndroidDevice.Play($"{path} ({Duration} ms)");
         }
 
         public void Stop() => IsPlaying = false;

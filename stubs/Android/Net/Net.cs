@@ -1,6 +1,6 @@
 // Stand-in for Android.Net (Uri, ConnectivityManager, NetworkInfo), Android.Net.Wifi and Android.Net.Http: the
-// device is on one Wi-Fi network (the host's own network stack carries the traffic), whose values the launcher
-// does not change; TLS errors carry the server's certificate.
+// device is on one Wi-Fi network (the host's own network stack carries the traffic), which the launcher's Wi-Fi
+// state and RSSI broadcasts drop, bring back and weaken; TLS errors carry the server's certificate.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -98,9 +98,9 @@ namespace Android.Net
 
     public partial class NetworkInfo : Java.Lang.Object, Android.OS.IParcelable
     {
-        public bool IsConnected => true;
+        public bool IsConnected { get; internal set; } = true;
 
-        public bool IsConnectedOrConnecting => true;
+        public bool IsConnectedOrConnecting => IsConnected;
 
         public bool IsAvailable => true;
 
@@ -111,9 +111,9 @@ namespace Android.Net
 
     public partial class ConnectivityManager : Java.Lang.Object
     {
-        public NetworkInfo ActiveNetworkInfo { get; } = new NetworkInfo();
+        public NetworkInfo ActiveNetworkInfo => Stubs.Host.AndroidDevice.WifiConnected ? new NetworkInfo() : null;
 
-        public NetworkInfo GetNetworkInfo(ConnectivityType networkType) => networkType == ConnectivityType.Wifi ? ActiveNetworkInfo : null;
+        public NetworkInfo GetNetworkInfo(ConnectivityType networkType) => networkType == ConnectivityType.Wifi ? new NetworkInfo { IsConnected = Stubs.Host.AndroidDevice.WifiConnected } : null;
     }
 }
 
