@@ -57,8 +57,18 @@ namespace Stubs.Host
 
         public static Application Application { get; private set; }
 
-        /// <summary>Starts the main thread and its looper, once.</summary>
+        static readonly object booting = new object();
+
+        /// <summary>Starts the main thread and its looper, once; a second caller waits until the first is done.</summary>
         public static void Boot()
+        {
+            lock (booting)
+            {
+                BootOnce();
+            }
+        }
+
+        static void BootOnce()
         {
             if (mainThread != null)
             {
