@@ -257,7 +257,7 @@ namespace Stubs.Host
             return sb.ToString();
         }
 
-        /// <summary>One line a visible view: its id name (or number, for an id set in code), type and text (password fields masked); lists show each item's view.</summary>
+        /// <summary>One line a visible view: its id name (or number, for an id set in code), type and text (password fields masked) or image; lists show each item's view.</summary>
         public static void Describe(View view, StringBuilder sb, int depth)
         {
             if (view.Visibility != ViewStates.Visible)
@@ -291,6 +291,10 @@ namespace Stubs.Host
             if (view is EditText edit && edit.Error != null)
             {
                 line.Append(" error \"").Append(edit.Error).Append('"');
+            }
+            if (view is ImageView image && image.Drawable != null && ResourceTable.Name(image.Drawable.ResourceId) is var (_, drawable))
+            {
+                line.Append(" @").Append(drawable);
             }
             if (view is CompoundButton compound)
             {
