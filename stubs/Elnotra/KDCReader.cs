@@ -1,6 +1,6 @@
 // Stand-in for the Elnotra KDC SDK's reader (Elnotra.Kdc.Sdk.KDCReader): a KDC barcode reader on the USB device
 // the app connects; the symbologies and options the app sets are kept, and while its scan button is unlocked
-// the launcher's scan reaches the barcode data listener.
+// the launcher's scan reaches the barcode data listener. The reader is attached on the USB port of the stand-in device.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
@@ -181,6 +181,25 @@ namespace Elnotra.Kdc.Sdk
             TriggerPressed = false;
             barcodeListener?.BarcodeDataReceived(new KDCData(KDCConstants.Symbology.Find(symbology), data));
             return true;
+        }
+    }
+}
+
+namespace Stubs.Elnotra
+{
+    /// <summary>
+    /// A KDC reader on the device's USB port; the app takes it on a Samsung device.
+    /// </summary>
+    static class KdcUsbPort
+    {
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Attach()
+        {
+            var reader = new Android.Hardware.Usb.UsbDevice { DeviceName = "/dev/bus/usb/001/002", ProductName = "KDC" };
+            lock (AndroidDevice.UsbDevices)
+            {
+                AndroidDevice.UsbDevices[reader.DeviceName] = reader;
+            }
         }
     }
 }

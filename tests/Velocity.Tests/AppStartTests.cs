@@ -102,7 +102,7 @@ namespace Velocity.Tests
         }
 
         /// <summary>Runs the launcher on the test's device with the commands, then quit; gives what it printed.</summary>
-        string Launch(string commands)
+        internal string Launch(string commands)
         {
             var start = new ProcessStartInfo("dotnet")
             {

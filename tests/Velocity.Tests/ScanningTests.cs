@@ -235,4 +235,33 @@ namespace Velocity.Tests
             png.Write(BitConverter.GetBytes(~crc).Reverse().ToArray());
         }
     }
+
+    /// <summary>
+    /// The generic scan broadcast under the running app (the launcher, as AppStartTests starts it): only
+    /// string extras named as a vendor names its data and symbology reach the session.
+    /// </summary>
+    [Collection("DemoServer")]
+    public class GenericScanBroadcastTests
+    {
+        [Fact]
+        public void GenericBroadcastDeliversOnlyTheExtrasNamedAsScanData()
+        {
+            string output;
+            using (var app = new AppStartTests())
+            {
+                output = app.Launch(
+                    "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\nwait 1000\n" +
+                    "key D\nkey E\nkey M\nkey O\nkey Enter\nwait 1000\nkey 1\nkey Enter\nwait 1000\n" +
+                    "broadcast com.dorvoza.intent.action.BARCODE com.intermec.decode_string=5012345678900 codeId=d\nwait 1000\nscreen\n" +
+                    "broadcast com.dorvoza.intent.action.BARCODE decode_string_x=111 label_type=EAN13\nwait 1000\nscreen\n" +
+                    "broadcast com.dorvoza.intent.action.BARCODE com.symbol.datawedge.data_string=4006381333931\nwait 1000\nscreen\n" +
+                    "tap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+            }
+
+            string[] screens = output.Split("> screen");
+            Assert.Contains("Last: 5012345678900", screens[1]);
+            Assert.Contains("Last: 5012345678900", screens[2]);
+            Assert.Contains("Last: 4006381333931", screens[3]);
+        }
+    }
 }

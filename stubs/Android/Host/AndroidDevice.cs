@@ -60,6 +60,16 @@ namespace Stubs.Host
         /// <summary>Starts the main thread and its looper, once.</summary>
         public static void Boot()
         {
+            lock (bootLock)
+            {
+                BootOnce();
+            }
+        }
+
+        static readonly object bootLock = new object();
+
+        static void BootOnce()
+        {
             if (mainThread != null)
             {
                 return;
@@ -204,6 +214,9 @@ namespace Stubs.Host
 
         /// <summary>Installed packages by name, with their version name: the app's own, and the outside apps a stand-in installs.</summary>
         public static readonly Dictionary<string, string> InstalledPackages = new Dictionary<string, string>();
+
+        /// <summary>The USB devices attached, by device name: those a device stand-in attaches.</summary>
+        public static readonly Dictionary<string, Android.Hardware.Usb.UsbDevice> UsbDevices = new Dictionary<string, Android.Hardware.Usb.UsbDevice>();
 
         internal static string InstalledVersion(string packageName)
         {

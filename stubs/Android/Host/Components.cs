@@ -246,6 +246,10 @@ namespace Stubs.Host
                 return false;
             }
             var name = new ComponentName(PackageName, ManifestName(type));
+            lock (bound)
+            {
+                bound.Add(connection);
+            }
             Post(() =>
             {
                 var record = Ensure(type);
@@ -258,14 +262,33 @@ namespace Stubs.Host
                 record.Connections.Add(connection);
                 if (record.Binder != null)
                 {
-                    Post(() => connection.OnServiceConnected(name, record.Binder));
+                    Post(() =>
+                    {
+                        // A connection unbound in the meantime hears no more from the service.
+                        bool stillBound;
+                        lock (bound)
+                        {
+                            stillBound = bound.Contains(connection);
+                        }
+                        if (stillBound)
+                        {
+                            connection.OnServiceConnected(name, record.Binder);
+                        }
+                    });
                 }
             });
             return true;
         }
 
+        /// <summary>The connections bound and not unbound yet, as the app's calls left them.</summary>
+        static readonly HashSet<IServiceConnection> bound = new HashSet<IServiceConnection>();
+
         internal static void UnbindService(IServiceConnection connection)
         {
+            lock (bound)
+            {
+                bound.Remove(connection);
+            }
             Post(() =>
             {
                 foreach (var kv in services.ToList())

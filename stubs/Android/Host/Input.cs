@@ -161,6 +161,7 @@ namespace Stubs.Host
                     return;
                 }
             }
+            Show("[scan] " + data + " goes out as the generic scan broadcast");
             var intent = new Intent("com.dorvoza.intent.action.BARCODE");
             intent.AddCategory(Intent.CategoryDefault);
             intent.PutExtra("com.symbol.datawedge.data_string", data);

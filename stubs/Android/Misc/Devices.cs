@@ -521,7 +521,7 @@ namespace Android.Hardware.Usb
         public string ProductName { get; internal set; }
     }
 
-    /// <summary>No USB device is attached.</summary>
+    /// <summary>The USB devices that device stand-ins attach (Stubs.Host.AndroidDevice.UsbDevices); none on the plain device.</summary>
     public partial class UsbManager : Java.Lang.Object
     {
         public const string ExtraDevice = "device";
@@ -529,7 +529,16 @@ namespace Android.Hardware.Usb
         public const string ActionUsbDeviceAttached = "android.hardware.usb.action.USB_DEVICE_ATTACHED";
         public const string ActionUsbDeviceDetached = "android.hardware.usb.action.USB_DEVICE_DETACHED";
 
-        public IDictionary<string, UsbDevice> DeviceList => new Dictionary<string, UsbDevice>();
+        public IDictionary<string, UsbDevice> DeviceList
+        {
+            get
+            {
+                lock (Stubs.Host.AndroidDevice.UsbDevices)
+                {
+                    return new Dictionary<string, UsbDevice>(Stubs.Host.AndroidDevice.UsbDevices);
+                }
+            }
+        }
 
         public bool HasPermission(UsbDevice device) => true;
 

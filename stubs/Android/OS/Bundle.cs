@@ -26,7 +26,7 @@ namespace Android.OS
 
         public void Clear() => Map.Clear();
 
-        public Java.Lang.Object Get(string key) => Stubs.Host.JavaValues.Wrap(Raw(key));
+        public Java.Lang.Object Get(string key) => Raw(key) is string s ? new Java.Lang.String(s) : Stubs.Host.JavaValues.Wrap(Raw(key));
 
         /// <summary>The value as stored, for the host.</summary>
         internal object Raw(string key) => key != null && Map.TryGetValue(key, out var v) ? v : null;
