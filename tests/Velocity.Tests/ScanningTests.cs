@@ -97,6 +97,7 @@ namespace Velocity.Tests
                 ("Seuic", "SEUIC", new Symbology_Shared.Seuic.SeuicScannerSettings(), "012345", "EAN13", () => Stubs.Seuic.ScannerService.Parameters.Count > 0),
                 ("M3Mobile", null, new Symbology_Shared.M3Mobile.M3MobileScannerSettings(), "012345", "EAN13", () => Com.M3.Sdk.Scannerlib.M3ScannerService.Engine.Parameters.Count > 0),
                 ("Casio", null, new Symbology_Shared.Casio.CasioScannerSettings(), "012345", "EAN13", () => JP.Casio.HT.Devicelibrary.ScannerLibrary.SymbologySettings.Count > 0),
+                ("Elnotra", "samsung", new Symbology_Shared.Elnotra.ElnotraScannerSettings(), "012345", "Ean13", () => true), // its scans start once Config ran
                 ("Bluebird", "Bluebird", new Symbology_Shared.Bluebird.BluebirdScannerSetting(), "012345", "EAN13", () => Stubs.Bluebird.BarcodeService.Open),
                 ("ZebraRFID", null, rfid, "3074257BF7194E4000001A85", "RFID", () => Com.Zebra.Rfid.Api3.Readers.Sled.RFIDReader.Config.TriggerMode == Com.Zebra.Rfid.Api3.ENUM_TRIGGER_MODE.RfidMode),
             };
