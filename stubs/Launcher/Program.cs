@@ -17,7 +17,7 @@ namespace Launcher
 {
     public static class Program
     {
-        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--data DIR] [--restrictions FILE] [--manifest FILE] [--app ASSEMBLY] < commands";
+        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--data DIR] [--restrictions FILE] [--nfc PORT] [--manifest FILE] [--app ASSEMBLY] < commands";
 
         public static int Main(string[] args)
         {
@@ -34,6 +34,7 @@ namespace Launcher
                     case "--serial": AndroidDevice.Serial = Next(); break;
                     case "--data": data = Next(); break;
                     case "--restrictions": AndroidDevice.RestrictionsFile = Path.GetFullPath(Next()); break;
+                    case "--nfc": AndroidDevice.NfcPort = int.Parse(Next()); break;
                     case "--manifest": manifest = Next(); break;
                     case "--app": app = Next(); break;
                     default:
@@ -95,6 +96,8 @@ namespace Launcher
                 AndroidDevice.WaitIdle();
                 PrintScreen(output);
             }
+            // Android ends an app by killing its process: the app's threads (sessions, servers) end with it.
+            Environment.Exit(0);
             return 0;
         }
 
@@ -138,8 +141,21 @@ namespace Launcher
                 case "longtap":
                     OnMain(() =>
                     {
-                        var view = AndroidDevice.FindView(Arg(words, 1)) ?? throw new ArgumentException("no view #" + words[1] + " on the screen");
-                        int? item = words.Count > 2 ? ItemIndex(view, string.Join(" ", words.Skip(2))) : null;
+                        var view = AndroidDevice.FindView(Arg(words, 1));
+                        int? item = null;
+                        if (view == null && words.Count > 2)
+                        {
+                            view = InItem(words[1], string.Join(" ", words.Skip(2)));
+                        }
+                        else if (view is ViewGroup group && !(view is Android.Widget.AdapterView) && words.Count > 2)
+                        {
+                            view = Child(group, string.Join(" ", words.Skip(2)));
+                        }
+                        else if (view != null && words.Count > 2)
+                        {
+                            item = ItemIndex(view, string.Join(" ", words.Skip(2)));
+                        }
+                        view = view ?? throw new ArgumentException("no view #" + words[1] + " on the screen");
                         if (!AndroidDevice.Tap(view, command == "longtap", item))
                         {
                             throw new ArgumentException("#" + words[1] + " can't be tapped there");
@@ -177,11 +193,33 @@ namespace Launcher
                 case "scan":
                     OnMain(() => AndroidDevice.Scan(Arg(words, 1), words.Count > 2 ? words[2] : null));
                     break;
+                case "say":
+                    OnMain(() =>
+                    {
+                        if (!AndroidDevice.Say(rest.Length > 1 && rest.StartsWith("\"") && rest.EndsWith("\"") ? rest.Substring(1, rest.Length - 2) : rest))
+                        {
+                            throw new ArgumentException("no voice app is listening");
+                        }
+                    });
+                    break;
                 case "broadcast":
                     OnMain(() => AndroidDevice.SendBroadcast(IntentOf(words)));
                     break;
                 case "intent":
                     OnMain(() => AndroidDevice.StartActivity(IntentOf(words)));
+                    break;
+                case "nfc":
+                    AndroidDevice.TouchNfc();
+                    break;
+                case "link":
+                    var pages = WebViews();
+                    OnMain(() =>
+                    {
+                        if (!pages.Any(web => web.FollowLink(rest.Trim('"'))))
+                        {
+                            throw new ArgumentException("no link \"" + rest + "\" on the page");
+                        }
+                    });
                     break;
                 case "bridge":
                     output.WriteLine("= " + CallBridge(Arg(words, 1), words.Skip(2).ToArray()));
@@ -190,7 +228,7 @@ namespace Launcher
                     Thread.Sleep(int.Parse(Arg(words, 1)));
                     break;
                 default:
-                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, broadcast, intent, bridge, wait, quit");
+                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, say, broadcast, intent, nfc, link, bridge, wait, quit");
             }
         }
 
@@ -206,6 +244,21 @@ namespace Launcher
             {
                 throw e.InnerException;
             }
+        }
+
+        /// <summary>A child of a layout by the text it shows (a view with no id of its own, such as a menu row).</summary>
+        static View Child(ViewGroup group, string text)
+        {
+            for (int i = 0; i < group.ChildCount; i++)
+            {
+                var sb = new StringBuilder();
+                AndroidDevice.Describe(group.GetChildAt(i), sb, 0);
+                if (sb.ToString().Contains("\"" + text + "\""))
+                {
+                    return group.GetChildAt(i);
+                }
+            }
+            throw new ArgumentException("no \"" + text + "\" in the layout");
         }
 
         /// <summary>A list item by its position, or by the text its view shows.</summary>
@@ -228,6 +281,30 @@ namespace Launcher
                 }
             }
             throw new ArgumentException("no item \"" + item + "\"");
+        }
+
+        /// <summary>A view by id inside an item (by position or shown text) of a list on the screen, as the list shows it.</summary>
+        static View InItem(string idName, string item)
+        {
+            var content = AndroidDevice.Foreground?.Window.DecorView;
+            foreach (var list in content == null ? new Android.Widget.AdapterView[0] : Descendants(content).OfType<Android.Widget.AdapterView>().Where(l => l.IsShown))
+            {
+                int index;
+                try
+                {
+                    index = ItemIndex(list, item);
+                }
+                catch (ArgumentException)
+                {
+                    continue;
+                }
+                var view = index < list.ItemCount ? Descendants(list.ItemView(index)).FirstOrDefault(v => v.Id != 0 && v.Id == ResourceTable.Id("id", idName)) : null;
+                if (view != null)
+                {
+                    return view;
+                }
+            }
+            return null;
         }
 
         /// <summary>A key by name (DpadUp, KEYCODE_F1, Enter ...), with optional Shift+, Ctrl+, Alt+ prefixes.</summary>
@@ -304,7 +381,7 @@ namespace Launcher
             }
         }
 
-        /// <summary>Calls a bridge method as the page's script would: on a thread of its own, arguments as strings or numbers.</summary>
+        /// <summary>Calls a bridge method as the page's script would: on a thread of its own, arguments as strings or numbers; "alert" with no such method is the page's window.alert.</summary>
         static string CallBridge(string name, string[] args)
         {
             foreach (var web in WebViews())
@@ -340,6 +417,13 @@ namespace Launcher
                     }
                     return result?.ToString() ?? "";
                 }
+            }
+            // window.alert is the page's own call: the WebView hands it to the app's chrome client.
+            var page = name == "alert" && args.Length == 1 ? WebViews().FirstOrDefault() : null;
+            if (page != null)
+            {
+                OnMain(() => page.Alert(args[0]));
+                return "";
             }
             throw new ArgumentException("no bridge method " + name + " with " + args.Length + " arguments on the screen");
         }

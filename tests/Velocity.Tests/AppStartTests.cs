@@ -94,6 +94,170 @@ namespace Velocity.Tests
             Assert.Contains("[Restart session]", dialog);
         }
 
+        [Fact]
+        public void VirtualKeysReachTheHostAndTheToolbarHidesTheKeyboard()
+        {
+            // A virtual key's view id is its key code: d, e, m, o and Enter sign on.
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\nwait 1000\n" +
+                "tap 100\ntap 101\ntap 109\ntap 111\ntap 13\nwait 1000\ntap toggleKeyboardButton\nwait 500\nscreen\n" +
+                "tap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+            string screen = output.Split("> screen")[1];
+            Assert.Contains("Main Menu     User: demo", screen);
+            Assert.DoesNotContain("#virtualKeyboard", screen);
+        }
+
+        [Fact]
+        public void KeyTestModeShowsTheLastKeysCodes()
+        {
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\nwait 1000\n" +
+                "tap hambergerMenuButton\ntap keyTestModeTextView\nkey Shift+F1\nwait 500\nscreen\n" +
+                "tap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+            string screen = output.Split("> screen")[1];
+            Assert.Contains("#key_test_content TextView: \"Last key pressed: E056\"", screen);
+            Assert.Contains("#key_test_diagnostic_content TextView: \"Key event keycode value: 0083\"", screen);
+            Assert.Contains("ShiftOn", screen);
+        }
+
+        [Fact]
+        public void ASecondSessionFromTheAppMenuAndTheSessionListSwitchesBack()
+        {
+            var manager = new HostProfileManager();
+            manager.LoadHostProfiles(ProfilesDir);
+            manager.AddHostProfile(new HostProfile { Name = "Dock door", Address = "127.0.0.1", Port = 2300, LicenseServerAddress = "127.0.0.1" });
+            manager.SaveHostProfiles(ProfilesDir);
+
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\n" +
+                "key D\nkey E\nkey M\nkey O\nkey Enter\nwait 1000\n" +
+                "tap hambergerMenuButton\nwait 300\ntap addSessionTextView\nwait 500\ntap hostProfilesList \"Dock door\"\n" +
+                "dialog Continue without a valid licence\nwait 2000\nscreen\n" +
+                "tap hambergerMenuButton\nwait 300\nscreen\ntap sessionList \"1.  Demo\"\nwait 500\nscreen\n");
+
+            string[] screens = output.Split("> screen");
+            Assert.Contains("Sign On", screens[1]);
+            Assert.Contains("#AndroidListRowLabel TextView: \"2.  Dock door\"", screens[2]);
+            Assert.Contains("Main Menu", screens[3]);
+        }
+
+        [Fact]
+        public void ADisconnectedSessionReturnsToTheHostProfileList()
+        {
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\n" +
+                "bridge statusAction disconnect\nwait 500\n");
+
+            Assert.Contains("== HostProfilesActivity", LastScreen(output));
+            Assert.DoesNotContain("#lockIcon", LastScreen(output));
+        }
+
+        [Fact]
+        public void AboutShowsTheVersionAndTheLicenceUid()
+        {
+            string version = System.Xml.Linq.XDocument.Load(Path.Combine(RepoRoot, "016_com", "AndroidManifest.xml")).Root
+                .Attribute(System.Xml.Linq.XName.Get("versionName", "http://schemas.android.com/apk/res/android")).Value;
+
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\n" +
+                "tap hambergerMenuButton\nwait 300\ntap aboutTextView\n");
+
+            string about = output.Split('\n').Single(line => line.StartsWith("[dialog] Velocity About"));
+            Assert.Contains("Version: " + version, about);
+            Assert.Matches("Device ID: [0-9a-f]{12} \\| No licences installed", about);
+        }
+
+        [Fact]
+        public void SpeakeasyRecognitionResultReachesTheDemoHostAsKeys()
+        {
+            var manager = new HostProfileManager();
+            manager.LoadHostProfiles(ProfilesDir);
+            manager.HostProfileList.Single(p => p.Name == "Demo").VoiceProvider = 1;
+            manager.SaveHostProfiles(ProfilesDir);
+
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\nwait 1000\n" +
+                "say DEMO\nwait 1000\nscreen\ntap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+            Assert.Contains("[toast] Speakeasy started", output);
+            Assert.Matches("User: +DEMO", output.Split("> screen")[1]);
+        }
+
+        [Fact]
+        public void OpeningADeploymentBundleWithTheAppCopiesItIntoStorageAndListsItsProfile()
+        {
+            var bundle = Path.Combine(device, "Dock.wldep");
+            using (var zip = System.IO.Compression.ZipFile.Open(bundle, System.IO.Compression.ZipArchiveMode.Create))
+            using (var entry = zip.CreateEntry("hosts/hostprofile.xml").Open())
+            {
+                Dorvoza.TE.Serialization.Serialization.SerializeObject(new HostProfile { Name = "Dock door", Address = "127.0.0.1", Port = 2323, LicenseServerAddress = "127.0.0.1" }, entry);
+            }
+
+            string output = Launch("wait 1000\nintent android.intent.action.VIEW data=file://" + bundle + "\nwait 1000\nscreen\n");
+
+            Assert.Equal(File.ReadAllBytes(bundle), File.ReadAllBytes(Path.Combine(device, "sdcard", "Android", "data", "com.dorvoza.velocity", "files", "Dock.wldep")));
+            Assert.Contains("#txtProfileName TextView: \"Dock door\"", LastScreen(output));
+        }
+
+        [Fact]
+        public void WebProfileLoadsItsPageWhoseMetaTagsAndAlertReachTheSession()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            using (var site = new System.Net.HttpListener())
+            {
+                site.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                site.Start();
+                // The pages shipped for web-run.txt, served until the test stops the listener.
+                System.Threading.Tasks.Task.Run(() =>
+                {
+                    while (site.IsListening)
+                    {
+                        System.Net.HttpListenerContext context;
+                        try
+                        {
+                            context = site.GetContext();
+                        }
+                        catch (System.Net.HttpListenerException)
+                        {
+                            return;
+                        }
+                        var page = Path.Combine(RepoRoot, "stubs", "Launcher", "web-site", context.Request.Url.AbsolutePath.TrimStart('/'));
+                        context.Response.StatusCode = File.Exists(page) ? 200 : 404;
+                        if (File.Exists(page))
+                        {
+                            context.Response.OutputStream.Write(File.ReadAllBytes(page));
+                        }
+                        context.Response.Close();
+                    }
+                });
+                var manager = new HostProfileManager();
+                manager.LoadHostProfiles(ProfilesDir);
+                manager.AddHostProfile(new HostProfile { Name = "Dock", Address = "http://127.0.0.1:" + port + "/index.html", EmulationType = "WEB", LicenseServerAddress = "127.0.0.1" });
+                manager.SaveHostProfiles(ProfilesDir);
+
+                string output = Launch(
+                    "wait 1000\ntap hostProfilesList Dock\ndialog Continue without a valid licence\nwait 2000\n" +
+                    "bridge processMetaTag ScannerNavigate pallet.html\nbridge processMetaTag OnStartup \"wls:WLEvent.on('WebAlert', function (e) { e.title = 'Dock door 4'; })\"\n" +
+                    "bridge doMetaTags\nbridge alert \"Door 4 is open\"\ndialog OK\nscan 12345\nwait 1000\ntap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+                // The home page fetched from the server, its meta tags handed to the bridge by the script the
+                // app evaluated; the page's alert shown once, as the session's WebAlert handler titles it; the
+                // scan running the page's ScannerNavigate tag.
+                string[] beforeAndAfterScan = output.Split("> scan 12345");
+                Assert.Contains("page: http://127.0.0.1:" + port + "/index.html", beforeAndAfterScan[0]);
+                Assert.Contains("Scan a pallet label.", beforeAndAfterScan[0]);
+                Assert.Contains("processMetaTag(equiv, content); } } Velocity.doMetaTags();", beforeAndAfterScan[0]);
+                Assert.Equal("[dialog] Dock door 4 | Door 4 is open [OK]", Assert.Single(output.Split('\n'), line => line.StartsWith("[dialog] ") && line.Contains("Door 4 is open")));
+                Assert.Contains("Pallet received", beforeAndAfterScan[1]);
+                site.Stop();
+            }
+        }
+
         System.Collections.Generic.List<HostProfile> SavedProfiles()
         {
             var manager = new HostProfileManager();

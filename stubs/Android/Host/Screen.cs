@@ -221,7 +221,9 @@ namespace Stubs.Host
         {
             var sb = new StringBuilder();
             var activity = Foreground;
-            sb.AppendLine("== " + (activity == null ? "(no activity)" : activity.GetType().Name + (activity.Title != null ? " \"" + activity.Title + "\"" : "")));
+            sb.AppendLine("== " + (activity == null ? "(no activity)" : activity.GetType().Name + (activity.Title != null ? " \"" + activity.Title + "\"" : "")
+                + (activity.RequestedOrientation != Android.Content.PM.ScreenOrientation.Unspecified ? " [" + activity.RequestedOrientation + "]" : "")
+                + (((SystemUiFlags)activity.Window.DecorView.SystemUiVisibility & SystemUiFlags.Fullscreen) != 0 ? " [immersive]" : "")));
             if (activity != null && activity.Window.Content != null)
             {
                 Describe(activity.Window.Content, sb, 1);
@@ -255,7 +257,7 @@ namespace Stubs.Host
             return sb.ToString();
         }
 
-        /// <summary>One line a visible view: its id name, type and text (password fields masked); lists show each item's view.</summary>
+        /// <summary>One line a visible view: its id name (or number, for an id set in code), type and text (password fields masked); lists show each item's view.</summary>
         public static void Describe(View view, StringBuilder sb, int depth)
         {
             if (view.Visibility != ViewStates.Visible)
@@ -263,7 +265,7 @@ namespace Stubs.Host
                 return;
             }
             var line = new StringBuilder(new string(' ', depth * 2));
-            var name = view.Id > 0 ? ResourceTable.Name(view.Id)?.Name : null;
+            var name = view.Id > 0 ? ResourceTable.Name(view.Id)?.Name ?? view.Id.ToString() : null;
             if (name != null)
             {
                 line.Append('#').Append(name).Append(' ');
@@ -285,6 +287,10 @@ namespace Stubs.Host
                 {
                     line.Append(" hint \"").Append(text.Hint).Append('"');
                 }
+            }
+            if (view is EditText edit && edit.Error != null)
+            {
+                line.Append(" error \"").Append(edit.Error).Append('"');
             }
             if (view is CompoundButton compound)
             {
