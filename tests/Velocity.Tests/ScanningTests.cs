@@ -97,6 +97,7 @@ namespace Velocity.Tests
                 ("Seuic", "SEUIC", new Symbology_Shared.Seuic.SeuicScannerSettings(), "012345", "EAN13", () => Stubs.Seuic.ScannerService.Parameters.Count > 0),
                 ("M3Mobile", null, new Symbology_Shared.M3Mobile.M3MobileScannerSettings(), "012345", "EAN13", () => Com.M3.Sdk.Scannerlib.M3ScannerService.Engine.Parameters.Count > 0),
                 ("Casio", null, new Symbology_Shared.Casio.CasioScannerSettings(), "012345", "EAN13", () => JP.Casio.HT.Devicelibrary.ScannerLibrary.SymbologySettings.Count > 0),
+                ("Elnotra", "samsung", new Symbology_Shared.Elnotra.ElnotraScannerSettings(), "012345", "Ean13", () => true), // its scans start once Config ran
                 ("Bluebird", "Bluebird", new Symbology_Shared.Bluebird.BluebirdScannerSetting(), "012345", "EAN13", () => Stubs.Bluebird.BarcodeService.Open),
                 ("ZebraRFID", null, rfid, "3074257BF7194E4000001A85", "RFID", () => Com.Zebra.Rfid.Api3.Readers.Sled.RFIDReader.Config.TriggerMode == Com.Zebra.Rfid.Api3.ENUM_TRIGGER_MODE.RfidMode),
             };
@@ -233,6 +234,35 @@ namespace Velocity.Tests
             png.Write(BitConverter.GetBytes(data.Length).Reverse().ToArray());
             png.Write(body);
             png.Write(BitConverter.GetBytes(~crc).Reverse().ToArray());
+        }
+    }
+
+    /// <summary>
+    /// The generic scan broadcast under the running app (the launcher, as AppStartTests starts it): only
+    /// string extras named as a vendor names its data and symbology reach the session.
+    /// </summary>
+    [Collection("DemoServer")]
+    public class GenericScanBroadcastTests
+    {
+        [Fact]
+        public void GenericBroadcastDeliversOnlyTheExtrasNamedAsScanData()
+        {
+            string output;
+            using (var app = new AppStartTests())
+            {
+                output = app.Launch(
+                    "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\nwait 1000\n" +
+                    "key D\nkey E\nkey M\nkey O\nkey Enter\nwait 1000\nkey 1\nkey Enter\nwait 1000\n" +
+                    "broadcast com.dorvoza.intent.action.BARCODE com.intermec.decode_string=5012345678900 codeId=d\nwait 1000\nscreen\n" +
+                    "broadcast com.dorvoza.intent.action.BARCODE decode_string_x=111 label_type=EAN13\nwait 1000\nscreen\n" +
+                    "broadcast com.dorvoza.intent.action.BARCODE com.symbol.datawedge.data_string=4006381333931\nwait 1000\nscreen\n" +
+                    "tap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+            }
+
+            string[] screens = output.Split("> screen");
+            Assert.Contains("Last: 5012345678900", screens[1]);
+            Assert.Contains("Last: 5012345678900", screens[2]);
+            Assert.Contains("Last: 4006381333931", screens[3]);
         }
     }
 }
