@@ -205,6 +205,10 @@ namespace Launcher
                         }
                     });
                     break;
+                case "clipboard":
+                    // Another app copies the text: the device's clipboard holds it.
+                    OnMain(() => ((ClipboardManager)Android.App.Application.Context.GetSystemService(Context.ClipboardService)).Text = rest.Length > 1 && rest.StartsWith("\"") && rest.EndsWith("\"") ? rest.Substring(1, rest.Length - 2) : rest);
+                    break;
                 case "broadcast":
                     OnMain(() => AndroidDevice.Broadcast(IntentOf(words)));
                     break;
@@ -231,7 +235,7 @@ namespace Launcher
                     Thread.Sleep(int.Parse(Arg(words, 1)));
                     break;
                 default:
-                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, say, broadcast, intent, nfc, link, bridge, wait, quit");
+                    throw new ArgumentException("unknown command; commands: screen, tap, longtap, type, key, back, menu, dialog, scan, say, clipboard, broadcast, intent, nfc, link, bridge, wait, quit");
             }
         }
 

@@ -109,6 +109,18 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void LongPressPasteSendsTheClipboardTextToTheHost()
+        {
+            // The Demo profile enables copy and paste: a long press on the session's WebView, with nothing selected, shows PASTE.
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\nwait 1000\n" +
+                "clipboard DEMO\nlongtap AndroidWebView\ntap PASTE\nwait 1000\nkey Enter\nwait 1000\nscreen\n" +
+                "tap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+            Assert.Contains("Main Menu     User: DEMO", output.Split("> screen")[1]);
+        }
+
+        [Fact]
         public void KeyTestModeShowsTheLastKeysCodes()
         {
             string output = Launch(

@@ -43,7 +43,8 @@ namespace Stubs.Host
         }
 
         /// <summary>The shown view with the id of that name (or number, for an id set in code), in the front-most window that
-        /// has one; else a shown text view with that text and no id (a view the app makes in code, such as a shortcut menu item).</summary>
+        /// has one; else a shown view with no id (a view the app makes in code) that shows that text, such as a shortcut menu item,
+        /// or is of that type, such as the session's WebView.</summary>
         public static View FindView(string idName)
         {
             var id = ResourceTable.Id("id", idName);
@@ -55,7 +56,8 @@ namespace Stubs.Host
                     return view;
                 }
             }
-            return Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v is Android.Widget.TextView t && t.Text == idName);
+            return Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v is Android.Widget.TextView t && t.Text == idName)
+                ?? Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v.GetType().Name == idName);
         }
 
         /// <summary>Taps (or long-taps) a view: a touch down and up delivered through its window; an item of a list by its position.</summary>

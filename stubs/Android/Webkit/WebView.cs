@@ -114,7 +114,8 @@ namespace Android.Webkit
 
         public virtual void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Navigate(baseUrl ?? "about:blank", data ?? "", historyUrl, true);
 
-        /// <summary>Records the script; with no engine to run it, a callback gets the value of an empty evaluation, "null".</summary>
+        /// <summary>Records the script; with no engine to run it, a callback gets the value of an empty evaluation, "null".
+        /// Nothing on the page can be selected, so a query of the selection's text gets an empty string, as JSON: "\"\"".</summary>
         public void EvaluateJavascript(string script, IValueCallback resultCallback)
         {
             lock (scripts)
@@ -123,7 +124,8 @@ namespace Android.Webkit
             }
             if (resultCallback != null)
             {
-                Stubs.Host.AndroidDevice.Post(() => resultCallback.OnReceiveValue(new Java.Lang.String("null")));
+                var value = Regex.IsMatch(script, @"^\s*(window\.|document\.)?getSelection\(\)\.toString\(\)\s*;?\s*$") ? "\"\"" : "null";
+                Stubs.Host.AndroidDevice.Post(() => resultCallback.OnReceiveValue(new Java.Lang.String(value)));
             }
         }
 
