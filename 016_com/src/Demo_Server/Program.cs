@@ -144,10 +144,14 @@ namespace Demo_Server
             }
             finally
             {
-                connection.Disconnect();
+                // stop() disconnects the connections still listed, so each is disconnected once:
+                // VtConnection's disconnect is not safe to run on two threads at once.
                 lock (sync)
                 {
-                    connections.Remove(connection);
+                    if (connections.Remove(connection))
+                    {
+                        connection.Disconnect();
+                    }
                 }
             }
         }
