@@ -87,14 +87,16 @@ namespace Velocity.Tests
         }
 
         [Fact]
-        public void LicenseFileIsWrittenAndReadBackWithoutAnyUnauthorizedLicence()
+        public void PreLicenceIsRefusedAndTheLicenseFileIsReadBackWithoutAnyUnauthorizedLicence()
         {
             var auth = new Authorization("device1");
             auth.UpdateLicense(Manual(platform: License.VelocityAndroidWEB20Platform));
-            auth.UpdateLicense(License.CreatePreLicense(License.VelocityAndroidTE20Platform));
+            var preLicence = License.CreatePreLicense(License.VelocityAndroidTE20Platform);
+            Assert.Equal(License.LicenseError.InvalidAuthorizationCode, preLicence.CheckLicense(true));
+            auth.UpdateLicense(preLicence);
             Assert.Equal(2, auth.GetCount());
             Assert.False(auth.IsLicensed(Authorization.AUTH_LICENSE_WEB));
-            Assert.True(auth.IsLicensed(Authorization.AUTH_LICENSE_VTHP));
+            Assert.False(auth.IsLicensed(Authorization.AUTH_LICENSE_VTHP));
 
             var file = new MemoryStream();
             Assert.Equal(1, auth.WriteLicenses(file));
@@ -106,7 +108,7 @@ namespace Velocity.Tests
         }
 
         [Fact]
-        public void OnlyPrelicensedModelsAndNoEnterpriseFileLicenceTheDevice()
+        public void PrelicensedModelsAreRecognisedAndNoEnterpriseFileLicencesTheDevice()
         {
             Assert.True(Authorization.IsPrelicensedTE("Zebra Technologies", "TC8300", "17001522010", false));
             Assert.False(Authorization.IsPrelicensedTE("Zebra Technologies", "TC8300", "16365522010", false));

@@ -81,12 +81,6 @@ namespace Dorvoza.License
         public int UserNumber { get; set; }
 
         /// <summary>
-        /// Set only by CreatePreLicense, and never read back from licenses.bin.
-        /// </summary>
-        [NonSerialized]
-        private bool _preLicense;
-
-        /// <summary>
         /// A missing issue date is today's (MMddyyyy), as the licence server does for a missing
         /// trial date.
         /// </summary>
@@ -129,8 +123,8 @@ namespace Dorvoza.License
         /// Checks the product name, licensee, serial number, expiry date (well formed, and with
         /// checkExpiry not before AuthorizationDate.CurrentDate), user limit and user number, then
         /// the authorization code. The algorithm that issues authorization codes is not part of
-        /// this program, so no code is ever accepted: only the temporary licence of a pre-licensed
-        /// device (CreatePreLicense) passes.
+        /// this program, so no code is ever accepted, the temporary licence of a pre-licensed
+        /// device (CreatePreLicense) included.
         /// </summary>
         public LicenseError CheckLicense(bool checkExpiry)
         {
@@ -148,9 +142,7 @@ namespace Dorvoza.License
                 return LicenseError.InvalidCxNLimit;
             if (UserNumber < 1 || UserNumber > UserLimit)
                 return LicenseError.InvalidConnectionNumber;
-            if (!_preLicense)
-                return LicenseError.InvalidAuthorizationCode;
-            return LicenseError.WLAUTH_ERROR_NO_ERROR;
+            return LicenseError.InvalidAuthorizationCode;
         }
 
         /// <summary>
@@ -159,10 +151,7 @@ namespace Dorvoza.License
         /// </summary>
         public static License CreatePreLicense(string platform)
         {
-            return new License("Pre-licensed device", platform, 1, PreLicenseSerialNumber, "12319999", null, "", LicenseSource.Temporary, 1)
-            {
-                _preLicense = true
-            };
+            return new License("Pre-licensed device", platform, 1, PreLicenseSerialNumber, "12319999", null, "", LicenseSource.Temporary, 1);
         }
     }
 }
