@@ -97,7 +97,7 @@ namespace ClientLibrary
                 _nativeInterface = nativeInterface;
             }
 
-            Authorization = new Authorization(PlatformContext.DeviceUniqueID(), PlatformContext.GetDeviceManufacturer(), PlatformContext.GetDeviceModel());
+            Authorization = new Authorization(PlatformContext.DeviceUniqueID(), PlatformContext.GetDeviceManufacturer(), PlatformContext.GetDeviceModel(), PlatformContext.HasManagedUniqueID());
             InitLicensing();
             // Pre-licensed device models are given a built-in licence on top of any licences
             // restored from disk.

@@ -38,10 +38,12 @@ namespace Dorvoza.License
         public event Action LicenseListChangeEvent;
         private List<License> _licenses = new List<License>();
         private string _uniqueID;
+        private bool _hasManagedUniqueID;
         private int _authorizedLicenses;
 
-        public Authorization(string uniqueID = null, string manufacturer = null, string model = null)
+        public Authorization(string uniqueID = null, string manufacturer = null, string model = null, bool hasManagedUniqueID = false)
         {
+            _hasManagedUniqueID = hasManagedUniqueID;
             if (manufacturer != null && model != null)
             {
                 _valueLine = IsValueLineDevice(manufacturer, model);
@@ -89,7 +91,11 @@ namespace Dorvoza.License
                     string revision = (string) readFormatter.Deserialize(inStream);
                     isPlatform2x = !revision.Equals("2.0");
 
-                    _uniqueID = (string) readFormatter.Deserialize(inStream);
+                    string storedUniqueID = (string) readFormatter.Deserialize(inStream);
+                    if (!_hasManagedUniqueID)
+                    {
+                        _uniqueID = storedUniqueID;
+                    }
                     var currentDate = (string)readFormatter.Deserialize(inStream);
                     AuthorizationDate.EnsurePastDate(currentDate);
                     _licenses = (List<License>)readFormatter.Deserialize(inStream);

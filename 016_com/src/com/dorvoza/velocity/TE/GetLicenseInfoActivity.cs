@@ -72,7 +72,7 @@ namespace com.dorvoza.velocity.TE
             }
 
             IPlatformContext platformContext = new AndroidContext(ApplicationContext, manager?.ManagedConfiguration?.ManagedUniqueID);
-            Authorization authorization = new Authorization(platformContext.DeviceUniqueID(), platformContext.GetDeviceManufacturer(), platformContext.GetDeviceModel());
+            Authorization authorization = new Authorization(platformContext.DeviceUniqueID(), platformContext.GetDeviceManufacturer(), platformContext.GetDeviceModel(), platformContext.HasManagedUniqueID());
             String pathToLicenses = Path.Combine(platformContext.InternalStoragePath, "licenses.bin");
 
             // OpenOrCreate lets a first run read an empty file; the licenses are then rewritten
