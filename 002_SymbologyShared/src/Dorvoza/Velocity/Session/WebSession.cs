@@ -97,7 +97,7 @@ function(insertFunction, matchContent){
                             String finalUrl = WebSession.Sprintf(input: PrintFinishCallbackString, inpVars: code);
 
                             //2. inject redirect command into webview
-                            WebSession.ViewPort?.WebView?.EvaluateJavascript("window.location.href = " + JavaScriptUtil.EncodeJsString(finalUrl, true, false) + ";", null);
+                            WebSession.ViewPort?.WebView?.EvaluateJavascript("window.location.href = " + JavaScriptUtil.EncodeJsString(javaScriptText: finalUrl, wrap: true, includeEscapedSpecialChars: false) + ";", null);
                         }
                     });
                 }
@@ -154,36 +154,36 @@ function(insertFunction, matchContent){
                 {
                     if (content.Equals(value: "Disable") || content.Equals(value: "Suspend"))
                     {
-                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { false, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { false, "session" });
                     }
                     else if (content.Equals(value: "Enable") || content.Equals(value: "Resume"))
                     {
-                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "AutoTab"))
                     {
                         ScanTerminator = "{TAB}";
-                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "AutoEnter"))
                     {
                         ScanTerminator = "{ENTER}";
-                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "AutoEnterAndTab"))
                     {
                         ScanTerminator = "{ENTER}{TAB}";
-                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "AutoTabAndEnter"))
                     {
                         ScanTerminator = "{TAB}{ENTER}";
-                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
                     }
                     else if (content.Equals(value: "NoAuto"))
                     {
                         ScanTerminator = "";
-                        sessionContext.SessionEventManager.InvokeEvent("scanner.enable", new object[] { true, "session" });
+                        sessionContext.SessionEventManager.InvokeEvent(name: "scanner.enable", param: new object[] { true, "session" });
                     }
                 }
                 else if (httpequiv.Equals(value: "scannernavigate"))
@@ -226,9 +226,9 @@ function(insertFunction, matchContent){
                     {
                         if (SessionID != platformPrint.ActivePrintSession)
                         {
-                            platformPrint.CreatePrintJob(SessionID);
+                            platformPrint.CreatePrintJob(sessionId: SessionID);
                         }
-                        platformPrint.AddPrintJobData(SessionID, PreprocessString(textIn: content));
+                        platformPrint.AddPrintJobData(sessionId: SessionID, data: PreprocessString(textIn: content));
                     }
                 }
                 else if (httpequiv.Equals(value: "print_finish") || httpequiv.Equals(value: "print_done") || httpequiv.Equals(value: "print_final") || httpequiv.Equals(value: "plserieslabel_print") || httpequiv.Equals(value: "zebralabel_print"))
@@ -238,15 +238,15 @@ function(insertFunction, matchContent){
                     {
                         if (SessionID != platformPrint.ActivePrintSession)
                         {
-                            platformPrint.CreatePrintJob(SessionID);
+                            platformPrint.CreatePrintJob(sessionId: SessionID);
                         }
-                        platformPrint.AddPrintJobData(SessionID, PreprocessString(textIn: content));
+                        platformPrint.AddPrintJobData(sessionId: SessionID, data: PreprocessString(textIn: content));
 
                         if (_printCallback == null)
                         {
                             _printCallback = new PrintCallback(session: this);
                         }
-                        platformPrint.CompletePrintJob(SessionID, _printCallback.PrintFinishCallback);
+                        platformPrint.CompletePrintJob(sessionId: SessionID, callback: _printCallback.PrintFinishCallback);
                     }
                 }
                 else if (httpequiv.Equals(value: "print_callback") || httpequiv.Equals(value: "print_complete") || httpequiv.Equals(value: "zebralabel_complete")
@@ -263,7 +263,7 @@ function(insertFunction, matchContent){
                             }
                             _printCallback.PrintFinishCallbackString = content;
 
-                            platformPrint.AddPrintJobData(SessionID, new byte[] { });
+                            platformPrint.AddPrintJobData(sessionId: SessionID, data: new byte[] { });
                         }
                     }
                 }
@@ -284,7 +284,7 @@ function(insertFunction, matchContent){
             Logger.Debug(LogTag, "SessionBase.ProcessInput()");
             if (KeyTestModeEnabled)
             {
-                SessionContext.SessionEventManager.InvokeEvent("keyboard.onkeypress", keyCode.ToString(format: "X4"));
+                SessionContext.SessionEventManager.InvokeEvent(name: "keyboard.onkeypress", param: keyCode.ToString(format: "X4"));
                 return;
             }
 
@@ -385,7 +385,7 @@ function(insertFunction, matchContent){
             {
                 webPage.ClearCookies();
             }
-            StatusScreen.ChangeStatusScreen((int)StatusScreen.DemoModeExpired, null, true);
+            StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.DemoModeExpired, args: null, isError: true);
         }
 
         public int GetSessionNum()
@@ -473,7 +473,7 @@ function(insertFunction, matchContent){
 
             if (e.Status == WebExceptionStatus.Timeout)
             {
-                StatusScreen.ChangeStatusScreen((int)StatusScreen.ServerUnavailable, new[] { e.Url }, true);
+                StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.ServerUnavailable, args: new[] { e.Url }, isError: true);
             }
             else if (e.Status == WebExceptionStatus.ProtocolError)
             {
@@ -481,28 +481,28 @@ function(insertFunction, matchContent){
                 if (statusCode == HttpStatusCode.NotFound
                          || statusCode == HttpStatusCode.NotImplemented)
                 {
-                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlNotFound, new[] { e.Url }, true);
+                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlNotFound, args: new[] { e.Url }, isError: true);
                 }
                 else if (statusCode == HttpStatusCode.MethodNotAllowed)
                 {
-                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlMethodNotAllowed, new[] { e.Url }, true);
+                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlMethodNotAllowed, args: new[] { e.Url }, isError: true);
                 }
                 else if (statusCode == HttpStatusCode.BadGateway)
                 {
-                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlBadGateway, new[] { e.Url }, true);
+                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlBadGateway, args: new[] { e.Url }, isError: true);
                 }
                 else if (statusCode == HttpStatusCode.InternalServerError)
                 {
-                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlInternalServerError, new[] { e.Url }, true);
+                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlInternalServerError, args: new[] { e.Url }, isError: true);
                 }
                 else
                 {
-                    StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlNotAccessable, new[] { e.Url }, true);
+                    StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlNotAccessable, args: new[] { e.Url }, isError: true);
                 }
             }
             else
             {
-                StatusScreen.ChangeStatusScreen((int)StatusScreen.UrlNotAccessable, new[] { e.Url }, true);
+                StatusScreen.ChangeStatusScreen(index: (int)StatusScreen.UrlNotAccessable, args: new[] { e.Url }, isError: true);
             }
         }
 
@@ -621,7 +621,7 @@ function(insertFunction, matchContent){
                 OnError(e: e);
             }
 
-            SessionContext.SessionEventManager.InvokeEvent("shortcuts.update", CreateContextMenu());
+            SessionContext.SessionEventManager.InvokeEvent(name: "shortcuts.update", param: CreateContextMenu());
         }
 
         public void GoBack()
@@ -693,22 +693,22 @@ function(insertFunction, matchContent){
                     MenuItems = 
                                     {
                                         new ContextMenuEntity.MenuItem{
-                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString("back"),
+                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString(id: "back"),
                                             Key = "{NAVIGATE-BACK}",
                                             Enabled = _backEnabled
                                             },
                                         new ContextMenuEntity.MenuItem{
-                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString("forward"),
+                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString(id: "forward"),
                                             Key = "{NAVIGATE-FORWARD}",
                                             Enabled = _forwardEnabled
                                             },
                                         new ContextMenuEntity.MenuItem{
-                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString("refresh"),
+                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString(id: "refresh"),
                                             Key = "{NAVIGATE-REFRESH}",
                                             Enabled = _refreshEnabled
                                             },
                                         new ContextMenuEntity.MenuItem{
-                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString("home"),
+                                            Label = GlobalRegistry.Get<IPlatformContext>().GetString(id: "home"),
                                             Key = "{NAVIGATE-HOME}",
                                             Enabled = _homeEnabled
                                             }
@@ -765,7 +765,7 @@ function(insertFunction, matchContent){
 
         public void ContextMenuRefresh()
         {
-            SessionContext.SessionEventManager.InvokeEvent("shortcuts.update", CreateContextMenu());
+            SessionContext.SessionEventManager.InvokeEvent(name: "shortcuts.update", param: CreateContextMenu());
         }
 
         //********************** BEGIN SETTING METHODS***********************//
@@ -881,7 +881,7 @@ function(insertFunction, matchContent){
             else if (url.EndsWith("//velocity/basedoc.html") 
                      && webview != null)
             {
-                webview.EnqueueScript(null);
+                webview.EnqueueScript(jsFile: null);
             }
         }
 
@@ -899,7 +899,7 @@ function(insertFunction, matchContent){
                     else
                     {
                         //If we have a source to match onto, wrap this script up and insert it with our check function.
-                        script = "(" + TestContentJavascript + ")(" + viewOp.JavascriptInsertionFunction() + ", " + JavaScriptUtil.EncodeJsString(viewOp.SourceToMatch, true, false) + ");";
+                        script = "(" + TestContentJavascript + ")(" + viewOp.JavascriptInsertionFunction() + ", " + JavaScriptUtil.EncodeJsString(javaScriptText: viewOp.SourceToMatch, wrap: true, includeEscapedSpecialChars: false) + ");";
                     }
 
                     view.EvaluateJavascript(script, null);
