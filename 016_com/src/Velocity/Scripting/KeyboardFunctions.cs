@@ -67,7 +67,6 @@ namespace Velocity.Scripting
 			// passes it twice.
 			_session.SessionContext.SessionEventManager.InvokeEvent("keyboard.disable",
 				new object[] { !enable, !enable });
-			// The callback runs asynchronously, so the script does not wait for it.
 			_apiCalled?.Invoke("Keyboard.enable");
 		}
 

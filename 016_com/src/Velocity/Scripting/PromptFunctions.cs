@@ -43,7 +43,6 @@ namespace Velocity.Scripting
         [JSFunction(Name = "prompt")]
         public bool Prompt(string title, string message, string defaultValue, string format, FunctionInstance resultDelegate)
         {
-            // Reports use asynchronously so the notification never delays the prompt.
             _apiCalled?.Invoke("Prompt.prompt");
             if (_session != null && _session.StatusScreen != null)
             {
