@@ -264,7 +264,6 @@ namespace HostProfiles_Shared
         public List<ConnectProSetting> ConnectProlist { get; set; }
         public Voice Voice { get; set; }
         public Printing Printing { get; set; }
-        public NeuronsSettings NeuronsSettings { get; set; }
 
         /// <summary>
         /// The values VoiceProvider holds.
@@ -464,7 +463,6 @@ namespace HostProfiles_Shared
             ScannerSettinglist = SerializableDeepClone.DeepClone(hp.ScannerSettinglist);
             Voice = SerializableDeepClone.DeepClone(hp.Voice);
             Printing = SerializableDeepClone.DeepClone(hp.Printing);
-            NeuronsSettings = new NeuronsSettings(hp.NeuronsSettings);
             PrinterType = hp.PrinterType;
             FieldForwardCommand = hp.FieldForwardCommand;
             FieldBackCommand = hp.FieldBackCommand;
@@ -639,7 +637,6 @@ namespace HostProfiles_Shared
             ScannerSettinglist = new List<ScannerSetting>();
             Voice = new Voice();
             Printing = new Printing();
-            NeuronsSettings = new NeuronsSettings();
             PrinterType = PrinterTypes.None;
 
             FieldForwardCommand = FIELD_FORWARD_COMMAND_DEFAULT;
@@ -774,7 +771,6 @@ namespace HostProfiles_Shared
                    TelnetNegotiationString == other.TelnetNegotiationString &&
                    Voice.Equals(other.Voice) &&
                    Printing.Equals(other.Printing) &&
-                   NeuronsSettings.Equals(other.NeuronsSettings) &&
                    IconLocation == other.IconLocation &&
                    AllowFileUpload == other.AllowFileUpload &&
                    PrinterType.Equals(other.PrinterType) &&

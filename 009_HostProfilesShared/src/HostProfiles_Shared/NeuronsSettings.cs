@@ -6,7 +6,7 @@ namespace HostProfiles_Shared
     public class NeuronsSettings
     {
         #region MQTT_Protocols enum
-        public enum MQTT_Protocols { mqtt, mqtts, ws, wss, tcp, None = mqtt, MQTTS = mqtts, WS = ws, WSS = wss, TCP = tcp };
+        public enum MQTT_Protocols { mqtt, mqtts, ws, wss, tcp };
         #endregion
 
         #region Member variables

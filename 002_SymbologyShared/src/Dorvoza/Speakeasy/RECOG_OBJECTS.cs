@@ -111,23 +111,10 @@ namespace Dorvoza.Speakeasy
         public int m_nAcModLatestSessionDataBufferSize;
 
         // engine states
-        public readonly uint STATE_REC_CONSTRUCTED = VoconAsrConstants.LH_REC_STATE_CONSTRUCTED;
-        public readonly uint STATE_REC_CONNECTED = VoconAsrConstants.LH_REC_STATE_CONNECTED;
-        public readonly uint STATE_REC_HASCONTEXT = VoconAsrConstants.LH_REC_STATE_HASCONTEXT;
-        public readonly uint STATE_REC_CONFIGURED = VoconAsrConstants.LH_REC_STATE_CONFIGURED;
         public readonly uint STATE_REC_STARTED = VoconAsrConstants.LH_REC_STATE_STARTED;
         public readonly uint STATE_REC_RESULT = VoconAsrConstants.LH_REC_STATE_RESULT;
         public readonly uint STATE_REC_ADAPT = VoconAsrConstants.LH_REC_STATE_ADAPT;
-        public readonly uint LH_REC_DEFAULT_STATE_CHANGE_EVENT = VoconAsrConstants.LH_REC_STATE_SEM3;
-        public readonly uint STATE_ACMOD_CONSTRUCTED = VoconAsrConstants.LH_ACMOD_STATE_CONSTRUCTED;
-        public readonly uint STATE_ACMOD_INUSE = VoconAsrConstants.LH_ACMOD_STATE_INUSE;
-        public readonly uint STATE_ACMOD_STARTED = VoconAsrConstants.LH_ACMOD_STATE_STARTED;
-        public readonly uint LH_AUDIOSOURCE_STATE_CONSTRUCTED = VoconAsrConstants.LH_AUDIOSOURCE_STATE_CONSTRUCTED;
-        public readonly uint LH_AUDIOSOURCE_STATE_HASAUDIOTYPE = VoconAsrConstants.LH_AUDIOSOURCE_STATE_HASAUDIOTYPE;
-        public readonly uint LH_AUDIOSOURCE_STATE_CONNECTED = VoconAsrConstants.LH_AUDIOSOURCE_STATE_CONNECTED;
         public readonly uint LH_AUDIOSOURCE_STATE_READY = VoconAsrConstants.LH_AUDIOSOURCE_STATE_READY;
-        public readonly uint LH_AUDIOSOURCE_STATE_STARTED = VoconAsrConstants.LH_AUDIOSOURCE_STATE_STARTED;
-        public readonly uint LH_AUDIOSOURCE_STATE_NOSUPPLYDATA = VoconAsrConstants.LH_AUDIOSOURCE_STATE_NOSUPPLYDATA;
 
         // engine parameter ids
         public readonly uint LH_FX_PARAM_START_ENABLE = VoconAsrConstants.LH_FX_PARAM_START_ENABLE;

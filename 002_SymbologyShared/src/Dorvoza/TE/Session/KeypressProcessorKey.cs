@@ -12,13 +12,5 @@ namespace Dorvoza.TE.Session
         DOWN,
         TAB,
         SHIFT_TAB,
-        Home,
-        PageDown,
-        Delete,
-        End,
-        Backslash,
-        Pipe,
-        // The host app's name for FUNCTION3.
-        F3 = FUNCTION3,
     }
 }
