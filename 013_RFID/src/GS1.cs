@@ -23,8 +23,6 @@ public class GS1
         // 38-bit serial fill the other 82.
         var filter = bits.ReadBits(3);
         var partition = bits.ReadBits(3);
-        if (partition >= (ulong)_lookupPartition.Length)
-            throw new ArgumentException("Not an SGTIN-96 value, partition must be 0 to 6", nameof(identifier));
         (var n1, var m1, var n2, var m2) = _lookupPartition[partition];
         var p1 = bits.ReadBits(n1);
         var p2 = bits.ReadBits(n2);

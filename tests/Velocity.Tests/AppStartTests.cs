@@ -167,6 +167,32 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void AWifiDropAndReturnPostsAnEventToTheAnalyticsUrl()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            string url = "http://127.0.0.1:" + ((System.Net.IPEndPoint)probe.LocalEndpoint).Port + "/events/";
+            probe.Stop();
+            string preferences = Path.Combine(device, "sdcard", "Android", "data", "com.dorvoza.velocity", "files", "global.wlxgp");
+            File.WriteAllText(preferences, File.ReadAllText(preferences).Replace("</GlobalPreferences>", "<WarehouseAnalyticsUrl>" + url + "</WarehouseAnalyticsUrl></GlobalPreferences>"));
+            using (var analytics = new System.Net.HttpListener())
+            {
+                analytics.Prefixes.Add(url);
+                analytics.Start();
+                var posted = analytics.GetContextAsync();
+
+                Launch("wait 1000\nbroadcast android.net.wifi.STATE_CHANGE networkInfo=DISCONNECTED\nwait 500\n" +
+                    "broadcast android.net.wifi.STATE_CHANGE networkInfo=CONNECTED\nwait 1000\n");
+
+                Assert.True(posted.Wait(TimeSpan.FromSeconds(5)));
+                using (var body = new StreamReader(posted.Result.Request.InputStream))
+                {
+                    Assert.Equal("wifiDisconnect", (string)Newtonsoft.Json.Linq.JObject.Parse(body.ReadToEnd())["events"].Single()["eventType"]);
+                }
+            }
+        }
+
+        [Fact]
         public void AboutShowsTheVersionAndTheLicenceUid()
         {
             string version = System.Xml.Linq.XDocument.Load(Path.Combine(RepoRoot, "016_com", "AndroidManifest.xml")).Root

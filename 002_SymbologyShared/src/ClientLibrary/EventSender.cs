@@ -16,7 +16,7 @@ namespace ClientLibrary
         readonly ConcurrentQueue<string> _sendQueue = new ConcurrentQueue<string>();
         Task _sendTask;
         const int SendTimeout = 30; // in seconds
-        static int RetryTime = 300000; // retry in 5 minutes
+        const int RetryTime = 300000; // retry in 5 minutes
         string _url;
 
         public EventSender(string url)
