@@ -11,7 +11,7 @@ namespace ClientLibrary.Config
         needsAuth,
         authFailed,
         /// <summary>
-        /// The host app's names: no credentials were given (needsAuth), or they were refused
+        /// The names TapToShareActivity uses: no credentials were given (needsAuth), or they were refused
         /// (authFailed).
         /// </summary>
         Undefined = needsAuth,

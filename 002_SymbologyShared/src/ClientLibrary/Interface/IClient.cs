@@ -1,7 +1,7 @@
 namespace ClientLibrary.Interface
 {
     /// <summary>
-    /// The client library's session manager, as the host app holds it.
+    /// The client library's session manager, as the app holds it.
     /// </summary>
     public interface IClient
     {

@@ -1,5 +1,4 @@
 using System;
-using IOCRegistry;
 using System.Collections.Generic;
 using Jurassic;
 using Jurassic.Library;
@@ -10,6 +9,7 @@ using Dorvoza.Render;
 using Dorvoza.TE.Util;
 using Dorvoza.ComponentModel;
 using HostProfiles_Shared;
+using IOCRegistry;
 using IOCRegistry.Client.Handlers;
 using IOCRegistry.Client.Interfaces;
 using Dorvoza.TE.ApplicationContext;

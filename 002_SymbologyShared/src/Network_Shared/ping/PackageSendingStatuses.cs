@@ -12,7 +12,7 @@ namespace Network_Shared.ping
         HostNotFound,       // Package wasn't sent. Host wasn't found
         OtherError,         // Package wasn't sent. There was some error
 
-        // The names the host app reads.
+        // The names PingTool and HostProfilesActivity use.
         Successfull = Success,
         DestinationUnreachable = HostNotFound,
         Failed = OtherError

@@ -16,7 +16,7 @@ namespace Dorvoza.Velocity.Session
         /// </summary>
         Speakeasy = 1 << 2,
         /// <summary>
-        /// The host app's names: the view attaching the session clears View, and voice start-up
+        /// The names MainActivity uses: the view attaching the session clears View, and voice start-up
         /// (permissions granted or not needed) clears Speakeasy.
         /// </summary>
         InitialConnect = View,
