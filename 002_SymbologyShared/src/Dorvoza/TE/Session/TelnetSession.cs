@@ -173,6 +173,9 @@ namespace Dorvoza.TE.Session
 			BeginSessionScope ();
 
             connectionStatus = ConnectionStatus.CONNECT_PENDING;
+            // The connecting screen comes up again on each connect (a retry replaces the error
+            // screen), so that SocketConnectSuccess takes it down and input is enabled again.
+            StatusScreen.ChangeStatusScreen(1, new string[]{HostProfile.Name}, false);
             // RunClient runs on its own thread, so this call returns while the connection is still
             // pending. Failures are only logged in ConnectThread.
             Thread thread = new Thread(new ThreadStart(ConnectThread));
