@@ -650,7 +650,8 @@ namespace com.dorvoza.velocity.TE {
         /// <summary>
         /// An index of -1 means the active session. Destroying the active session also releases its
         /// UI, then either opens the profile picker when none remain or switches to the first one
-        /// left. A background session is just destroyed and its saved WebView state dropped.
+        /// left; a profile handed in (auto-restart) is connected again instead. A background
+        /// session is just destroyed and its saved WebView state dropped.
         /// </summary>
         private void DisconnectSession(int index = -1, bool responseToServer = true, HostProfile hp = null)
         {
@@ -689,7 +690,13 @@ namespace com.dorvoza.velocity.TE {
                 ReleaseSession(false);
                 _client.DestroySession(sessionIndex, responseToServer);
                 sessionAdapter.NotifyDataSetChanged();
-                if (_client.CountSessions < 1)
+                if (hp != null)
+                {
+                    // Auto-restart: the profile connects again, as when it is picked in the host
+                    // list.
+                    connectTask = ConnectToProfile(hp);
+                }
+                else if (_client.CountSessions < 1)
                 {
                     StartHostProfileActivity();
                 }
