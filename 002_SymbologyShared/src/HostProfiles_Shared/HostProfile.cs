@@ -1233,9 +1233,10 @@ namespace HostProfiles_Shared
             }
 
             
-            // The pattern accepts an empty string or "ssh-rsa" / "ssh-dss" followed by one space
-            // and padded base64. Other key types such as ecdsa or ed25519 are returned as Invalid.
-            var regex = new Regex(@"^(?:|ssh-(?:rsa|dss) (?:[A-Za-z0-9+\/]{4})*(?:[A-Za-z0-9+\/]{2}==|[A-Za-z0-9+\/]{3}=)?)$");
+            // The pattern accepts an empty string or a key type followed by one space and padded
+            // base64: "ssh-rsa", "ssh-dss" or a host key name SSH.NET gives (ssh-ed25519,
+            // rsa-sha2-256/512, ecdsa-sha2-nistp256/384/521, their -cert-v01@openssh.com forms).
+            var regex = new Regex(@"^(?:|(?:ssh-(?:rsa|dss|ed25519)|rsa-sha2-(?:256|512)|ecdsa-sha2-nistp(?:256|384|521))(?:-cert-v01@openssh\.com)? (?:[A-Za-z0-9+\/]{4})*(?:[A-Za-z0-9+\/]{2}==|[A-Za-z0-9+\/]{3}=)?)$");
             if (!regex.IsMatch(key))
             {
                 return SshPublicKeyErrors.Invalid;
