@@ -118,6 +118,10 @@ namespace Android.Webkit
         /// Nothing on the page can be selected, so a query of the selection's text gets an empty string, as JSON: "\"\"".</summary>
         public void EvaluateJavascript(string script, IValueCallback resultCallback)
         {
+            if (script.Contains("executeCommand()"))
+            {
+                Stubs.Host.AndroidDevice.Post(ExecuteCommand);
+            }
             lock (scripts)
             {
                 scripts.Add(script);
@@ -155,6 +159,28 @@ namespace Android.Webkit
             if (WebChromeClient == null || !WebChromeClient.OnJsAlert(this, Url, message, result))
             {
                 new Android.App.AlertDialog.Builder(Context).SetMessage(message).SetPositiveButton("OK", (sender, e) => result.Confirm()).Show();
+            }
+        }
+
+        /// <summary>The page's executeCommand(), on a page that has one (the session page, basedoc.html): while the
+        /// bridge has a script waiting, takes the next one; each script taken is listed as evaluated in the page.</summary>
+        void ExecuteCommand()
+        {
+            var bridge = interfaces.Values.FirstOrDefault(b => b.GetType().GetMethod("isScriptWaiting", Type.EmptyTypes) != null);
+            var next = bridge?.GetType().GetMethod("nextScript", Type.EmptyTypes);
+            if (next == null || !Regex.IsMatch(PageHtml ?? "", @"function\s+executeCommand\s*\("))
+            {
+                return;
+            }
+            while ((bool)bridge.GetType().GetMethod("isScriptWaiting", Type.EmptyTypes).Invoke(bridge, null))
+            {
+                if (next.Invoke(bridge, null) is string taken)
+                {
+                    lock (scripts)
+                    {
+                        scripts.Add(taken);
+                    }
+                }
             }
         }
 
