@@ -167,6 +167,30 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void AnAutoRestartProfileConnectsAgainWhenItsHostClosesTheConnection()
+        {
+            var host = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            host.Start();
+            // The host closes its first connection at once and keeps the second.
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                host.AcceptTcpClient().Close();
+                using var again = host.AcceptTcpClient();
+                again.GetStream().Write(System.Text.Encoding.ASCII.GetBytes("CONNECTED AGAIN"));
+                again.GetStream().Read(new byte[1]);
+            });
+            var manager = new HostProfileManager();
+            manager.LoadHostProfiles(ProfilesDir);
+            manager.AddHostProfile(new HostProfile { Name = "Dock door", Address = "127.0.0.1", Port = ((System.Net.IPEndPoint)host.LocalEndpoint).Port, AutoRestartEnabled = true, LicenseServerAddress = "127.0.0.1" });
+            manager.SaveHostProfiles(ProfilesDir);
+
+            string output = Launch("wait 1000\ntap hostProfilesList \"Dock door\"\ndialog Continue without a valid licence\nwait 3000\nscreen\n");
+            host.Stop();
+
+            Assert.Contains("Velocity.getScreen(): CONNECTED AGAIN", LastScreen(output));
+        }
+
+        [Fact]
         public void AboutShowsTheVersionAndTheLicenceUid()
         {
             string version = System.Xml.Linq.XDocument.Load(Path.Combine(RepoRoot, "016_com", "AndroidManifest.xml")).Root

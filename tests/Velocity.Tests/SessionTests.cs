@@ -12,6 +12,7 @@ using System;
 using Dorvoza.TE.Keyboard;
 using Dorvoza.TE.Util;
 using Dorvoza.Velocity.Session;
+using HostProfiles_Shared;
 using Xunit;
 
 namespace Velocity.Tests
@@ -33,14 +34,15 @@ namespace Velocity.Tests
         /// </summary>
         sealed class LoopbackHost : IDisposable
         {
-            private readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
+            private readonly TcpListener _listener;
             private readonly StringBuilder _received = new StringBuilder();
             public readonly Task Serving;
             public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
             public string Received { get { lock (_received) return _received.ToString(); } }
 
-            public LoopbackHost(string greeting, X509Certificate2 certificate = null)
+            public LoopbackHost(string greeting, X509Certificate2 certificate = null, int port = 0)
             {
+                _listener = new TcpListener(IPAddress.Loopback, port);
                 _listener.Start();
                 Serving = Task.Run(async () =>
                 {
@@ -90,7 +92,7 @@ namespace Velocity.Tests
         }
 
         [Fact]
-        public void RefusedConnectionShowsTheConnectionFailedStatusScreen()
+        public void RefusedConnectionShowsTheConnectionFailedStatusScreenUntilARetryConnects()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -98,8 +100,21 @@ namespace Velocity.Tests
             listener.Stop();
             using var client = new ClientHost();
             var session = client.CreateSession("127.0.0.1", port);
+            var webView = new TestView();
+            var view = new Dorvoza.Screen.ScreenView(session);
+            client.Platform.Run(() => view.init(null, null, webView, null, webView, session.SessionContext));
+            session.ViewPort = view;
             client.Connect(session);
             WaitUntil(() => session.StatusScreen.ScreenIndex == StatusScreens.ConnectionError);
+
+            // The host comes up; the retry (the app's answer to Retry on an auto-restart profile) connects,
+            // the status screen goes and keys reach the host.
+            using var host = new LoopbackHost("HOST IS UP", port: port);
+            client.Platform.Run(() => session.ConnectToHost(false));
+            WaitUntil(() => webView.Html.Contains("HOST IS UP") && !session.DisableAllInput);
+            Assert.Equal(StatusScreens.None, session.StatusScreen.ScreenIndex);
+            client.Platform.Run(() => session.ProcessInput('x'));
+            WaitUntil(() => host.Received.Contains("x"));
         }
 
         [Fact]
@@ -189,28 +204,49 @@ namespace Velocity.Tests
             if (sshd == null)
                 return; // needs Debian's openssh-server, which .ci/run installs
             using var client = new ClientHost();
-            var session = client.CreateSession("127.0.0.1", sshd.Port, profile =>
+            Action<HostProfile> ssh = profile =>
             {
                 profile.SSH = true;
                 profile.SSHAutoLoginUser = Environment.UserName;
                 profile.SSHUsePrivateKey = true;
                 profile.SSHPrivateKeyObfuscated = sshd.ClientKey;
-            });
+            };
+            var session = client.CreateSession("127.0.0.1", sshd.Port, ssh);
             var webView = new TestView();
             session.ViewPort = webView;
             var knownHosts = new System.Collections.Concurrent.ConcurrentQueue<object>();
             session.SessionContext.SessionEventManager.Subscribe("SSH.known.host", args => knownHosts.Enqueue(args[0]));
-            session.StatusScreen.Changed += () =>
+            var asked = 0;
+            Action<ISession> accept = s => s.StatusScreen.Changed += () =>
             {
-                if (session.StatusScreen.ScreenIndex == StatusScreens.UnkownServer)
-                    session.StatusScreen.StatusActionResult("true");
+                if (s.StatusScreen.ScreenIndex == StatusScreens.UnkownServer)
+                {
+                    asked++;
+                    s.StatusScreen.StatusActionResult("true");
+                }
             };
+            accept(session);
             client.Connect(session);
 
             WaitUntil(() => webView.ScreenText.StartsWith("SSH HOST READY"));
-            Assert.StartsWith("ssh-ed25519 ", (string)Assert.Single(knownHosts));
+            var key = (string)Assert.Single(knownHosts);
+            Assert.StartsWith("ssh-ed25519 ", key);
             client.Platform.Run(() => session.ProcessInput('k'));
             WaitUntil(() => webView.ScreenText.StartsWith("SSH HOST READYk"));
+
+            // The app keeps the accepted key in the profile (MainActivity's SSH.known.host); the next
+            // connect trusts it without asking.
+            var next = client.CreateSession("127.0.0.1", sshd.Port, profile =>
+            {
+                ssh(profile);
+                Assert.Equal(SshPublicKeyErrors.None, profile.AddSshPublicKey("", key));
+            });
+            var nextView = new TestView();
+            next.ViewPort = nextView;
+            accept(next);
+            client.Connect(next);
+            WaitUntil(() => nextView.ScreenText.StartsWith("SSH HOST READY"));
+            Assert.Equal(1, asked);
         }
 
         [Fact]
