@@ -362,9 +362,10 @@ namespace Stubs.Host
             SendBroadcast(intent);
         }
 
-        /// <summary>Delivers the intent on the main thread to each receiver whose filter has its action, and to the manifest's receivers for it.</summary>
+        /// <summary>Delivers a copy of the intent (as sent; the sender may change its own after) on the main thread to each receiver whose filter has its action, and to the manifest's receivers for it.</summary>
         public static void SendBroadcast(Intent intent)
         {
+            intent = new Intent(intent);
             List<Registration> matches;
             lock (registrations)
             {
