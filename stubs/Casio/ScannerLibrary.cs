@@ -1,10 +1,13 @@
 // Stand-in for the Casio handheld device library's scanner (JP.Casio.HT.Devicelibrary.ScannerLibrary): the
-// settings the app writes are kept; with the scanner open and its trigger key enabled, the launcher's scan is
-// decoded into the scan result and announced with the "device.scanner.EVENT" broadcast.
+// settings the app writes are kept; with the scanner open and its trigger key enabled, the launcher's scan (of a
+// symbology the app did not disable) is decoded into the scan result and announced with the "device.scanner.EVENT"
+// broadcast.
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using Android.Content;
 using Stubs.Host;
+using Stubs.Scanning;
 
 namespace JP.Casio.HT.Devicelibrary
 {
@@ -63,6 +66,15 @@ namespace JP.Casio.HT.Devicelibrary
         public static readonly Dictionary<string, int> Settings = new Dictionary<string, int>();
 
         public static readonly Dictionary<(int Symbology, string Setting), int> SymbologySettings = new Dictionary<(int, string), int>();
+
+        /// <summary>
+        /// The library's symbology numbers, by name.
+        /// </summary>
+        private static readonly Dictionary<string, int> Symbologies = new[]
+        {
+            "Aztec", "Codabar", "CodablockF", "Code32", "Code128", "Code39", "Code93", "CompositeAB", "DataMatrix", "EAN8", "EAN13",
+            "GS1128", "HanXin", "ISBT128", "Interleaved2of5", "MaxiCode", "MicroPDF417", "MSI", "PDF417", "QRCode", "ReducedSpaceRSS", "UPCA", "UPCE"
+        }.Select((name, number) => (name, number)).ToDictionary(s => s.name, s => s.number);
 
         private readonly ScanResult last = new ScanResult();
         private bool open;
@@ -139,6 +151,10 @@ namespace JP.Casio.HT.Devicelibrary
 
         private bool OnTrigger(string data, string symbology)
         {
+            if (ScanSymbology.Disabled(symbology, Symbologies, SymbologySettings.Where(s => s.Key.Setting == "Enable").ToDictionary(s => s.Key.Symbology, s => s.Value)))
+            {
+                return true;
+            }
             Settings["TriggerKeyOn"] = (int)TriggerKey.TriggerKeyOff;
             last.Value = Encoding.UTF8.GetBytes(data);
             last.Length = last.Value.Length;

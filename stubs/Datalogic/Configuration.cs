@@ -45,8 +45,14 @@ namespace Com.Datalogic.Decode.Configuration
         private T value;
         private T pending;
         private bool changed;
+        private bool stored;
 
         public T Get() => value;
+
+        /// <summary>
+        /// The stored value as text; null while none is stored.
+        /// </summary>
+        public override string ToString() => stored ? value?.ToString() : null;
 
         public void Set(T newValue)
         {
@@ -60,6 +66,7 @@ namespace Com.Datalogic.Decode.Configuration
             {
                 value = pending;
                 changed = false;
+                stored = true;
             }
         }
     }

@@ -165,10 +165,14 @@ namespace Com.Datalogic.Decode
         }
 
         /// <summary>
-        /// The trigger (or a running beam) reads the barcode: started, read, stopped.
+        /// The trigger (or a running beam) reads the barcode: started, read, stopped; a disabled symbology's is not read.
         /// </summary>
         private bool OnTrigger(string data, string symbology)
         {
+            if (ScanSymbology.Disabled(symbology, ScanSymbology.Properties(Properties)))
+            {
+                return true;
+            }
             var result = new DecodeResult { BarcodeID = ScanSymbology.Parse(symbology, BarcodeID.Code128), Text = data };
             Decoding = true;
             startListeners.ToList().ForEach(l => l.OnScanStarted());

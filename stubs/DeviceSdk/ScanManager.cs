@@ -1,12 +1,14 @@
 // Stand-in for the GalteTec device SDK's scan engine service (Device.Sdk.ScanManager): one engine per device,
 // its settings kept as the app sets them. While the app holds a ScanManager, the launcher's scan with the trigger
 // enabled (or the soft trigger on) is reported the way the result type says: type 3 as the "device.scanner.EVENT"
-// broadcast.
+// broadcast; a label of a symbology the app disabled is not decoded.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 using Android.Content;
 using Stubs.Host;
+using Stubs.Scanning;
 
 namespace Device.Sdk
 {
@@ -21,6 +23,20 @@ namespace Device.Sdk
         };
 
         public static readonly Dictionary<(int Symbology, string Setting), int> SymbologySettings = new Dictionary<(int, string), int>();
+
+        /// <summary>
+        /// The engine's symbology ids, by name.
+        /// </summary>
+        private static readonly Dictionary<string, int> SymbologyIds = new Dictionary<string, int>
+        {
+            { "Aztec", 3 }, { "AustraliaPostal", 4 }, { "BooklandEAN", 5 }, { "Chinese2of5", 9 }, { "Codabar", 10 }, { "Code11", 12 },
+            { "Code128", 13 }, { "Code39", 16 }, { "Code93", 18 }, { "CompositeAB", 19 }, { "UCCCoupon", 20 }, { "DataMatrix", 21 },
+            { "Discrete2of5", 22 }, { "NetherlandsKixCode", 23 }, { "GS1128", 24 }, { "EAN13", 25 }, { "EAN8", 26 }, { "GS1Databar14", 27 },
+            { "GS1DatabarExpanded", 28 }, { "GS1DatabarLimited", 29 }, { "Interleaved2of5", 33 }, { "ISBT128", 34 }, { "JapanesePostal", 35 },
+            { "Korean3of5", 36 }, { "Matrix2of5", 37 }, { "Maxicode", 38 }, { "MicroPDF417", 40 }, { "MicroQR", 41 }, { "MSI", 42 },
+            { "OCR", 44 }, { "PDF417", 45 }, { "QRCode", 49 }, { "Trioptic39", 54 }, { "UKPostal", 55 }, { "UPCA", 56 }, { "UPCE", 57 },
+            { "UPCE1", 58 }, { "USPlanet", 59 }, { "USPostnet", 60 }, { "USPS4CB", 61 }, { "HanXin", 64 }
+        };
 
         private static bool triggerOn;
 
@@ -160,6 +176,13 @@ namespace Device.Sdk
             if (Get("DecodeEnable") == 0 || Get("ResultType") != 3)
             {
                 return false;
+            }
+            lock (Settings)
+            {
+                if (ScanSymbology.Disabled(symbology, SymbologyIds, SymbologySettings.Where(s => s.Key.Setting == "Enable").ToDictionary(s => s.Key.Symbology, s => s.Value)))
+                {
+                    return true;
+                }
             }
             var intent = new Intent("device.scanner.EVENT");
             intent.PutExtra("EXTRA_EVENT_DECODE_RESULT", true);

@@ -1,11 +1,13 @@
 // Stand-in for the Elnotra KDC SDK's reader (Elnotra.Kdc.Sdk.KDCReader): a KDC barcode reader on the USB device
 // the app connects; the symbologies and options the app sets are kept, and while its scan button is unlocked
-// the launcher's scan reaches the barcode data listener. The reader is attached on the USB port of the stand-in device.
+// the launcher's scan (of a symbology the app did not disable) reaches the barcode data listener. The reader is
+// attached on the USB port of the stand-in device.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Stubs.Host;
+using Stubs.Scanning;
 
 namespace Elnotra.Kdc.Sdk
 {
@@ -43,16 +45,19 @@ namespace Elnotra.Kdc.Sdk
     }
 
     /// <summary>
-    /// The symbologies enabled on a reader.
+    /// The symbologies enabled on a reader, and those the app disabled.
     /// </summary>
     public partial class KDCSymbology : Java.Lang.Object
     {
         public readonly HashSet<KDCConstants.Symbology> Enabled = new HashSet<KDCConstants.Symbology>();
 
+        public readonly HashSet<KDCConstants.Symbology> Disabled = new HashSet<KDCConstants.Symbology>();
+
         public KDCSymbology Clone()
         {
             var copy = new KDCSymbology();
             copy.Enabled.UnionWith(Enabled);
+            copy.Disabled.UnionWith(Disabled);
             return copy;
         }
 
@@ -61,10 +66,12 @@ namespace Elnotra.Kdc.Sdk
             if (enable)
             {
                 Enabled.Add(symbology);
+                Disabled.Remove(symbology);
             }
             else
             {
                 Enabled.Remove(symbology);
+                Disabled.Add(symbology);
             }
         }
     }
@@ -179,6 +186,10 @@ namespace Elnotra.Kdc.Sdk
         private bool OnTrigger(string data, string symbology)
         {
             TriggerPressed = false;
+            if (ScanSymbology.Disabled(symbology, Symbology.Disabled.Select(s => new KeyValuePair<string, object>(s.Name, false))))
+            {
+                return true;
+            }
             barcodeListener?.BarcodeDataReceived(new KDCData(KDCConstants.Symbology.Find(symbology), data));
             return true;
         }

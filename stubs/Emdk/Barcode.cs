@@ -256,11 +256,12 @@ namespace Symbol.Emdk.Barcode
         }
 
         /// <summary>
-        /// The trigger with a barcode in front: a pending read decodes it, then the scanner is idle again.
+        /// The trigger with a barcode in front: a pending read decodes it (unless its symbology is disabled in the
+        /// config), then the scanner is idle again.
         /// </summary>
         private bool OnTrigger(string data, string symbology)
         {
-            if (IsReadPending)
+            if (IsReadPending && !ScanSymbology.Disabled(symbology, ScanSymbology.Properties(config.DecoderParams)))
             {
                 IsReadPending = false;
                 var label = ScanSymbology.Parse(symbology, ScanDataCollection.LabelType.UNDEFINED);

@@ -1,11 +1,13 @@
 // Stand-in for the Lorvolin Toughpad SDK (Com.Lorvolin.Toughpad.Android.Api): the API connection, the device's
 // built-in barcode reader, and the reader settings service that takes the "ACTION_CHANGEPARAMETER" broadcasts.
-// While the reader is enabled it reads the launcher's scan and hands it to its barcode listeners.
+// While the reader is enabled it reads the launcher's scan (unless its symbology's parameter is off) and hands it to
+// its barcode listeners.
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Com.Lorvolin.Toughpad.Android.Api.Barcode;
 using Stubs.Host;
+using Stubs.Scanning;
 
 namespace Com.Lorvolin.Toughpad.Android.Api
 {
@@ -153,6 +155,10 @@ namespace Com.Lorvolin.Toughpad.Android.Api.Barcode
 
             private bool OnTrigger(string data, string symbology)
             {
+                if (ScanSymbology.Disabled(symbology, Parameters.Select(p => new KeyValuePair<string, object>(p.Key.Replace("pref_key_", ""), p.Value))))
+                {
+                    return true;
+                }
                 TriggerPressed = false;
                 var barcode = new BarcodeData(symbology, data);
                 listeners.ToList().ForEach(l => l.OnRead(this, barcode));

@@ -1,13 +1,15 @@
 // Stand-in for the Talvavel barcode SDK's reader service client (Com.Talvavel.Barcode.ReaderManager): it reports
 // the service connected by broadcast, keeps the settings the app writes, and while the reader is active hands the
-// launcher's scan to the app as the service's "PASS_DATA_2_APP" broadcast.
+// launcher's scan to the app as the service's "PASS_DATA_2_APP" broadcast (none for a symbology the app disabled).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Android.Content;
 using Com.Talvavel.Barcode.Decoder;
 using Com.Talvavel.Barcode.Decoderparams;
 using Stubs.Host;
+using Stubs.Scanning;
 
 namespace Com.Talvavel.Barcode
 {
@@ -102,6 +104,10 @@ namespace Com.Talvavel.Barcode
 
         private bool OnTrigger(string data, string symbology)
         {
+            if (ScanSymbology.Disabled(symbology, stored.Select(s => new KeyValuePair<string, object>(s.Key.Name, s.Value))))
+            {
+                return true;
+            }
             var intent = new Intent("com.talvavel.barcodebaseapi.PASS_DATA_2_APP");
             intent.PutExtra("Decoder_CodeType", BcDecodeType.Find(symbology)?.Value ?? 0);
             intent.PutExtra("Decoder_Data", data);
