@@ -210,10 +210,10 @@ namespace Launcher
                     OnMain(() => ((ClipboardManager)Android.App.Application.Context.GetSystemService(Context.ClipboardService)).Text = rest.Length > 1 && rest.StartsWith("\"") && rest.EndsWith("\"") ? rest.Substring(1, rest.Length - 2) : rest);
                     break;
                 case "broadcast":
-                    OnMain(() => AndroidDevice.Broadcast(IntentOf(words)));
+                    OnMain(() => AndroidDevice.Broadcast(IntentOf(words, false)));
                     break;
                 case "intent":
-                    OnMain(() => AndroidDevice.StartActivity(IntentOf(words)));
+                    OnMain(() => AndroidDevice.StartActivity(IntentOf(words, true)));
                     break;
                 case "nfc":
                     AndroidDevice.TouchNfc();
@@ -333,8 +333,8 @@ namespace Launcher
             return (code, meta);
         }
 
-        /// <summary>An intent with the action and key=value string extras; "data=URI" sets its data.</summary>
-        static Intent IntentOf(List<string> words)
+        /// <summary>An intent with the action and key=value string extras; with data, "data=URI" sets its data.</summary>
+        static Intent IntentOf(List<string> words, bool data)
         {
             var intent = new Intent(Arg(words, 1));
             foreach (var pair in words.Skip(2))
@@ -346,7 +346,7 @@ namespace Launcher
                 }
                 var key = pair.Substring(0, i);
                 var value = pair.Substring(i + 1);
-                if (key == "data")
+                if (data && key == "data")
                 {
                     intent.SetData(Android.Net.Uri.Parse(value));
                 }
