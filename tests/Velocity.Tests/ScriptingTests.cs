@@ -173,7 +173,7 @@ namespace Velocity.Tests
         }
 
         [Fact]
-        public void NetworkSendWebRequestCallsSuccessAndError()
+        public void NetworkSendWebRequestPostsItsDataAndCallsSuccessAndError()
         {
             using var s = new ScriptedSession();
             var listener = new HttpListener();
@@ -186,7 +186,7 @@ namespace Velocity.Tests
             listener.BeginGetContext(ar =>
             {
                 var context = listener.EndGetContext(ar);
-                var body = Encoding.UTF8.GetBytes("pong");
+                var body = Encoding.UTF8.GetBytes(context.Request.ContentType + " " + new System.IO.StreamReader(context.Request.InputStream).ReadToEnd());
                 context.Response.OutputStream.Write(body);
                 context.Response.Close();
                 listener.BeginGetContext(ar2 =>
@@ -199,10 +199,10 @@ namespace Velocity.Tests
             try
             {
                 s.Execute($@"var results = [];
-                    Network.sendWebRequest('{url}ping', {{ success: function(r) {{ results.push('ok ' + r.data);
+                    Network.sendWebRequest('{url}ping', {{ method: 'POST', data: 'door=2', success: function(r) {{ results.push('ok ' + r.data);
                         Network.sendWebRequest('{url}missing', {{ error: function(r, status) {{ results.push('error ' + status); }} }}); }} }});");
                 WaitUntil(() => s.Evaluate("results.join(',')").Contains("error"));
-                Assert.StartsWith("ok pong,error", s.Evaluate("results.join(',')"));
+                Assert.StartsWith("ok application/x-www-form-urlencoded; charset=UTF-8 door=2,error", s.Evaluate("results.join(',')"));
             }
             finally
             {

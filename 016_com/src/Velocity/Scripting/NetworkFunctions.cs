@@ -403,7 +403,7 @@ namespace Velocity.Scripting
                     if (HttpMethod.Post == webReqArgs.Method || HttpMethod.Put == webReqArgs.Method || HttpMethod.Options == webReqArgs.Method)
                     {
                         request.Content = new StringContent(webReqArgs.Data);
-                        request.Content.Headers.ContentType = new MediaTypeHeaderValue(webReqArgs.ContentType);
+                        request.Content.Headers.ContentType = MediaTypeHeaderValue.Parse(webReqArgs.ContentType);
                     }
                     else
                     {
