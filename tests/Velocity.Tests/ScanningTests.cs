@@ -124,6 +124,34 @@ namespace Velocity.Tests
         }
 
         /// <summary>
+        /// Each of the profile's Lorvolin settings reaches the reader (one broadcast a setting, the
+        /// driver's Intent reused): with Code 39 turned off, a Code 39 label is not decoded.
+        /// </summary>
+        [Fact]
+        public void ASymbologyTheProfileTurnsOffIsNotDecoded()
+        {
+            var settings = new Symbology_Shared.Lorvolin.LorvolinScannerSettings();
+            settings.Symbologies.Code39.Enabled = false;
+            var scans = new List<(string, string)>();
+            var scanner = Start("Lorvolin", new Activity(), new List<ScannerSetting> { settings }, scans);
+            try
+            {
+                Assert.Equal(("EAN13", "012345"), ScanThrough(scans, "012345", "EAN13"));
+                lock (scans)
+                {
+                    scans.Clear();
+                }
+                AndroidDevice.Invoke(() => AndroidDevice.Scan("CODE39-1", "Code39"));
+                Assert.Equal(("EAN13", "4006381333931"), ScanThrough(scans, "4006381333931", "EAN13"));
+            }
+            finally
+            {
+                AndroidDevice.Invoke(() => scanner.UnInit());
+                AndroidDevice.WaitIdle();
+            }
+        }
+
+        /// <summary>
         /// A QR code photographed by the camera (a PNG) reaches the camera scanner decoded.
         /// </summary>
         [Fact]
