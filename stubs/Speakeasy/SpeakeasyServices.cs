@@ -2,7 +2,9 @@
 // services, which apps bind by class name and talk to over Messenger (Message.What is the message type, Data holds
 // string lists). TTS speaks a phrase by recording it (printed as [speech]); STT grants its permissions, keeps the
 // settings and grammars it is sent, and while recognition or a microphone calibration runs takes the words the
-// launcher's say command speaks: a recognition result, or the calibration's voice sample.
+// launcher's say command speaks: a recognition result, or the calibration's voice sample. For headset pairing it
+// turns the device's Bluetooth on and reports the adapter's state; no headset is in reach, so a discovery finds
+// none and pairing one by its address fails.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -44,6 +46,12 @@ namespace Stubs.Speakeasy
         internal const int DidFinishCalibration = 7017;
         internal const int RequestAndroidPermissions = 20009;
         internal const int PermissionsGranted = 20010;
+        internal const int BTDiscoveryFinished = 10001;
+        internal const int EnableBT = 10013;
+        internal const int StartBTDiscovery = 10016;
+        internal const int PairBTHeadsetByAddress = 10021;
+        internal const int BTHeadsetPairingResult = 10022;
+        internal const int BTAdapterStateChanged = 10024;
         internal const int Connected = 30000;
 
         internal const string Param = "com.dorvoza.velocity.MsgParam.";
@@ -198,6 +206,17 @@ namespace Stubs.Speakeasy
                     break;
                 case SpeakeasyApp.CancelFullCal:
                     fullCalibration = false;
+                    break;
+                case SpeakeasyApp.EnableBT:
+                    Android.Bluetooth.BluetoothAdapter.DefaultAdapter.Enable();
+                    client?.Send(SpeakeasyApp.Message(SpeakeasyApp.BTAdapterStateChanged, (SpeakeasyApp.Param + "BTAdapterState", Android.Bluetooth.BluetoothAdapter.DefaultAdapter.IsEnabled.ToString())));
+                    break;
+                case SpeakeasyApp.StartBTDiscovery:
+                    // No headset is in the device's reach: the discovery finds none.
+                    client?.Send(SpeakeasyApp.Message(SpeakeasyApp.BTDiscoveryFinished));
+                    break;
+                case SpeakeasyApp.PairBTHeadsetByAddress:
+                    client?.Send(SpeakeasyApp.Message(SpeakeasyApp.BTHeadsetPairingResult, (SpeakeasyApp.Param + "BTPairingState", bool.FalseString)));
                     break;
             }
         }
