@@ -17,7 +17,7 @@ namespace Launcher
 {
     public static class Program
     {
-        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--data DIR] [--restrictions FILE] [--nfc PORT] [--manifest FILE] [--app ASSEMBLY] [--bluetooth-printer NAME] < commands";
+        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--sdk LEVEL] [--data DIR] [--restrictions FILE] [--nfc PORT] [--manifest FILE] [--app ASSEMBLY] [--bluetooth-printer NAME] < commands";
 
         public static int Main(string[] args)
         {
@@ -32,6 +32,7 @@ namespace Launcher
                     case "--model": AndroidDevice.Model = Next(); break;
                     case "--manufacturer": AndroidDevice.Manufacturer = Next(); break;
                     case "--serial": AndroidDevice.Serial = Next(); break;
+                    case "--sdk": AndroidDevice.SdkInt = int.Parse(Next()); break;
                     case "--data": data = Next(); break;
                     case "--restrictions": AndroidDevice.RestrictionsFile = Path.GetFullPath(Next()); break;
                     case "--nfc": AndroidDevice.NfcPort = int.Parse(Next()); break;

@@ -1,6 +1,6 @@
 // Stand-in for Android.OS.Build, Environment, IBinder/Binder, Messenger, BatteryManager and the service-start
-// enums: the device's identity and storage roots come from the host (the launcher's --model, --manufacturer,
-// --data options).
+// enums: the device's identity, SDK level and storage roots come from the host (the launcher's --model,
+// --manufacturer, --sdk, --data options).
 using System;
 
 namespace Android.OS
@@ -44,7 +44,10 @@ namespace Android.OS
 
             public static string Sdk => Stubs.Host.AndroidDevice.SdkInt.ToString();
 
-            public static string Release => "14";
+            /// <summary>
+            /// The Android release of the device's SDK level (API 21 to 34).
+            /// </summary>
+            public static string Release => new[] { "5.0", "5.1", "6.0", "7.0", "7.1", "8.0", "8.1", "9", "10", "11", "12", "12", "13", "14" }[Math.Clamp(Stubs.Host.AndroidDevice.SdkInt - 21, 0, 13)];
         }
     }
 
