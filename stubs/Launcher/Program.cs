@@ -17,7 +17,7 @@ namespace Launcher
 {
     public static class Program
     {
-        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--data DIR] [--restrictions FILE] [--nfc PORT] [--manifest FILE] [--app ASSEMBLY] [--bluetooth-printer NAME] < commands";
+        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--sdk LEVEL] [--data DIR] [--restrictions FILE] [--nfc PORT] [--manifest FILE] [--app ASSEMBLY] [--bluetooth-printer NAME] < commands";
 
         public static int Main(string[] args)
         {
@@ -32,6 +32,7 @@ namespace Launcher
                     case "--model": AndroidDevice.Model = Next(); break;
                     case "--manufacturer": AndroidDevice.Manufacturer = Next(); break;
                     case "--serial": AndroidDevice.Serial = Next(); break;
+                    case "--sdk": AndroidDevice.SdkInt = int.Parse(Next()); break;
                     case "--data": data = Next(); break;
                     case "--restrictions": AndroidDevice.RestrictionsFile = Path.GetFullPath(Next()); break;
                     case "--nfc": AndroidDevice.NfcPort = int.Parse(Next()); break;
@@ -210,10 +211,10 @@ namespace Launcher
                     OnMain(() => ((ClipboardManager)Android.App.Application.Context.GetSystemService(Context.ClipboardService)).Text = rest.Length > 1 && rest.StartsWith("\"") && rest.EndsWith("\"") ? rest.Substring(1, rest.Length - 2) : rest);
                     break;
                 case "broadcast":
-                    OnMain(() => AndroidDevice.Broadcast(IntentOf(words)));
+                    OnMain(() => AndroidDevice.Broadcast(IntentOf(words, false)));
                     break;
                 case "intent":
-                    OnMain(() => AndroidDevice.StartActivity(IntentOf(words)));
+                    OnMain(() => AndroidDevice.StartActivity(IntentOf(words, true)));
                     break;
                 case "nfc":
                     AndroidDevice.TouchNfc();
@@ -333,8 +334,8 @@ namespace Launcher
             return (code, meta);
         }
 
-        /// <summary>An intent with the action and key=value string extras; "data=URI" sets its data.</summary>
-        static Intent IntentOf(List<string> words)
+        /// <summary>An intent with the action and key=value string extras; with data, "data=URI" sets its data.</summary>
+        static Intent IntentOf(List<string> words, bool data)
         {
             var intent = new Intent(Arg(words, 1));
             foreach (var pair in words.Skip(2))
@@ -346,7 +347,7 @@ namespace Launcher
                 }
                 var key = pair.Substring(0, i);
                 var value = pair.Substring(i + 1);
-                if (key == "data")
+                if (data && key == "data")
                 {
                     intent.SetData(Android.Net.Uri.Parse(value));
                 }
