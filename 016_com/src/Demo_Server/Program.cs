@@ -24,7 +24,7 @@ namespace Demo_Server
         private static readonly object sync = new object();
         private static DemoApp app;
         private static TcpListener listener;
-        private static readonly List<VtConnection> connections = new List<VtConnection>();
+        private static readonly List<Socket> clients = new List<Socket>();
 
         /// <summary>
         /// Loads the app (when s is not null) and starts listening. It returns at once, so that
@@ -55,11 +55,20 @@ namespace Demo_Server
             {
                 listener?.Stop();
                 listener = null;
-                foreach (var connection in connections)
+                // Each client's own thread then reads the end of its stream and disconnects it:
+                // VtConnection's disconnect is not safe to run on two threads at once.
+                foreach (var client in clients)
                 {
-                    connection.Disconnect();
+                    try
+                    {
+                        client.Shutdown(SocketShutdown.Both);
+                    }
+                    catch (Exception)
+                    {
+                        // Its thread has closed it already.
+                    }
                 }
-                connections.Clear();
+                clients.Clear();
             }
         }
 
@@ -111,12 +120,13 @@ namespace Demo_Server
             {
                 while (true)
                 {
-                    var connection = new VtConnection(server.AcceptSocket());
+                    var client = server.AcceptSocket();
+                    var connection = new VtConnection(client);
                     lock (sync)
                     {
-                        connections.Add(connection);
+                        clients.Add(client);
                     }
-                    var thread = new Thread(() => Serve(connection)) { IsBackground = true, Name = "Demo_Server client" };
+                    var thread = new Thread(() => Serve(connection, client)) { IsBackground = true, Name = "Demo_Server client" };
                     thread.Start();
                 }
             }
@@ -126,7 +136,7 @@ namespace Demo_Server
             }
         }
 
-        private static void Serve(VtConnection connection)
+        private static void Serve(VtConnection connection, Socket client)
         {
             DemoApp demo;
             lock (sync)
@@ -144,15 +154,11 @@ namespace Demo_Server
             }
             finally
             {
-                // stop() disconnects the connections still listed, so each is disconnected once:
-                // VtConnection's disconnect is not safe to run on two threads at once.
                 lock (sync)
                 {
-                    if (connections.Remove(connection))
-                    {
-                        connection.Disconnect();
-                    }
+                    clients.Remove(client);
                 }
+                connection.Disconnect();
             }
         }
 
