@@ -262,6 +262,19 @@ namespace Android.App
 
     public partial class AlertDialog : Dialog
     {
+        /// <summary>A button's own click listener, as Android's dialog sets it: the app's Click handler replaces it.</summary>
+        sealed class ButtonListener : Java.Lang.Object, View.IOnClickListener
+        {
+            readonly Action press;
+
+            public ButtonListener(Action press)
+            {
+                this.press = press;
+            }
+
+            public void OnClick(View v) => press();
+        }
+
         sealed class ButtonSpec
         {
             public string Text;
@@ -313,7 +326,7 @@ namespace Android.App
                 var which = kv.Key;
                 var spec = kv.Value;
                 spec.View = new Button(Context) { Text = spec.Text };
-                spec.View.Click += (s, e) => Press(which);
+                spec.View.SetOnClickListener(new ButtonListener(() => Press(which)));
                 content.AddView(spec.View);
             }
             Window.SetContentView(content);

@@ -34,6 +34,7 @@ namespace Android.Views
         Android.Views.Animations.Animation animation;
         ViewTreeObserver viewTreeObserver;
         IOnClickListener clickListener;
+        EventHandler click;
         IOnLongClickListener longClickListener;
         IOnTouchListener touchListener;
         IOnKeyListener keyListener;
@@ -213,7 +214,16 @@ namespace Android.Views
 
         public Android.Content.Res.Resources Resources => context?.Resources ?? Stubs.Host.AndroidDevice.Resources;
 
-        public event EventHandler Click;
+        /// <summary>As Xamarin's Click event, which is the view's click listener: adding a handler replaces a listener set before it.</summary>
+        public event EventHandler Click
+        {
+            add
+            {
+                clickListener = null;
+                click += value;
+            }
+            remove => click -= value;
+        }
 
         public event EventHandler<LongClickEventArgs> LongClick;
 
@@ -251,12 +261,12 @@ namespace Android.Views
 
         public virtual bool PerformClick()
         {
-            if (clickListener == null && Click == null)
+            if (clickListener == null && click == null)
             {
                 return false;
             }
             clickListener?.OnClick(this);
-            Click?.Invoke(this, EventArgs.Empty);
+            click?.Invoke(this, EventArgs.Empty);
             return true;
         }
 
@@ -450,7 +460,7 @@ namespace Android.Views
 
         public virtual bool OnKeyDown(Keycode keyCode, KeyEvent e)
         {
-            if ((keyCode == Keycode.DpadCenter || keyCode == Keycode.Enter) && (Clickable || clickListener != null || Click != null))
+            if ((keyCode == Keycode.DpadCenter || keyCode == Keycode.Enter) && (Clickable || clickListener != null || click != null))
             {
                 return true;
             }
@@ -459,7 +469,7 @@ namespace Android.Views
 
         public virtual bool OnKeyUp(Keycode keyCode, KeyEvent e)
         {
-            if ((keyCode == Keycode.DpadCenter || keyCode == Keycode.Enter) && (Clickable || clickListener != null || Click != null))
+            if ((keyCode == Keycode.DpadCenter || keyCode == Keycode.Enter) && (Clickable || clickListener != null || click != null))
             {
                 return PerformClick();
             }
@@ -503,7 +513,7 @@ namespace Android.Views
                 }
                 return PerformClick() || Clickable;
             }
-            return Clickable || LongClickable || clickListener != null || Click != null || LongClick != null;
+            return Clickable || LongClickable || clickListener != null || click != null || LongClick != null;
         }
 
         public virtual Android.Views.InputMethods.IInputConnection OnCreateInputConnection(Android.Views.InputMethods.EditorInfo outAttrs) => null;
