@@ -242,9 +242,10 @@ namespace Android.Webkit
 
         public void Destroy() => loadGeneration++;
 
-        public override IInputConnection OnCreateInputConnection(EditorInfo outAttrs) => new PageInputConnection(this);
+        public override IInputConnection OnCreateInputConnection(EditorInfo outAttrs) => OnCheckIsTextEditor() ? new PageInputConnection(this) : null;
 
-        public override bool OnCheckIsTextEditor() => true;
+        /// <summary>As Chromium's WebView, a text editor only while its page has an editable element; else the keyboard sends key events.</summary>
+        public override bool OnCheckIsTextEditor() => Regex.IsMatch(PageHtml ?? "", @"<textarea\b|<input\b(?![^>]*\btype\s*=\s*[""']?(hidden|submit|button|reset|checkbox|radio|image)\b)|\bcontenteditable\b", RegexOptions.IgnoreCase);
 
         /// <summary>Text the keyboard committed to the page's focused element.</summary>
         sealed class PageInputConnection : BaseInputConnection
