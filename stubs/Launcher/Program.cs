@@ -164,6 +164,11 @@ namespace Launcher
                             throw new ArgumentException("#" + words[1] + " can't be tapped there");
                         }
                     });
+                    if (command == "longtap")
+                    {
+                        // The finger is held: the up comes after the long-press timeout.
+                        Thread.Sleep(ViewConfiguration.LongPressTimeout);
+                    }
                     break;
                 case "type":
                     OnMain(() => AndroidDevice.Type(rest.Length > 1 && rest.StartsWith("\"") && rest.EndsWith("\"") ? rest.Substring(1, rest.Length - 2) : rest));

@@ -1,5 +1,6 @@
 // Stand-in for Android.Graphics and Android.Graphics.Drawables: colours, rectangles and typefaces as values;
-// bitmaps keep their size (and, decoded from a file or bytes, nothing else); a canvas draws nothing. Art is blank.
+// bitmaps keep their size (and, decoded from a file or bytes, nothing else); a canvas draws nothing but keeps the
+// text drawn on a view's (its label, for the screen listing). Art is blank.
 using System;
 using System.Globalization;
 
@@ -350,9 +351,10 @@ namespace Android.Graphics
         {
         }
 
-        public void DrawText(string text, float x, float y, Paint paint)
-        {
-        }
+        /// <summary>The texts drawn, in order, on a canvas the device draws a view on to read its label.</summary>
+        internal System.Collections.Generic.List<string> Texts { get; set; }
+
+        public void DrawText(string text, float x, float y, Paint paint) => Texts?.Add(text);
 
         public void DrawBitmap(Bitmap bitmap, Rect src, RectF dst, Paint paint)
         {

@@ -44,7 +44,7 @@ namespace Stubs.Host
 
         /// <summary>The shown view with the id of that name (or number, for an id set in code), in the front-most window that
         /// has one; else a shown view with no id (a view the app makes in code) that shows that text, such as a shortcut menu item,
-        /// or is of that type, such as the session's WebView.</summary>
+        /// or a view that draws that label first, such as a virtual key, or one of that type, such as the session's WebView.</summary>
         public static View FindView(string idName)
         {
             var id = ResourceTable.Id("id", idName);
@@ -56,11 +56,11 @@ namespace Stubs.Host
                     return view;
                 }
             }
-            return Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v is Android.Widget.TextView t && t.Text == idName)
+            return Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && (v.Id <= 0 && v is Android.Widget.TextView t && t.Text == idName || !(v is Android.Widget.TextView) && v.DrawnTexts().FirstOrDefault() == idName))
                 ?? Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v.GetType().Name == idName);
         }
 
-        /// <summary>Taps (or long-taps) a view: a touch down and up delivered through its window; an item of a list by its position.</summary>
+        /// <summary>Taps (or long-taps) a view: a touch down and up delivered through its window (a long tap's up after the long-press timeout); an item of a list by its position.</summary>
         public static bool Tap(View view, bool longPress, int? item = null)
         {
             if (!view.IsShown)
@@ -87,7 +87,7 @@ namespace Stubs.Host
             up.IsLongPress = longPress;
             var activity = Foreground;
             bool inActivity = activity != null && view.RootView == activity.Window.DecorView;
-            foreach (var e in new[] { down, up })
+            void Deliver(MotionEvent e)
             {
                 if (inActivity)
                 {
@@ -97,6 +97,16 @@ namespace Stubs.Host
                 {
                     view.DispatchTouchEvent(e);
                 }
+            }
+            Deliver(down);
+            if (longPress)
+            {
+                // The finger lifts after the long-press timeout, through the main looper: a timer the down started runs first.
+                PostDelayed(() => Deliver(up), ViewConfiguration.LongPressTimeout);
+            }
+            else
+            {
+                Deliver(up);
             }
             return true;
         }

@@ -288,6 +288,10 @@ namespace Stubs.Host
                     line.Append(" hint \"").Append(text.Hint).Append('"');
                 }
             }
+            if (!(view is TextView) && view.DrawnTexts() is var drawn && drawn.Count > 0)
+            {
+                line.Append(": ").Append(string.Join(" ", drawn.Select(t => "\"" + t + "\"")));
+            }
             if (view is EditText edit && edit.Error != null)
             {
                 line.Append(" error \"").Append(edit.Error).Append('"');

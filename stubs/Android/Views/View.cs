@@ -524,6 +524,14 @@ namespace Android.Views
         {
         }
 
+        /// <summary>The texts the view draws itself (a custom view's label, such as a virtual key's), in the order drawn.</summary>
+        internal List<string> DrawnTexts()
+        {
+            var canvas = new Android.Graphics.Canvas { Texts = new List<string>() };
+            OnDraw(canvas);
+            return canvas.Texts;
+        }
+
         protected virtual void OnScrollChanged(int l, int t, int oldl, int oldt)
         {
         }
