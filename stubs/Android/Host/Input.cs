@@ -60,7 +60,8 @@ namespace Stubs.Host
                 ?? Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v.GetType().Name == idName);
         }
 
-        /// <summary>Taps (or long-taps) a view: a touch down and up delivered through its window (a long tap's up after the long-press timeout); an item of a list by its position.</summary>
+        /// <summary>Taps (or long-taps) a view: a touch down and up delivered through its window (a long tap's up after the long-press timeout); an item of a list
+        /// (or a spinner's choice) by its position.</summary>
         public static bool Tap(View view, bool longPress, int? item = null)
         {
             if (!view.IsShown)
@@ -74,6 +75,12 @@ namespace Stubs.Host
                     return false;
                 }
                 var itemView = list.ItemView(item.Value);
+                if (view is Spinner spinner && !longPress)
+                {
+                    // Picked from the spinner's drop-down: the item becomes its selection.
+                    spinner.SetSelection(item.Value);
+                    return true;
+                }
                 if (view is ExpandableListView expandable && !longPress)
                 {
                     return expandable.TapRow(item.Value);

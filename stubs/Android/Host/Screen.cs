@@ -321,7 +321,7 @@ namespace Stubs.Host
             {
                 for (int i = 0; i < list.ItemCount; i++)
                 {
-                    sb.AppendLine(new string(' ', (depth + 1) * 2) + "[" + i + "]");
+                    sb.AppendLine(new string(' ', (depth + 1) * 2) + "[" + i + "]" + (list is Spinner && i == list.SelectedItemPosition ? " (selected)" : ""));
                     var item = list.ItemView(i);
                     if (item != null)
                     {
