@@ -142,11 +142,23 @@ namespace Launcher
                     break;
                 case "tap":
                 case "longtap":
+                    // A mouse's button: --mouse its primary one (on a page's text, a drag over it that selects it), --secondary the other.
+                    var button = words.Count > 1 && words[1] == "--mouse" ? MotionEventButtonState.Primary : words.Count > 1 && words[1] == "--secondary" ? MotionEventButtonState.Secondary : 0;
+                    if (button != 0)
+                    {
+                        words.RemoveAt(1);
+                    }
+                    var shownPages = button == MotionEventButtonState.Primary && words.Count > 2 ? WebViews().ToDictionary(w => w, ShownText) : null;
                     OnMain(() =>
                     {
                         var view = AndroidDevice.FindView(Arg(words, 1));
                         int? item = null;
-                        if (view == null && words.Count > 2)
+                        if (view is WebView page && shownPages != null)
+                        {
+                            var text = string.Join(" ", words.Skip(2));
+                            page.Select(shownPages.TryGetValue(page, out var shown) && shown.Contains(text) ? text : throw new ArgumentException("no \"" + text + "\" on the page"));
+                        }
+                        else if (view == null && words.Count > 2)
                         {
                             view = InItem(words[1], string.Join(" ", words.Skip(2)));
                         }
@@ -159,7 +171,7 @@ namespace Launcher
                             item = ItemIndex(view, string.Join(" ", words.Skip(2)));
                         }
                         view = view ?? throw new ArgumentException("no view #" + words[1] + " on the screen");
-                        if (!AndroidDevice.Tap(view, command == "longtap", item))
+                        if (!AndroidDevice.Tap(view, command == "longtap", item, button))
                         {
                             throw new ArgumentException("#" + words[1] + " can't be tapped there");
                         }
@@ -457,6 +469,9 @@ namespace Launcher
                 }
             }
         }
+
+        /// <summary>The text a page shows: its own, and the screen its bridge's getScreen() gives it.</summary>
+        static string ShownText(WebView web) => web.PageText + "\n" + string.Join("\n", web.JavascriptInterfaces.Values.Select(b => PlainText(b.GetType().GetMethod("getScreen", Type.EmptyTypes)?.Invoke(b, null) as string)));
 
         static string PlainText(string html) => System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(html ?? "", "<[^>]+>", " ")).Trim();
     }

@@ -60,9 +60,9 @@ namespace Stubs.Host
                 ?? Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v.GetType().Name == idName);
         }
 
-        /// <summary>Taps (or long-taps) a view: a touch down and up delivered through its window (a long tap's up after the long-press timeout); an item of a list
-        /// (or a spinner's choice) by its position.</summary>
-        public static bool Tap(View view, bool longPress, int? item = null)
+        /// <summary>Taps (or long-taps) a view: a touch (or a mouse button's) down and up delivered through its window (a long tap's up after the
+        /// long-press timeout); an item of a list (or a spinner's choice) by its position.</summary>
+        public static bool Tap(View view, bool longPress, int? item = null, MotionEventButtonState button = 0)
         {
             if (!view.IsShown)
             {
@@ -91,6 +91,12 @@ namespace Stubs.Host
             var down = MotionEvent.Obtain(now, now, MotionEventActions.Down, view.GetX(), view.GetY(), 0);
             var up = MotionEvent.Obtain(now, now + (longPress ? ViewConfiguration.LongPressTimeout : 50), MotionEventActions.Up, view.GetX(), view.GetY(), 0);
             down.Target = up.Target = view;
+            if (button != 0)
+            {
+                // A mouse's click: the down holds the button pressed, the up has it released.
+                down.Source = up.Source = InputSourceType.Mouse;
+                down.ButtonState = button;
+            }
             up.IsLongPress = longPress;
             var activity = Foreground;
             bool inActivity = activity != null && view.RootView == activity.Window.DecorView;

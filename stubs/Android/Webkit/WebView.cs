@@ -1,8 +1,9 @@
 // Stand-in for Android.Webkit.WebView and its clients: LoadUrl/LoadDataWithBaseURL go through the app's
 // WebViewClient (OnPageStarted, ShouldInterceptRequest, the error and TLS/auth callbacks, OnPageFinished) and
 // WebChromeClient (OnProgressChanged); pages load from the client's response, the app's assets, files or the
-// network, but no page script runs: EvaluateJavascript is recorded, and the objects given to
-// AddJavascriptInterface are kept for the device to call as the page would (the launcher's "bridge" command).
+// network, but no page script runs: EvaluateJavascript is recorded (a script with a callback runs alone, over the
+// user's selection, for its value), and the objects given to AddJavascriptInterface are kept for the device to call
+// as the page would (the launcher's "bridge" command).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -114,8 +115,8 @@ namespace Android.Webkit
 
         public virtual void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Navigate(baseUrl ?? "about:blank", data ?? "", historyUrl, true);
 
-        /// <summary>Records the script; with no engine to run it, a callback gets the value of an empty evaluation, "null".
-        /// Nothing on the page can be selected, so a query of the selection's text gets an empty string, as JSON: "\"\"".</summary>
+        /// <summary>Records the script; a callback gets its value as JSON, the script run on its own (no page script runs) over a
+        /// page whose only state is the text the user selected (window.getSelection()): "null" for no value or an error.</summary>
         public void EvaluateJavascript(string script, IValueCallback resultCallback)
         {
             lock (scripts)
@@ -124,10 +125,29 @@ namespace Android.Webkit
             }
             if (resultCallback != null)
             {
-                var value = Regex.IsMatch(script, @"^\s*(window\.|document\.)?getSelection\(\)\.toString\(\)\s*;?\s*$") ? "\"\"" : "null";
-                Stubs.Host.AndroidDevice.Post(() => resultCallback.OnReceiveValue(new Java.Lang.String(value)));
+                Stubs.Host.AndroidDevice.Post(() => resultCallback.OnReceiveValue(new Java.Lang.String(Evaluate(script))));
             }
         }
+
+        string Evaluate(string script)
+        {
+            try
+            {
+                var engine = new Jurassic.ScriptEngine();
+                engine.SetGlobalValue("selectedText", Selection ?? "");
+                engine.Execute("var window = this; var document = { getSelection: function() { return { toString: function() { return selectedText; } }; } }; var getSelection = document.getSelection;");
+                return Jurassic.Library.JSONObject.Stringify(engine, engine.Evaluate(script)) as string ?? "null";
+            }
+            catch (Jurassic.JavaScriptException)
+            {
+                return "null";
+            }
+        }
+
+        /// <summary>The text of the page the user selected (a mouse drag over it); null while none is.</summary>
+        public string Selection { get; private set; }
+
+        public void Select(string text) => Selection = text;
 
         /// <summary>The user taps the page's link with this text: the app's client may take the URL, else it loads.</summary>
         public bool FollowLink(string text)
@@ -276,6 +296,7 @@ namespace Android.Webkit
                 }
                 Url = url;
                 committed.Clear();
+                Selection = null;
                 if (push)
                 {
                     var entry = historyUrl ?? url;
@@ -408,6 +429,10 @@ namespace Android.Webkit
             if (committed.Length > 0)
             {
                 sb.AppendLine(pad + "typed: \"" + committed + "\"");
+            }
+            if (Selection != null)
+            {
+                sb.AppendLine(pad + "selected: \"" + Selection + "\"");
             }
             if (interfaces.Count > 0)
             {
