@@ -44,7 +44,7 @@ namespace Stubs.Host
 
         /// <summary>The shown view with the id of that name (or number, for an id set in code), in the front-most window that
         /// has one; else a shown view with no id (a view the app makes in code) that shows that text, such as a shortcut menu item,
-        /// or is of that type, such as the session's WebView.</summary>
+        /// or a view that draws that label first, such as a virtual key, or one of that type, such as the session's WebView.</summary>
         public static View FindView(string idName)
         {
             var id = ResourceTable.Id("id", idName);
@@ -56,12 +56,13 @@ namespace Stubs.Host
                     return view;
                 }
             }
-            return Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v is Android.Widget.TextView t && t.Text == idName)
+            return Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && (v.Id <= 0 && v is Android.Widget.TextView t && t.Text == idName || !(v is Android.Widget.TextView) && v.DrawnTexts().FirstOrDefault() == idName))
                 ?? Roots().SelectMany(r => r.Descendants()).FirstOrDefault(v => v.IsShown && v.Id <= 0 && v.GetType().Name == idName);
         }
 
-        /// <summary>Taps (or long-taps) a view: a touch down and up delivered through its window; an item of a list by its position.</summary>
-        public static bool Tap(View view, bool longPress, int? item = null)
+        /// <summary>Taps (or long-taps) a view: a touch (or a mouse button's) down and up delivered through its window (a long tap's up after the
+        /// long-press timeout); an item of a list (or a spinner's choice) by its position.</summary>
+        public static bool Tap(View view, bool longPress, int? item = null, MotionEventButtonState button = 0)
         {
             if (!view.IsShown)
             {
@@ -74,6 +75,12 @@ namespace Stubs.Host
                     return false;
                 }
                 var itemView = list.ItemView(item.Value);
+                if (view is Spinner spinner && !longPress)
+                {
+                    // Picked from the spinner's drop-down: the item becomes its selection.
+                    spinner.SetSelection(item.Value);
+                    return true;
+                }
                 if (view is ExpandableListView expandable && !longPress)
                 {
                     return expandable.TapRow(item.Value);
@@ -84,10 +91,16 @@ namespace Stubs.Host
             var down = MotionEvent.Obtain(now, now, MotionEventActions.Down, view.GetX(), view.GetY(), 0);
             var up = MotionEvent.Obtain(now, now + (longPress ? ViewConfiguration.LongPressTimeout : 50), MotionEventActions.Up, view.GetX(), view.GetY(), 0);
             down.Target = up.Target = view;
+            if (button != 0)
+            {
+                // A mouse's click: the down holds the button pressed, the up has it released.
+                down.Source = up.Source = InputSourceType.Mouse;
+                down.ButtonState = button;
+            }
             up.IsLongPress = longPress;
             var activity = Foreground;
             bool inActivity = activity != null && view.RootView == activity.Window.DecorView;
-            foreach (var e in new[] { down, up })
+            void Deliver(MotionEvent e)
             {
                 if (inActivity)
                 {
@@ -97,6 +110,16 @@ namespace Stubs.Host
                 {
                     view.DispatchTouchEvent(e);
                 }
+            }
+            Deliver(down);
+            if (longPress)
+            {
+                // The finger lifts after the long-press timeout, through the main looper: a timer the down started runs first.
+                PostDelayed(() => Deliver(up), ViewConfiguration.LongPressTimeout);
+            }
+            else
+            {
+                Deliver(up);
             }
             return true;
         }

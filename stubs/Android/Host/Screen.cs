@@ -288,6 +288,10 @@ namespace Stubs.Host
                     line.Append(" hint \"").Append(text.Hint).Append('"');
                 }
             }
+            if (!(view is TextView) && view.DrawnTexts() is var drawn && drawn.Count > 0)
+            {
+                line.Append(": ").Append(string.Join(" ", drawn.Select(t => "\"" + t + "\"")));
+            }
             if (view is EditText edit && edit.Error != null)
             {
                 line.Append(" error \"").Append(edit.Error).Append('"');
@@ -317,7 +321,7 @@ namespace Stubs.Host
             {
                 for (int i = 0; i < list.ItemCount; i++)
                 {
-                    sb.AppendLine(new string(' ', (depth + 1) * 2) + "[" + i + "]");
+                    sb.AppendLine(new string(' ', (depth + 1) * 2) + "[" + i + "]" + (list is Spinner && i == list.SelectedItemPosition ? " (selected)" : ""));
                     var item = list.ItemView(i);
                     if (item != null)
                     {
