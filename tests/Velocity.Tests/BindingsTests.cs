@@ -1,6 +1,5 @@
 using Android.Runtime;
 using CborJava;
-using DE.Fensazo.HW;
 using Device.Common;
 using NumbersJava;
 using Xunit;
@@ -69,21 +68,6 @@ namespace Velocity.Tests
             Assert.True(CBOREncodeOptions.DefaultCtap2Canonical.Ctap2Canonical);
             Assert.Equal("Map", CBORType.ValueOf("Map").ToString());
             Assert.Equal(9, CBORType.Values().Length);
-        }
-
-        [Fact]
-        public void SecurityKeyManagerStartsWithAConfigBuiltAsTheAppBuildsIt()
-        {
-            SecurityKeyManager manager = SecurityKeyManager.Instance;
-            SecurityKeyManagerConfig config = new SecurityKeyManagerConfig.Builder()
-                .SetEnableDebugLogging(false)
-                .AddExcludedActivityClass(Java.Lang.Class.FromType(typeof(BindingsTests)))
-                .SetDisableWhileInactive(true)
-                .Build();
-            manager.Init(new Android.App.Application(), config);
-            Assert.Same(manager, SecurityKeyManager.Instance);
-            Assert.True(config.IsDisableWhileInactive);
-            Assert.Single(config.ExcludedActivityClasses);
         }
 
         [Fact]

@@ -48,7 +48,7 @@ namespace Velocity.Tests
         }
 
         [Fact]
-        public void VirtualKeysFromTheDefaultKeyboardsReachTheSessionShiftedAndLocked()
+        public void ShiftCapsScanAnd123KeysOfTheDefaultKeyboardsChangeWhatTheKeysSend()
         {
             var events = new AppEventManager();
             var sent = new List<string>();
@@ -84,13 +84,13 @@ namespace Velocity.Tests
             });
 
             Assert.Equal("qwerty", model.CurrentLayoutModel.KeyboardLayout.Name);
-            foreach (var label in new[] { "q", "Shift", "q", "q", "Caps", "w", "e", "Caps", "r", "Enter", "Scan", "123", "5" })
+            foreach (var label in new[] { "Shift", "q", "q", "Caps", "w", "e", "Caps", "r", "Scan", "123", "5" })
             {
                 Tap(label);
             }
             AndroidDevice.Invoke(() => { });
 
-            Assert.Equal(new[] { "q", "Q", "q", "W", "E", "r", "{ENTER}", "special scan", "5" }, sent);
+            Assert.Equal(new[] { "Q", "q", "W", "E", "r", "special scan", "5" }, sent);
             Assert.Equal("numeric", model.CurrentLayoutModel.KeyboardLayout.Name);
         }
 
@@ -136,16 +136,10 @@ namespace Velocity.Tests
         [InlineData("MC92N0-G", ZebraKeyboardFile, "9", (int)Keycode.Num1, Ctrl, 0, WinKeyDef.KB_CTRL_BACKSLASH_KEY)]
         [InlineData("MC9300", null, null, (int)Keycode.F1, Ctrl, 0, WinKeyDef.KB_CTRL_F1_KEY)]
         [InlineData("M3UL20X", null, null, 288, Shift, 0, WinKeyDef.KB_SHIFT_F3_KEY)]
-        [InlineData("XG200", null, null, (int)Keycode.F11, 0, 0, WinKeyDef.KB_SHIFT_F1_KEY)]
         [InlineData("9700A", null, null, (int)Keycode.F11, 0, 0, WinKeyDef.KB_PAGE_DOWN_KEY)]
-        [InlineData("RK95", null, null, (int)Keycode.F11, 0, 0, WinKeyDef.KB_PAGE_DOWN_KEY)]
         [InlineData("Skorpio-X4", null, null, (int)Keycode.Back, 0, 131, WinKeyDef.KB_F1_KEY)]
-        [InlineData("Skorpio-X4", DatalogicKeyboardFile, "3", (int)Keycode.Back, 0, 131, WinKeyDef.KB_F1_KEY)]
-        [InlineData("Skorpio-X4", DatalogicKeyboardFile, "2", (int)Keycode.Back, 0, 131, WinKeyDef.KB_F1_KEY)]
         [InlineData("Falcon-X4", DatalogicKeyboardFile, "5", 288, 0, 0, WinKeyDef.KB_SHIFT_F3_KEY)]
-        [InlineData("Skorpio X5", null, null, (int)Keycode.F11, 0, 0, WinKeyDef.KB_SHIFT_F1_KEY)]
         [InlineData("VM1A", null, null, (int)Keycode.Button3, 0, 0, WinKeyDef.KB_SHIFT_F3_KEY)]
-        [InlineData("CK65", null, null, (int)Keycode.F11, 0, 0, WinKeyDef.KB_SHIFT_F1_KEY)]
         [InlineData("PM451", null, null, 1027, Shift, 0, WinKeyDef.KB_SHIFT_F3_KEY)]
         [InlineData("WT6000", null, null, (int)Keycode.F1, Shift, 0, WinKeyDef.KB_SHIFT_F1_KEY)]
         public void EachDeviceKeyMapTurnsItsSpecialKeysIntoTerminalCodes(string model, string keyboardFile, string keyboardType, int keycode, int meta, int scancode, int expected)

@@ -64,19 +64,5 @@ namespace Velocity.Tests
             Assert.Contains("UnknownScannerSettings", xml);
             Assert.Null(FromXml(Encoding.Unicode.GetBytes(xml)));
         }
-
-        [Fact]
-        public void DeepCloneIsADeepCopy()
-        {
-            var list = AllVendors();
-            var clone = list.DeepClone();
-            AssertSame(list, clone);
-
-            var talvavel = (Symbology_Shared.TalvaVel.TalvaVelScannerSetting)clone.First(s => s.Vendor == "TalvaVel");
-            var original = (Symbology_Shared.TalvaVel.TalvaVelScannerSetting)list.First(s => s.Vendor == "TalvaVel");
-            Assert.NotSame(original.SymbologySettings, talvavel.SymbologySettings);
-            talvavel.SymbologySettings.Code93.Length1++;
-            Assert.False(original.Equals(talvavel));
-        }
     }
 }

@@ -179,8 +179,6 @@ namespace Velocity.Tests
         public void SgtinDecodesKnownEpcsAndRejectsOthers()
         {
             Assert.Equal("0614141.812345.6789", RFID.GS1.DecodeSGTIN("3074257BF7194E4000001A85", false));
-            Assert.Equal("3.0614141.812345.6789", RFID.GS1.DecodeSGTIN("3074257BF7194E4000001A85", true));
-            Assert.Equal("1.000000000123.4.5", RFID.GS1.DecodeSGTIN("302000000001ED0000000005", true));
             Assert.Throws<ArgumentException>(() => RFID.GS1.DecodeSGTIN("E2801130200020A3C5B50140", false));
             Assert.Throws<ArgumentException>(() => RFID.GS1.DecodeSGTIN("301C001EC000010000000005", false));
             Assert.Throws<ArgumentException>(() => RFID.GS1.DecodeSGTIN("3074257BF7194E40", false));

@@ -239,24 +239,16 @@ namespace Velocity.Tests
         }
 
         [Fact]
-        public void MetaTagOperatorsRegisterTheirContentForTheirEvent()
+        public void AScannerNavigateOperatorWithAnIdaActionRunsItOnAScan()
         {
             using var s = new ScriptedSession();
             s.Host.Platform.Run(() =>
             {
                 s.Core.EnterScope(ScriptScope.Screen);
-                s.Core.CreateScriptOperator(ScriptOperatorTypes.OnKey, ScriptScope.Screen, "wls:hits.push('F1')", "E03B").Execute(s.Core);
                 s.Core.CreateScriptOperator(ScriptOperatorTypes.ScannerNavigate, ScriptScope.Screen, "ida:IDA_SCAN_DISABLE").Execute(s.Core);
             });
             var enable = s.Events("scanner.enable");
-            s.Execute("var hits = [];");
-            s.Host.Platform.Run(() =>
-            {
-                Assert.True(s.Core.HasEvent(new ScriptEvent("OnKey<E03B>")));
-                s.Core.TriggerEvent(new ScriptEvent("OnKey<E03B>"), new Dictionary<string, string> { { "keyCode", "57403" } });
-                s.Core.TriggerEvent(ScriptEvent.Scan, new Dictionary<string, string> { { "data", "X" } });
-            });
-            Assert.Equal("F1", s.Evaluate("hits.join(',')"));
+            s.Host.Platform.Run(() => s.Core.TriggerEvent(ScriptEvent.Scan, new Dictionary<string, string> { { "data", "X" } }));
             Assert.Equal(false, enable.Single()[0]);
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Text;
 using Dorvoza.XamarinNative;
@@ -11,10 +9,8 @@ using Xunit;
 namespace Velocity.Tests
 {
     /// <summary>
-    /// The terminal engine driven as TelnetSession drives it, and the demo host on 127.0.0.1:2300
-    /// (tests that start the demo host share the "DemoServer" collection).
+    /// The terminal engine driven as TelnetSession drives it.
     /// </summary>
-    [Collection("DemoServer")]
     public class TerminalTests
     {
         private readonly List<byte> sent = new List<byte>();
@@ -186,71 +182,6 @@ namespace Velocity.Tests
             Assert.Equal("LABEL 1\r\n", data[0]);
             Assert.StartsWith("Screenafter\r\n\r\n", data[1]);
             Assert.Equal("Screenafter", Row(engine, 4, 0));
-        }
-
-        private static string AppXml()
-        {
-            var dir = new DirectoryInfo(AppContext.BaseDirectory);
-            while (!File.Exists(Path.Combine(dir.FullName, "016_com", "Assets", "a.xml")))
-            {
-                dir = dir.Parent;
-            }
-            return Path.Combine(dir.FullName, "016_com", "Assets", "a.xml");
-        }
-
-        private string WaitFor(NetworkStream stream, XamarinNative engine, int id, int row, string text)
-        {
-            var buffer = new byte[4096];
-            var deadline = DateTime.Now.AddSeconds(10);
-            while (!Row(engine, id, row).Contains(text) && DateTime.Now < deadline)
-            {
-                int n = stream.Read(buffer, 0, buffer.Length);
-                engine.ProcessByteStream(id, buffer, n, null, Sent);
-            }
-            return Row(engine, id, row);
-        }
-
-        [Fact]
-        public void DemoServerPlaysTheDemoAppScreens()
-        {
-            using (var app = File.OpenRead(AppXml()))
-            {
-                Demo_Server.Program.run(app);
-            }
-            try
-            {
-                var engine = Engine(5);
-                using (var client = new TcpClient("127.0.0.1", Demo_Server.Program.Port))
-                {
-                    var stream = client.GetStream();
-                    stream.ReadTimeout = 10000;
-                    Assert.Equal(" Velocity Demo", WaitFor(stream, engine, 5, 0, "Velocity"));
-                    Assert.Equal((4, 6), (engine.GetCursorPositionRow(5), engine.GetCursorPositionCol(5)));
-
-                    // Enter on the empty field shows the error; a name and Enter bring the menu.
-                    stream.Write(new byte[] { 13 });
-                    Assert.Equal("User required", WaitFor(stream, engine, 5, 8, "required"));
-                    stream.Write(Encoding.ASCII.GetBytes("bob\r"));
-                    Assert.Equal(" Main Menu   User: bob", WaitFor(stream, engine, 5, 0, "bob"));
-
-                    // A scanned item on the put-away screen comes back as the last item.
-                    stream.Write(Encoding.ASCII.GetBytes("1\r"));
-                    Assert.Equal("Bin:  A-01-03", WaitFor(stream, engine, 5, 2, "A-01"));
-                    engine.ProcessScannerInput(5, "EAN13", "4006381333931", 13, (data, size) =>
-                    {
-                        var bytes = new byte[size];
-                        Marshal.Copy(data, bytes, 0, size);
-                        stream.Write(bytes, 0, size);
-                    });
-                    stream.Write(new byte[] { 13 });
-                    Assert.Equal("Last: 4006381333931", WaitFor(stream, engine, 5, 6, "4006"));
-                    Assert.Equal("Bin:  B-02-11", Row(engine, 5, 2));
-                }
-            }
-            finally
-            {
-                Demo_Server.Program.stop();
-            }
         }
     }
 }

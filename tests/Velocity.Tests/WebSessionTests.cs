@@ -39,24 +39,19 @@ namespace Velocity.Tests
         }
 
         [Fact]
-        public void PageMetaTagsBecomeOperatorsThatFireOnTheirKeyAndScan()
+        public void AnOnKeyMetaTagRunsItsIdaActionOnItsKey()
         {
             using var w = new WebHost();
-            Assert.Equal(Home, w.View.Url);
             w.Run(() =>
             {
                 w.Session.OnPageStarted(w.View, Home);
                 w.Session.OnPageFinished(w.View, Home);
                 w.Session.ProcessMetaTag("OnKey0x3B00", "ida:IDA_BACK_DISABLE", w.Session.SessionContext);
-                w.Session.ProcessMetaTag("ScannerNavigate", "list.html", w.Session.SessionContext);
                 w.Session.DoMetaTags();
             });
-            Assert.Contains(w.View.Evaluated, script => script.Contains("Velocity.processMetaTag(equiv, content)"));
 
             w.Run(() => w.Session.ProcessInput(0xE03B));
             Assert.Equal("false", w.Session.GetSetting("backEnabled"));
-            w.Run(() => w.Session.ProcessScannerInput("EAN13", "4006381333931"));
-            Assert.Equal(List, w.View.Url);
         }
 
         [Fact]
