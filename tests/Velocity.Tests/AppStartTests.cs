@@ -135,6 +135,21 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void ScreenCaptureWritesTheScreensShownUntilTheRecordIconStopsIt()
+        {
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\ndialog OK\n" +
+                "tap hambergerMenuButton\nwait 300\ntap screenCaptureTextView\nwait 300\nkey D\nkey E\nkey M\nkey O\nkey Enter\nwait 1000\n" +
+                "tap recordButton\ndialog Yes\nwait 300\nkey 1\nkey Enter\nwait 1000\ntap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+            string capture = File.ReadAllText(Path.Combine(device, "sdcard", "Android", "data", "com.dorvoza.velocity", "files", "Demo1"));
+            Assert.Contains("[toast] Not capturing screens", output);
+            Assert.Contains("Sign On", capture);
+            Assert.Contains("Main Menu   User: demo", capture);
+            Assert.DoesNotContain("Bin:", capture);
+        }
+
+        [Fact]
         public void ASecondSessionFromTheAppMenuAndTheSessionListSwitchesBack()
         {
             var manager = new HostProfileManager();
@@ -195,6 +210,67 @@ namespace Velocity.Tests
 
             Assert.Contains("[toast] Speakeasy started", output);
             Assert.Matches("User: +DEMO", output.Split("> screen")[1]);
+        }
+
+        [Fact]
+        public void AccuSpeechFieldValuesAndKeysReachTheDemoHost()
+        {
+            var manager = new HostProfileManager();
+            manager.LoadHostProfiles(ProfilesDir);
+            var demo = manager.HostProfileList.Single(p => p.Name == "Demo");
+            demo.VoiceProvider = 2;
+            demo.Voice = new Voice { AccuSpeechProjectName = "Demo" };
+            manager.SaveHostProfiles(ProfilesDir);
+
+            string output = Launch(
+                "wait 1000\ntap hostProfilesList Demo\ndialog Continue without a valid licence\nwait 3000\n" +
+                "say DEMO\nsay enter\nwait 1000\nscreen\ntap hambergerMenuButton\ntap exitTextView\nwait 1000\n");
+
+            Assert.Contains("[accuspeech] registered Demo", output);
+            Assert.Matches("Main Menu +User: DEMO", output.Split("> screen")[1]);
+        }
+
+        [Fact]
+        public void AnNfcTapReadsTheSharingDevicesAddressAndListsItsSharedProfile()
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            string nfc = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port.ToString();
+            probe.Stop();
+            using var sharing = new AppStartTests();
+            // The sharing device's one profile is not on this machine, so it starts no demo server of its own.
+            File.Copy(Path.Combine(RepoRoot, "stubs", "Launcher", "config-server", "host_profiles.xml"), Path.Combine(sharing.ProfilesDir, "host_profiles.xml"), true);
+            var shared = System.Threading.Tasks.Task.Run(() => sharing.Launch("wait 1000\ntap imgNFC\ntype config\ndialog OK\nwait 15000\nback\n", "--nfc", nfc));
+            // The card listens on the NFC port once the sharing device shares.
+            for (var deadline = DateTime.Now.AddSeconds(60); !Listens(int.Parse(nfc)) && DateTime.Now < deadline;)
+            {
+                System.Threading.Thread.Sleep(200);
+            }
+
+            string output = Launch("wait 1000\nnfc\ntype config\ndialog OK\nwait 2000\nscreen\n", "--nfc", nfc);
+
+            Assert.Contains("[toast] Configuration imported", output);
+            Assert.Contains("#txtProfileName TextView: \"Warehouse\"", LastScreen(output));
+            // The sharing device serves nothing outside its external storage, such as the log in the device's root.
+            using (var http = new System.Net.Http.HttpClient())
+            {
+                Assert.Equal(System.Net.HttpStatusCode.NotFound, http.GetAsync("http://127.0.0.1:9696/..%2F..%2F..%2F..%2F..%2Flogcat.txt").Result.StatusCode);
+            }
+            shared.Wait();
+        }
+
+        static bool Listens(int port)
+        {
+            using var client = new System.Net.Sockets.TcpClient();
+            try
+            {
+                client.Connect(System.Net.IPAddress.Loopback, port);
+                return true;
+            }
+            catch (System.Net.Sockets.SocketException)
+            {
+                return false;
+            }
         }
 
         [Fact]
@@ -277,8 +353,8 @@ namespace Velocity.Tests
             return manager.HostProfileList;
         }
 
-        /// <summary>Runs the launcher on the test's device with the commands, then quit; gives what it printed.</summary>
-        internal string Launch(string commands)
+        /// <summary>Runs the launcher on the test's device with the commands (and options), then quit; gives what it printed.</summary>
+        internal string Launch(string commands, params string[] options)
         {
             var start = new ProcessStartInfo("dotnet")
             {
@@ -291,6 +367,10 @@ namespace Velocity.Tests
             start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "Launcher.dll"));
             start.ArgumentList.Add("--data");
             start.ArgumentList.Add(device);
+            foreach (var option in options)
+            {
+                start.ArgumentList.Add(option);
+            }
             using (var launcher = Process.Start(start))
             {
                 var output = launcher.StandardOutput.ReadToEndAsync();

@@ -15,7 +15,6 @@ using ClientLibrary.Config;
 using ClientLibrary.ManagedConfigurations;
 using Android.OS;
 using com.dorvoza.velocity.TE;
-using com.dorvoza.velocity.TE.src.TapToShare;
 using HostProfiles_Shared;
 using Xunit;
 
@@ -179,31 +178,6 @@ namespace Velocity.Tests
             {
                 listener.Stop();
             }
-        }
-
-        [Fact]
-        public void TapToShareHostServesItsFilesToTheReceivingFetchAndNothingOutsideExternalStorage()
-        {
-            using var host = Storage();
-            using var receiver = Storage();
-            File.WriteAllText(Path.Combine(host.ExternalStoragePath, "global.wlxgp"), "G");
-            var profiles = Profiles("Shared");
-            File.WriteAllBytes(Path.Combine(host.InternalStoragePath, "host_profiles.xml"), profiles);
-            using var server = new EmbeddedWebServer("127.0.0.1", host.ExternalStoragePath, Path.Combine(host.InternalStoragePath, "host_profiles.xml"));
-            _ = Task.Run(server.RunWebServer);
-            using var http = new System.Net.Http.HttpClient();
-            var deadline = DateTime.Now.AddSeconds(10);
-            while (!http.GetAsync("http://127.0.0.1:9696/Manifest.wlcfg").ContinueWith(t => t.IsCompletedSuccessfully).Result && DateTime.Now < deadline)
-            {
-                Thread.Sleep(50);
-            }
-
-            // The receiver's side, as TapToShareActivity fetches from the address the NFC tap gave.
-            Assert.True(Fetch(new ManifestConfig { Manifest = "http://127.0.0.1:9696/Manifest.wlcfg" }, receiver));
-
-            Assert.Equal("G", File.ReadAllText(Path.Combine(receiver.ExternalStoragePath, "global.wlxgp")));
-            Assert.Equal(profiles, File.ReadAllBytes(Path.Combine(receiver.InternalStoragePath, "host_profiles.xml")));
-            Assert.Equal(HttpStatusCode.NotFound, http.GetAsync("http://127.0.0.1:9696/..%2Fhost_profiles.xml").Result.StatusCode);
         }
 
         [Fact]
