@@ -247,6 +247,18 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void GetLicenseInfoAnswersTheManagedUniqueIdOnADeviceThatHoldsItsLicenceFile()
+        {
+            Assert.Matches("LICENSE_ID=[0-9a-f]{12}}", Launch("wait 1000\nintent com.dorvoza.velocity.intent.GET_LICENSE_INFO\n"));
+            string restrictions = Path.Combine(device, "restrictions.txt");
+            File.WriteAllText(restrictions, "velocity_id=02-00-00-00-00-42\n");
+
+            string output = Launch("wait 1000\nintent com.dorvoza.velocity.intent.GET_LICENSE_INFO\n", "--restrictions", restrictions);
+
+            Assert.Contains("[result] Ok Intent { extras={VERSION=1, ERROR_CODE=0, LICENSE_ID=020000000042} }", output);
+        }
+
+        [Fact]
         public void SpeakeasyRecognitionResultReachesTheDemoHostAsKeys()
         {
             var manager = new HostProfileManager();

@@ -108,17 +108,6 @@ namespace Velocity.Tests
         }
 
         [Fact]
-        public void ManagedUniqueIdIsKeptWhenTheLicenseFileHoldsAnother()
-        {
-            var file = new MemoryStream();
-            new Authorization("device1").WriteLicenses(file);
-            file.Position = 0;
-            var managed = new Authorization("020000000042", null, null, true);
-            managed.ReadLicenses(file);
-            Assert.Equal("020000000042", managed.UniqueID);
-        }
-
-        [Fact]
         public void PrelicensedModelsAreRecognisedAndNoEnterpriseFileLicencesTheDevice()
         {
             Assert.True(Authorization.IsPrelicensedTE("Zebra Technologies", "TC8300", "17001522010", false));
