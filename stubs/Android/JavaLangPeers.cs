@@ -24,9 +24,6 @@ namespace Java.Lang
 
     public partial interface ICharSequence : Android.Runtime.IJavaObject
     {
-        int Length();
-
-        char CharAt(int index);
     }
 
     public sealed partial class String : Object, ICharSequence
@@ -37,10 +34,6 @@ namespace Java.Lang
         {
             this.value = value ?? "";
         }
-
-        public int Length() => value.Length;
-
-        public char CharAt(int index) => value[index];
 
         public override string ToString() => value;
 
@@ -57,23 +50,11 @@ namespace Java.Lang
     {
         public static implicit operator Object(int value) => Stubs.Host.JavaValues.Wrap(value);
 
-        public static implicit operator Object(long value) => Stubs.Host.JavaValues.Wrap(value);
-
-        public static implicit operator Object(bool value) => Stubs.Host.JavaValues.Wrap(value);
-
-        public static implicit operator Object(double value) => Stubs.Host.JavaValues.Wrap(value);
-
         public static implicit operator Object(string value) => value == null ? null : new String(value);
 
         public static implicit operator Object(Object[] value) => Stubs.Host.JavaValues.Wrap(value);
 
         public static explicit operator int(Object value) => System.Convert.ToInt32(Stubs.Host.JavaValues.Unwrap(value));
-
-        public static explicit operator long(Object value) => System.Convert.ToInt64(Stubs.Host.JavaValues.Unwrap(value));
-
-        public static explicit operator bool(Object value) => System.Convert.ToBoolean(Stubs.Host.JavaValues.Unwrap(value));
-
-        public static explicit operator string(Object value) => value?.ToString();
     }
 }
 
@@ -103,8 +84,6 @@ namespace Java.Lang
             }
             return Named(jniName);
         }
-
-        public string Name => JniName.Replace('/', '.');
 
         public Reflect.Method GetMethod(string name, params Class[] parameterTypes) => GetDeclaredMethod(name, parameterTypes);
 
@@ -212,8 +191,6 @@ namespace Java.Lang.Reflect
             this.method = method;
         }
 
-        public string Name => method.Name;
-
         public bool Accessible { get; set; }
 
         public Java.Lang.Object Invoke(Java.Lang.Object receiver, params Java.Lang.Object[] args)
@@ -287,9 +264,5 @@ namespace Java.Interop
         }
 
         public string Name { get; }
-
-        public string SuperArgumentsString { get; set; }
-
-        public Type[] Throws { get; set; }
     }
 }

@@ -16,10 +16,6 @@ namespace AndroidX.Fragment.App
         {
             frameworkManager = activity.FragmentManager;
         }
-
-        public Android.App.Fragment FindFragmentByTag(string tag) => frameworkManager.FindFragmentByTag(tag);
-
-        public Android.App.FragmentTransaction BeginTransaction() => frameworkManager.BeginTransaction();
     }
 }
 
@@ -48,8 +44,6 @@ namespace AndroidX.Core.App
         /// <summary>Every permission is granted: the result comes back to the activity on the main thread.</summary>
         public static void RequestPermissions(Activity activity, string[] permissions, int requestCode) => activity.RequestPermissions(permissions, requestCode);
 
-        public static bool ShouldShowRequestPermissionRationale(Activity activity, string permission) => false;
-
         public partial interface IOnRequestPermissionsResultCallback : Android.Runtime.IJavaObject
         {
             void OnRequestPermissionsResult(int requestCode, string[] permissions, Permission[] grantResults);
@@ -58,9 +52,6 @@ namespace AndroidX.Core.App
 
     public partial class NotificationCompat : Java.Lang.Object
     {
-        public const int PriorityLow = -1;
-        public const int PriorityDefault = 0;
-
         public partial class Builder : Java.Lang.Object
         {
             readonly Notification notification = new Notification();
@@ -91,12 +82,6 @@ namespace AndroidX.Core.App
 
             public Builder SetColor(int argb) => this;
 
-            public Builder SetOngoing(bool ongoing) => this;
-
-            public Builder SetPriority(int pri) => this;
-
-            public Builder SetAutoCancel(bool autoCancel) => this;
-
             public Notification Build() => notification;
         }
     }
@@ -111,8 +96,6 @@ namespace AndroidX.Core.Content
         public static Android.Graphics.Color GetColor(Context context, int id) => context.Resources.GetColor(id);
 
         public static Android.Graphics.Drawables.Drawable GetDrawable(Context context, int id) => context.Resources.GetDrawable(id);
-
-        public static void StartForegroundService(Context context, Intent intent) => context.StartForegroundService(intent);
     }
 
     /// <summary>Content URIs for the app's files: content://authority/root/absolute-path, read back by the content resolver.</summary>

@@ -10,8 +10,6 @@ namespace Com.Datalogic.Device.Info
     {
         public static readonly KeyboardType AlphaNumeric = new KeyboardType("ALPHA_NUMERIC");
 
-        public static readonly KeyboardType FullAlphaNumeric = new KeyboardType("FULL_ALPHA_NUMERIC");
-
         readonly string name;
 
         KeyboardType(string name)

@@ -53,27 +53,13 @@ namespace Java.IO
         {
         }
 
-        public string Path => path;
-
         public string AbsolutePath => System.IO.Path.GetFullPath(path);
-
-        public string CanonicalPath => AbsolutePath;
-
-        public string Name => System.IO.Path.GetFileName(path.TrimEnd('/'));
-
-        public string Parent => System.IO.Path.GetDirectoryName(AbsolutePath.TrimEnd('/'));
-
-        public File ParentFile => Parent == null ? null : new File(Parent);
 
         public bool IsDirectory => Directory.Exists(path);
 
         public bool IsFile => System.IO.File.Exists(path);
 
         public bool Exists() => IsFile || IsDirectory;
-
-        public long Length() => IsFile ? new FileInfo(path).Length : 0;
-
-        public bool CanRead() => Exists();
 
         public bool Mkdirs()
         {
@@ -84,8 +70,6 @@ namespace Java.IO
             Directory.CreateDirectory(path);
             return true;
         }
-
-        public bool Mkdir() => Mkdirs();
 
         public bool Delete()
         {
@@ -101,10 +85,6 @@ namespace Java.IO
             }
             return false;
         }
-
-        public File[] ListFiles() => IsDirectory ? Directory.GetFileSystemEntries(path).Select(p => new File(p)).ToArray() : null;
-
-        public string[] List() => IsDirectory ? Directory.GetFileSystemEntries(path).Select(System.IO.Path.GetFileName).ToArray() : null;
 
         /// <summary>Creates a new empty file in the directory, its name the prefix, random digits and the suffix.</summary>
         public static File CreateTempFile(string prefix, string suffix, File directory)
@@ -143,8 +123,6 @@ namespace Java.Util
         }
 
         public static UUID FromString(string name) => new UUID(Guid.Parse(name));
-
-        public static UUID RandomUUID() => new UUID(Guid.NewGuid());
 
         public override string ToString() => value.ToString();
 
@@ -200,10 +178,6 @@ namespace Java.Util.Concurrent.Atomic
         public bool Get() => System.Threading.Volatile.Read(ref value) != 0;
 
         public void Set(bool newValue) => System.Threading.Volatile.Write(ref value, newValue ? 1 : 0);
-
-        public bool GetAndSet(bool newValue) => System.Threading.Interlocked.Exchange(ref value, newValue ? 1 : 0) != 0;
-
-        public bool CompareAndSet(bool expect, bool update) => System.Threading.Interlocked.CompareExchange(ref value, update ? 1 : 0, expect ? 1 : 0) == (expect ? 1 : 0);
     }
 }
 
@@ -223,12 +197,6 @@ namespace Java.Net
             new Java.Util.ListEnumeration(System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces().Select(n => (Java.Lang.Object)new NetworkInterface(n)));
 
         public string Name => nic.Name;
-
-        public string DisplayName => nic.Description;
-
-        public bool IsUp => nic.OperationalStatus == System.Net.NetworkInformation.OperationalStatus.Up;
-
-        public bool IsLoopback => nic.NetworkInterfaceType == System.Net.NetworkInformation.NetworkInterfaceType.Loopback;
 
         public byte[] GetHardwareAddress()
         {
@@ -250,50 +218,7 @@ namespace Java.Nio
             Limit = array.Length;
         }
 
-        public static ByteBuffer Wrap(byte[] array) => new ByteBuffer(array);
-
-        public static ByteBuffer Allocate(int capacity) => new ByteBuffer(new byte[capacity]);
-
-        public int Position { get; set; }
-
         public int Limit { get; set; }
-
-        public int Capacity => array.Length;
-
-        public int Remaining() => Limit - Position;
-
-        public bool HasArray => true;
-
-        public byte[] ToArray() => array;
-
-        public sbyte Get() => (sbyte)array[Position++];
-
-        public ByteBuffer Put(sbyte b)
-        {
-            array[Position++] = (byte)b;
-            return this;
-        }
-
-        public ByteBuffer Put(byte[] src)
-        {
-            Array.Copy(src, 0, array, Position, src.Length);
-            Position += src.Length;
-            return this;
-        }
-
-        public ByteBuffer Flip()
-        {
-            Limit = Position;
-            Position = 0;
-            return this;
-        }
-
-        public ByteBuffer Clear()
-        {
-            Position = 0;
-            Limit = array.Length;
-            return this;
-        }
     }
 }
 
@@ -301,12 +226,10 @@ namespace Java.Security
 {
     public partial interface IPrincipal : Android.Runtime.IJavaObject
     {
-        string Name { get; }
     }
 
     public partial interface IKey : Android.Runtime.IJavaObject
     {
-        string Algorithm { get; }
     }
 
     public partial interface IPrivateKey : IKey
@@ -363,10 +286,6 @@ namespace Java.Security
             entries[alias] = cert;
         }
 
-        public Cert.Certificate GetCertificate(string alias) => entries.TryGetValue(alias, out var c) ? c : null;
-
-        public int Size() => entries.Count;
-
         internal IEnumerable<Cert.Certificate> Certificates => entries.Values;
     }
 }
@@ -382,9 +301,6 @@ namespace Java.Security.Cert
 
     public abstract partial class Certificate : Java.Lang.Object
     {
-        public abstract byte[] GetEncoded();
-
-        public string Type => "X.509";
     }
 
     public partial class X509Certificate : Certificate
@@ -394,32 +310,6 @@ namespace Java.Security.Cert
         internal X509Certificate(X509Certificate2 value)
         {
             Value = value;
-        }
-
-        public override byte[] GetEncoded() => Value.RawData;
-
-        public Java.Security.IPrincipal SubjectDN => new Principal(Value.Subject);
-
-        public Java.Security.IPrincipal IssuerDN => new Principal(Value.Issuer);
-
-        public void CheckValidity()
-        {
-            if (DateTime.Now > Value.NotAfter || DateTime.Now < Value.NotBefore)
-            {
-                throw new CertificateException("Certificate not valid at this time");
-            }
-        }
-
-        sealed class Principal : Java.Lang.Object, Java.Security.IPrincipal
-        {
-            public Principal(string name)
-            {
-                Name = name;
-            }
-
-            public string Name { get; }
-
-            public override string ToString() => Name;
         }
     }
 
@@ -465,11 +355,7 @@ namespace Javax.Net.Ssl
 
     public partial interface IX509TrustManager : ITrustManager
     {
-        void CheckClientTrusted(Java.Security.Cert.X509Certificate[] chain, string authType);
-
         void CheckServerTrusted(Java.Security.Cert.X509Certificate[] chain, string authType);
-
-        Java.Security.Cert.X509Certificate[] GetAcceptedIssuers();
     }
 
     public partial class TrustManagerFactory : Java.Lang.Object
@@ -497,8 +383,6 @@ namespace Javax.Net.Ssl
             {
                 this.keyStore = keyStore;
             }
-
-            public void CheckClientTrusted(Java.Security.Cert.X509Certificate[] chain, string authType) => CheckServerTrusted(chain, authType);
 
             public void CheckServerTrusted(Java.Security.Cert.X509Certificate[] chain, string authType)
             {
@@ -528,8 +412,6 @@ namespace Javax.Net.Ssl
                     }
                 }
             }
-
-            public Java.Security.Cert.X509Certificate[] GetAcceptedIssuers() => keyStore?.Certificates.OfType<Java.Security.Cert.X509Certificate>().ToArray() ?? new Java.Security.Cert.X509Certificate[0];
         }
     }
 }

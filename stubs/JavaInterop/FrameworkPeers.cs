@@ -93,8 +93,6 @@ namespace Android.OS
         ReturnValue = 1,
     }
 
-    public partial class ParcelFileDescriptor : Java.Lang.Object { }
-
     public partial class WorkSource : Java.Lang.Object { }
 }
 
@@ -168,11 +166,6 @@ namespace Java.Security
 
 namespace Java.Security.Cert
 {
-}
-
-namespace Java.Util
-{
-    public partial interface IMap : IJavaObject, IJavaPeerable { }
 }
 
 namespace Javax.Net.Ssl

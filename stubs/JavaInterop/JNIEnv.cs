@@ -103,15 +103,11 @@ namespace Android.Runtime
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod, null).z != 0;
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod, parms).z != 0;
         public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return Call(jobject, jmethod, p).z != 0; }
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod, null).c;
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod, parms).c;
-        public static char CallCharMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return Call(jobject, jmethod, p).c; }
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod, null).l;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod, parms).l;
         public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return Call(jobject, jmethod, p).l; }
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod) => Call(jobject, jmethod, null);
         public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) => Call(jobject, jmethod, parms);
-        public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) Call(jobject, jmethod, p); }
 
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual(jobject, jclass, jmethod, null).i;
         public static int CallNonvirtualIntMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual(jobject, jclass, jmethod, parms).i;
@@ -120,11 +116,9 @@ namespace Android.Runtime
         public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual(jobject, jclass, jmethod, parms).z != 0;
         public static bool CallNonvirtualBooleanMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallNonvirtual(jobject, jclass, jmethod, p).z != 0; }
         public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual(jobject, jclass, jmethod, null).l;
-        public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual(jobject, jclass, jmethod, parms).l;
         public static IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) return CallNonvirtual(jobject, jclass, jmethod, p).l; }
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod) => CallNonvirtual(jobject, jclass, jmethod, null);
         public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => CallNonvirtual(jobject, jclass, jmethod, parms);
-        public static void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, params JValue[] parms) { fixed (JValue* p = parms) CallNonvirtual(jobject, jclass, jmethod, p); }
 
         public static IntPtr CallStaticObjectMethod(IntPtr jclass, IntPtr jmethod, JValue* parms)
         {
@@ -148,11 +142,6 @@ namespace Android.Runtime
             fixed (JValue* p = constructorParameters) return JavaVM.NewObject(JavaVM.JavaClassOf(type), jniCtorSignature, true, p);
         }
 
-        public static IntPtr StartCreateInstance(Type type, string jniCtorSignature, JValue* constructorParameters)
-        {
-            return JavaVM.NewObject(JavaVM.JavaClassOf(type), jniCtorSignature, true, constructorParameters);
-        }
-
         public static IntPtr StartCreateInstance(IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters)
         {
             return JavaVM.NewObject(JavaVM.ClassName(jniClass), JavaVM.Method(constructorId).Signature, false, constructorParameters);
@@ -164,8 +153,6 @@ namespace Android.Runtime
         }
 
         public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, params JValue[] constructorParameters) => JavaVM.FinishObject(instance, null);
-        public static void FinishCreateInstance(IntPtr instance, string jniCtorSignature, JValue* constructorParameters) => JavaVM.FinishObject(instance, null);
-        public static void FinishCreateInstance(IntPtr instance, IntPtr jniClass, IntPtr constructorId, JValue* constructorParameters) => JavaVM.FinishObject(instance, null);
         public static void FinishCreateInstance(IntPtr instance, IntPtr jniClass, IntPtr constructorId, params JValue[] constructorParameters) => JavaVM.FinishObject(instance, null);
 
         /// <summary>

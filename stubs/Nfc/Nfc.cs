@@ -134,10 +134,6 @@ namespace Android.Nfc
         internal readonly TcpClient Link;
 
         internal Tag(TcpClient link) => Link = link;
-
-        public byte[] GetId() => new byte[0];
-
-        public string[] GetTechList() => new[] { "android.nfc.tech.IsoDep" };
     }
 
     public sealed partial class NfcAdapter : Java.Lang.Object
@@ -175,8 +171,6 @@ namespace Android.Nfc.Tech
 
         public bool IsConnected { get; private set; }
 
-        public int Timeout { get; set; }
-
         public void Connect()
         {
             if (!tag.Link.Connected)
@@ -202,8 +196,6 @@ namespace Android.Nfc.Tech
                 throw new Java.IO.IOException("Tag was lost");
             }
         }
-
-        public void Close() => IsConnected = false;
 
         /// <summary>An APDU on the field: two bytes of length (big-endian), then its bytes; null when the link is gone.</summary>
         internal static byte[] ReadFrame(Stream stream)

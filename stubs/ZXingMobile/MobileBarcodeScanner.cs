@@ -27,8 +27,6 @@ namespace ZXing.Mobile
 
         public bool UseCustomOverlay { get; set; }
 
-        public bool IsScanning => scanHandler != null;
-
         /// <summary>
         /// Opens the camera; every barcode it sees goes to the handler until Cancel.
         /// </summary>

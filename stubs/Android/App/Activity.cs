@@ -32,10 +32,6 @@ namespace Android.App
         public virtual void OnCreate()
         {
         }
-
-        public virtual void OnTerminate()
-        {
-        }
     }
 
     public partial class Activity : ContextThemeWrapper, Android.Views.KeyEvent.ICallback, Android.Views.View.IOnCreateContextMenuListener
@@ -67,8 +63,6 @@ namespace Android.App
 
         public Window Window => window ??= new Window(this);
 
-        public IWindowManager WindowManager => Stubs.Host.AndroidDevice.WindowManager;
-
         public LayoutInflater LayoutInflater => LayoutInflater.From(this);
 
         public Application Application => Stubs.Host.AndroidDevice.Application;
@@ -80,10 +74,6 @@ namespace Android.App
         public string Title { get; set; }
 
         public bool IsFinishing => finishing;
-
-        public bool IsDestroyed => State == LifeState.Destroyed;
-
-        public ComponentName ComponentName => new ComponentName(this, GetType());
 
         public View CurrentFocus => Window.CurrentFocus;
 
@@ -128,13 +118,9 @@ namespace Android.App
             Stubs.Host.AndroidDevice.Post(action);
         }
 
-        public void RunOnUiThread(Java.Lang.IRunnable action) => RunOnUiThread(action.Run);
-
         public override void StartActivity(Intent intent) => Stubs.Host.AndroidDevice.StartActivity(this, intent, -1);
 
         public virtual void StartActivityForResult(Intent intent, int requestCode) => Stubs.Host.AndroidDevice.StartActivity(this, intent, requestCode);
-
-        public void StartActivityForResult(Type activityType, int requestCode) => StartActivityForResult(new Intent(this, activityType), requestCode);
 
         public void SetResult(Result resultCode)
         {
@@ -157,8 +143,6 @@ namespace Android.App
             finishing = true;
             Stubs.Host.AndroidDevice.FinishActivity(this);
         }
-
-        public void FinishAffinity() => Stubs.Host.AndroidDevice.FinishAll();
 
         public void RequestPermissions(string[] permissions, int requestCode)
         {
@@ -298,14 +282,6 @@ namespace Android.App
 
         public virtual bool OnTouchEvent(MotionEvent e) => false;
 
-        public ActionMode StartActionMode(ActionMode.ICallback callback) => Stubs.Host.AndroidDevice.StartActionMode(this, callback);
-
-        public void OverridePendingTransition(int enterAnim, int exitAnim)
-        {
-        }
-
-        public bool MoveTaskToBack(bool nonRoot) => true;
-
         internal void Attach(Intent intent, Activity resultTo, int requestCode)
         {
             this.intent = intent;
@@ -382,8 +358,6 @@ namespace Android.App
         {
         }
 
-        public Application Application => Stubs.Host.AndroidDevice.Application;
-
         public virtual void OnCreate()
         {
         }
@@ -394,37 +368,17 @@ namespace Android.App
 
         public virtual bool OnUnbind(Intent intent) => false;
 
-        public virtual void OnRebind(Intent intent)
-        {
-        }
-
         public virtual void OnDestroy()
         {
         }
 
-        public virtual void OnTaskRemoved(Intent rootIntent)
-        {
-        }
-
         public void StopSelf() => Stubs.Host.AndroidDevice.StopService(GetType());
-
-        public void StopSelf(int startId) => Stubs.Host.AndroidDevice.StopService(GetType());
 
         public void StartForeground(int id, Notification notification) => Stubs.Host.AndroidDevice.Show("[notification] " + notification);
 
         public void StopForeground(bool removeNotification)
         {
         }
-
-        public void StopForeground(StopForegroundFlags flags)
-        {
-        }
-    }
-
-    public enum StopForegroundFlags
-    {
-        Remove = 1,
-        Detach = 2,
     }
 }
 
@@ -441,10 +395,6 @@ namespace Android.Views
         }
 
         protected ContextThemeWrapper(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
-        {
-        }
-
-        public virtual void SetTheme(int resid)
         {
         }
     }

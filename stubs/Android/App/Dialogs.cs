@@ -13,9 +13,6 @@ namespace Android.Content
 {
     public partial interface IDialogInterface : Android.Runtime.IJavaObject
     {
-        void Cancel();
-
-        void Dismiss();
     }
 
     public partial interface IDialogInterfaceOnClickListener : Android.Runtime.IJavaObject
@@ -106,21 +103,11 @@ namespace Android.App
 
         public event EventHandler<DialogKeyEventArgs> KeyPress;
 
-        public void SetTitle(string title) => Title = title;
-
         public void SetTitle(int titleId) => Title = context.Resources.GetString(titleId);
 
         public void SetCancelable(bool flag) => Cancelable = flag;
 
-        public void SetCanceledOnTouchOutside(bool cancel)
-        {
-        }
-
         public void SetContentView(View view) => Window.SetContentView(view);
-
-        public void SetContentView(int layoutResID) => Window.SetContentView(layoutResID);
-
-        public View FindViewById(int id) => Window.FindViewById(id);
 
         public T FindViewById<T>(int id) where T : View => Window.FindViewById(id) as T;
 
@@ -129,8 +116,6 @@ namespace Android.App
         public void SetOnCancelListener(IDialogInterfaceOnCancelListener listener) => cancelListener = listener;
 
         public void SetOnKeyListener(IDialogInterfaceOnKeyListener listener) => keyListener = listener;
-
-        public void SetOnShowListener(IDialogInterfaceOnShowListener listener) => showListener = listener;
 
         protected virtual void OnCreate(Bundle savedInstanceState)
         {
@@ -298,17 +283,11 @@ namespace Android.App
 
         public View View { get; private set; }
 
-        public void SetMessage(string message) => Message = message;
-
-        public void SetView(View view) => View = view;
-
         public void SetButton(int whichButton, string text, EventHandler<DialogClickEventArgs> handler) => buttons[whichButton] = new ButtonSpec { Text = text, Handler = handler };
 
         public void SetButton(int whichButton, string text, IDialogInterfaceOnClickListener listener) => buttons[whichButton] = new ButtonSpec { Text = text, Listener = listener };
 
         public Button GetButton(int whichButton) => buttons.TryGetValue(whichButton, out var b) ? b.View : null;
-
-        public ListView ListView { get; private set; }
 
         protected override void OnCreate(Bundle savedInstanceState)
         {
@@ -401,8 +380,6 @@ namespace Android.App
             {
             }
 
-            public Context Context => context;
-
             string Text(int resId) => context.Resources.GetString(resId);
 
             public Builder SetTitle(string title)
@@ -421,17 +398,11 @@ namespace Android.App
 
             public Builder SetMessage(int messageId) => SetMessage(Text(messageId));
 
-            public Builder SetIcon(int iconId) => this;
-
-            public Builder SetIcon(Android.Graphics.Drawables.Drawable icon) => this;
-
             public Builder SetView(View view)
             {
                 dialog.View = view;
                 return this;
             }
-
-            public Builder SetView(int layoutResId) => SetView(LayoutInflater.From(context).Inflate(layoutResId, null));
 
             public Builder SetCancelable(bool cancelable)
             {
@@ -455,23 +426,15 @@ namespace Android.App
 
             public Builder SetPositiveButton(int textId, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Positive, Text(textId), handler);
 
-            public Builder SetPositiveButton(string text, IDialogInterfaceOnClickListener listener) => Button(DialogButtonType.Positive, text, listener);
-
             public Builder SetPositiveButton(int textId, IDialogInterfaceOnClickListener listener) => Button(DialogButtonType.Positive, Text(textId), listener);
 
             public Builder SetNegativeButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Negative, text, handler);
 
             public Builder SetNegativeButton(int textId, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Negative, Text(textId), handler);
 
-            public Builder SetNegativeButton(string text, IDialogInterfaceOnClickListener listener) => Button(DialogButtonType.Negative, text, listener);
-
-            public Builder SetNegativeButton(int textId, IDialogInterfaceOnClickListener listener) => Button(DialogButtonType.Negative, Text(textId), listener);
-
             public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Neutral, text, handler);
 
             public Builder SetNeutralButton(int textId, EventHandler<DialogClickEventArgs> handler) => Button(DialogButtonType.Neutral, Text(textId), handler);
-
-            public Builder SetNeutralButton(string text, IDialogInterfaceOnClickListener listener) => Button(DialogButtonType.Neutral, text, listener);
 
             public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler)
             {
@@ -480,30 +443,11 @@ namespace Android.App
                 return this;
             }
 
-            public Builder SetItems(string[] items, IDialogInterfaceOnClickListener listener)
-            {
-                dialog.items = items;
-                dialog.itemListener = listener;
-                return this;
-            }
-
             public Builder SetSingleChoiceItems(string[] items, int checkedItem, EventHandler<DialogClickEventArgs> handler)
             {
                 SetItems(items, handler);
                 dialog.singleChoice = true;
                 dialog.checkedItem = checkedItem;
-                return this;
-            }
-
-            public Builder SetOnDismissListener(IDialogInterfaceOnDismissListener listener)
-            {
-                dialog.SetOnDismissListener(listener);
-                return this;
-            }
-
-            public Builder SetOnCancelListener(IDialogInterfaceOnCancelListener listener)
-            {
-                dialog.SetOnCancelListener(listener);
                 return this;
             }
 
@@ -535,8 +479,6 @@ namespace Android.App
 
         public Activity Activity { get; internal set; }
 
-        public Context Context => Activity;
-
         public Android.Content.Res.Resources Resources => Activity?.Resources ?? Stubs.Host.AndroidDevice.Resources;
 
         public Bundle Arguments { get; set; }
@@ -546,10 +488,6 @@ namespace Android.App
         public View View { get; internal set; }
 
         public bool IsAdded => Activity != null;
-
-        public FragmentManager FragmentManager => Activity?.FragmentManager;
-
-        public string GetString(int resId) => Resources.GetString(resId);
 
         public virtual void OnAttach(Context context)
         {
@@ -609,8 +547,6 @@ namespace Android.App
 
         public bool Cancelable { get; set; } = true;
 
-        public bool ShowsDialog { get; set; } = true;
-
         public virtual Dialog OnCreateDialog(Bundle savedInstanceState) => new Dialog(Activity);
 
         public virtual void OnCancel(IDialogInterface dialog)
@@ -636,12 +572,6 @@ namespace Android.App
             Dialog?.Hide();
         }
 
-        public void SetStyle(DialogFragmentStyle style, int theme)
-        {
-        }
-
-        public virtual void Show(FragmentManager manager, string tag) => manager.BeginTransaction().Add(this, tag).Commit();
-
         public virtual int Show(FragmentTransaction transaction, string tag)
         {
             transaction.Add(this, tag);
@@ -660,8 +590,6 @@ namespace Android.App
             }
         }
 
-        public void DismissAllowingStateLoss() => Dismiss();
-
         /// <summary>Creates the dialog and its view when the fragment is added.</summary>
         internal void CreateDialog()
         {
@@ -676,14 +604,6 @@ namespace Android.App
             Dialog.SetOnCancelListener(this);
             Dialog.SetOnDismissListener(this);
         }
-    }
-
-    public enum DialogFragmentStyle
-    {
-        Normal = 0,
-        NoTitle = 1,
-        NoFrame = 2,
-        NoInput = 3,
     }
 
     public partial class FragmentManager : Java.Lang.Object
@@ -701,8 +621,6 @@ namespace Android.App
         public Fragment FindFragmentByTag(string tag) => fragments.FirstOrDefault(f => f.Tag == tag);
 
         public T FindFragmentByTag<T>(string tag) where T : Fragment => FindFragmentByTag(tag) as T;
-
-        public bool ExecutePendingTransactions() => true;
 
         /// <summary>Attaches the fragment and runs it up to started (and resumed, with its activity).</summary>
         internal void Add(Fragment fragment, string tag)
@@ -751,14 +669,6 @@ namespace Android.App
             return this;
         }
 
-        public FragmentTransaction Remove(Fragment fragment)
-        {
-            operations.Add(() => manager.Remove(fragment));
-            return this;
-        }
-
-        public FragmentTransaction AddToBackStack(string name) => this;
-
         /// <summary>Runs the transaction on the main thread, after the current work, as Android does.</summary>
         public int Commit()
         {
@@ -766,7 +676,5 @@ namespace Android.App
             Stubs.Host.AndroidDevice.Post(() => ops.ForEach(op => op()));
             return 0;
         }
-
-        public int CommitAllowingStateLoss() => Commit();
     }
 }

@@ -24,19 +24,9 @@ namespace Android.App
 
         public bool Exported { get; set; }
 
-        public bool NoHistory { get; set; }
-
-        public bool AlwaysRetainTaskState { get; set; }
-
-        public bool ExcludeFromRecents { get; set; }
-
-        public string TaskAffinity { get; set; }
-
         public ConfigChanges ConfigurationChanges { get; set; }
 
         public LaunchMode LaunchMode { get; set; }
-
-        public ScreenOrientation ScreenOrientation { get; set; }
 
         public Android.Views.SoftInput WindowSoftInputMode { get; set; }
     }
@@ -46,42 +36,17 @@ namespace Android.App
     {
         public string Name { get; set; }
 
-        public string Label { get; set; }
-
         public bool Exported { get; set; }
 
         public bool Enabled { get; set; } = true;
 
         public string Permission { get; set; }
-
-        public string Process { get; set; }
-
-        public ForegroundService ForegroundServiceType { get; set; }
-    }
-
-    [Flags]
-    public enum ForegroundService
-    {
-        TypeDataSync = 1,
-        TypeConnectedDevice = 0x10,
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = false)]
     public sealed partial class ApplicationAttribute : Attribute
     {
-        public string Name { get; set; }
-
-        public string Label { get; set; }
-
-        public string Icon { get; set; }
-
-        public string Theme { get; set; }
-
         public bool Debuggable { get; set; }
-
-        public bool AllowBackup { get; set; }
-
-        public bool UsesCleartextTraffic { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -96,13 +61,7 @@ namespace Android.App
 
         public string[] Categories { get; set; }
 
-        public string DataScheme { get; set; }
-
         public string DataHost { get; set; }
-
-        public string DataMimeType { get; set; }
-
-        public string DataPathPattern { get; set; }
 
         public string[] DataSchemes { get; set; }
 
@@ -110,11 +69,7 @@ namespace Android.App
 
         public string[] DataPathPatterns { get; set; }
 
-        public string Label { get; set; }
-
         public string Icon { get; set; }
-
-        public int Priority { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Assembly, AllowMultiple = true)]
@@ -126,8 +81,6 @@ namespace Android.App
         }
 
         public string Name { get; }
-
-        public string Value { get; set; }
 
         public string Resource { get; set; }
     }
@@ -190,31 +143,14 @@ namespace Android.App
         public void SetShowBadge(bool showBadge)
         {
         }
-
-        public void SetSound(Android.Net.Uri sound, Android.Media.AudioAttributes audioAttributes)
-        {
-        }
     }
 
     /// <summary>Posted notifications are printed to the device's console and kept until cancelled.</summary>
     public partial class NotificationManager : Java.Lang.Object
     {
-        readonly Dictionary<int, Notification> active = new Dictionary<int, Notification>();
         readonly Dictionary<string, NotificationChannel> channels = new Dictionary<string, NotificationChannel>();
 
         public void CreateNotificationChannel(NotificationChannel channel) => channels[channel.Id] = channel;
-
-        public NotificationChannel GetNotificationChannel(string channelId) => channels.TryGetValue(channelId, out var c) ? c : null;
-
-        public void Notify(int id, Notification notification)
-        {
-            active[id] = notification;
-            Stubs.Host.AndroidDevice.Show("[notification] " + notification);
-        }
-
-        public void Cancel(int id) => active.Remove(id);
-
-        public void CancelAll() => active.Clear();
     }
 
     [Flags]
@@ -246,10 +182,6 @@ namespace Android.App
 
         public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(context, intent, 1);
 
-        public static PendingIntent GetService(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(context, intent, 2);
-
-        public void Send() => Send(context, 0, null);
-
         public void Send(Context context, int code, Intent extras)
         {
             var fired = new Intent(intent);
@@ -278,24 +210,11 @@ namespace Android.App
         public IList<RunningServiceInfo> GetRunningServices(int maxNum) => Stubs.Host.AndroidDevice.RunningServices().Take(maxNum)
             .Select(t => new RunningServiceInfo { Service = new ComponentName(Stubs.Host.AndroidDevice.PackageName, Stubs.Host.AndroidDevice.ManifestName(t)), Started = true }).ToList();
 
-        public bool IsLowRamDevice => false;
-
         public partial class RunningServiceInfo : Java.Lang.Object, Android.OS.IParcelable
         {
             public ComponentName Service { get; set; }
 
             public bool Started { get; set; }
-
-            public bool Foreground { get; set; }
-
-            public string Process { get; set; }
         }
-    }
-}
-
-namespace Android.Media
-{
-    public sealed partial class AudioAttributes : Java.Lang.Object
-    {
     }
 }

@@ -35,16 +35,12 @@ namespace Android.Content
             }
 
             public string Text { get; }
-
-            public string CoerceToText(Context context) => Text;
         }
     }
 
     public partial class ClipboardManager : Java.Lang.Object
     {
         public ClipData PrimaryClip { get; set; }
-
-        public bool HasPrimaryClip => PrimaryClip != null;
 
         public string Text
         {
@@ -56,8 +52,6 @@ namespace Android.Content
     /// <summary>The app's managed configuration: a Bundle read from a file of key=value lines (AndroidDevice.RestrictionsFile).</summary>
     public partial class RestrictionsManager : Java.Lang.Object
     {
-        public const string ActionApplicationRestrictionsChanged = "android.intent.action.APPLICATION_RESTRICTIONS_CHANGED";
-
         public Bundle ApplicationRestrictions
         {
             get
@@ -85,8 +79,6 @@ namespace Android.Content
                 return bundle;
             }
         }
-
-        public bool HasRestrictionsProvider => false;
     }
 
     /// <summary>Opens file: URIs and the content: URIs the app's FileProvider hands out; a query answers the name and size.</summary>
@@ -111,8 +103,6 @@ namespace Android.Content
 
         public Stream OpenInputStream(Android.Net.Uri uri) => File.OpenRead(PathOf(uri));
 
-        public Stream OpenOutputStream(Android.Net.Uri uri) => File.Create(PathOf(uri));
-
         public Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder)
         {
             string path;
@@ -127,8 +117,6 @@ namespace Android.Content
             var info = new FileInfo(path);
             return new Android.Database.RowCursor(new[] { "_display_name", "_size" }, info.Exists ? new[] { new object[] { info.Name, info.Length } } : new object[0][]);
         }
-
-        public string GetType(Android.Net.Uri url) => null;
     }
 }
 
@@ -140,13 +128,9 @@ namespace Android.Database
 
         bool MoveToFirst();
 
-        bool MoveToNext();
-
         int GetColumnIndex(string columnName);
 
         string GetString(int columnIndex);
-
-        long GetLong(int columnIndex);
 
         void Close();
     }
@@ -168,13 +152,9 @@ namespace Android.Database
 
         public bool MoveToFirst() => (position = 0) < rows.Length;
 
-        public bool MoveToNext() => ++position < rows.Length;
-
         public int GetColumnIndex(string columnName) => Array.IndexOf(columns, columnName);
 
         public string GetString(int columnIndex) => rows[position][columnIndex]?.ToString();
-
-        public long GetLong(int columnIndex) => Convert.ToInt64(rows[position][columnIndex]);
 
         public void Close()
         {

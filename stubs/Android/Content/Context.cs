@@ -9,7 +9,6 @@ namespace Android.Content
 {
     public abstract partial class Context : Java.Lang.Object
     {
-        public const string AccessibilityService = "accessibility";
         public const string ActivityService = "activity";
         public const string AudioService = "audio";
         public const string BatteryService = "batterymanager";
@@ -19,13 +18,10 @@ namespace Android.Content
         public const string InputMethodService = "input_method";
         public const string LayoutInflaterService = "layout_inflater";
         public const string LocationService = "location";
-        public const string NfcService = "nfc";
         public const string NotificationService = "notification";
-        public const string PowerService = "power";
         public const string RestrictionsService = "restrictions";
         public const string TelephonyService = "phone";
         public const string UsbService = "usb";
-        public const string VibratorService = "vibrator";
         public const string WifiService = "wifi";
         public const string WindowService = "window";
 
@@ -67,12 +63,6 @@ namespace Android.Content
 
         public string GetString(int resId) => Resources.GetString(resId);
 
-        public string GetString(int resId, params object[] formatArgs) => Resources.GetString(resId, formatArgs);
-
-        public Android.Graphics.Color GetColor(int id) => Resources.GetColor(id);
-
-        public Android.Graphics.Drawables.Drawable GetDrawable(int id) => Resources.GetDrawable(id);
-
         public virtual Android.Content.PM.Permission CheckSelfPermission(string permission) => Android.Content.PM.Permission.Granted;
 
         public virtual void GrantUriPermission(string toPackage, Android.Net.Uri uri, ActivityFlags modeFlags)
@@ -82,8 +72,6 @@ namespace Android.Content
         public virtual Android.Content.Res.Resources.Theme Theme => Stubs.Host.AndroidDevice.Theme;
 
         public virtual void StartActivity(Intent intent) => Stubs.Host.AndroidDevice.StartActivity(this, intent, -1);
-
-        public void StartActivity(Type type) => StartActivity(new Intent(this, type));
 
         public virtual ComponentName StartService(Intent service) => Stubs.Host.AndroidDevice.StartService(service);
 
@@ -102,8 +90,6 @@ namespace Android.Content
         public virtual void UnregisterReceiver(BroadcastReceiver receiver) => Stubs.Host.AndroidDevice.UnregisterReceiver(receiver);
 
         public virtual void SendBroadcast(Intent intent) => Stubs.Host.AndroidDevice.SendBroadcast(intent);
-
-        public virtual void SendBroadcast(Intent intent, string receiverPermission) => Stubs.Host.AndroidDevice.SendBroadcast(intent);
 
         public virtual void SendOrderedBroadcast(Intent intent, string receiverPermission) => Stubs.Host.AndroidDevice.SendBroadcast(intent);
     }
@@ -126,11 +112,6 @@ namespace Android.Content
         }
 
         public Context BaseContext => baseContext;
-
-        protected virtual void AttachBaseContext(Context @base)
-        {
-            baseContext = @base;
-        }
 
         public override Java.Lang.Object GetSystemService(string name) => baseContext != null ? baseContext.GetSystemService(name) : base.GetSystemService(name);
 
@@ -164,8 +145,6 @@ namespace Android.Content
 
         public abstract void OnReceive(Context context, Intent intent);
 
-        public bool IsOrderedBroadcast => false;
-
         public bool IsInitialStickyBroadcast { get; internal set; }
     }
 }
@@ -176,11 +155,5 @@ namespace Android.Content
     public sealed partial class BroadcastReceiverAttribute : Attribute
     {
         public string Name { get; set; }
-
-        public string Label { get; set; }
-
-        public bool Enabled { get; set; } = true;
-
-        public bool Exported { get; set; }
     }
 }

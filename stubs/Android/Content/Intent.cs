@@ -40,18 +40,11 @@ namespace Android.Content
         public const string ActionMain = "android.intent.action.MAIN";
         public const string ActionView = "android.intent.action.VIEW";
         public const string ActionEdit = "android.intent.action.EDIT";
-        public const string ActionSend = "android.intent.action.SEND";
         public const string ActionOpenDocument = "android.intent.action.OPEN_DOCUMENT";
-        public const string ActionGetContent = "android.intent.action.GET_CONTENT";
         public const string ActionBatteryChanged = "android.intent.action.BATTERY_CHANGED";
-        public const string ActionScreenOn = "android.intent.action.SCREEN_ON";
-        public const string ActionScreenOff = "android.intent.action.SCREEN_OFF";
         public const string CategoryHome = "android.intent.category.HOME";
         public const string CategoryLauncher = "android.intent.category.LAUNCHER";
         public const string CategoryDefault = "android.intent.category.DEFAULT";
-        public const string CategoryOpenable = "android.intent.category.OPENABLE";
-        public const string ExtraStream = "android.intent.extra.STREAM";
-        public const string ExtraText = "android.intent.extra.TEXT";
 
         Bundle extras;
         readonly List<string> categories = new List<string>();
@@ -110,8 +103,6 @@ namespace Android.Content
         /// <summary>The managed class an explicit intent names.</summary>
         internal Type ComponentType { get; set; }
 
-        public ICollection<string> Categories => categories;
-
         public Bundle Extras => extras == null ? null : new Bundle(extras);
 
         Bundle Store => extras ??= new Bundle();
@@ -159,8 +150,6 @@ namespace Android.Content
             return this;
         }
 
-        public Intent SetClassName(Context packageContext, string className) => SetClassName(packageContext.PackageName, className);
-
         public Intent SetDataAndNormalize(Android.Net.Uri data) => SetData(data);
 
         public Intent SetTypeAndNormalize(string type) => SetType(type?.ToLowerInvariant());
@@ -192,14 +181,6 @@ namespace Android.Content
             return this;
         }
 
-        public static Intent CreateChooser(Intent target, string title)
-        {
-            var chooser = new Intent("android.intent.action.CHOOSER");
-            chooser.PutExtra("android.intent.extra.INTENT", target);
-            chooser.PutExtra("android.intent.extra.TITLE", title);
-            return chooser;
-        }
-
         public bool HasExtra(string name) => extras != null && extras.ContainsKey(name);
 
         public Intent PutExtras(Bundle bundle)
@@ -212,13 +193,7 @@ namespace Android.Content
 
         public Intent PutExtra(string name, int value) => Put(name, value);
 
-        public Intent PutExtra(string name, long value) => Put(name, value);
-
         public Intent PutExtra(string name, bool value) => Put(name, value);
-
-        public Intent PutExtra(string name, float value) => Put(name, value);
-
-        public Intent PutExtra(string name, double value) => Put(name, value);
 
         public Intent PutExtra(string name, byte[] value) => Put(name, value);
 
@@ -226,13 +201,7 @@ namespace Android.Content
 
         public Intent PutExtra(string name, int[] value) => Put(name, value);
 
-        public Intent PutExtra(string name, Bundle value) => Put(name, value);
-
         public Intent PutExtra(string name, IParcelable value) => Put(name, value);
-
-        public Intent PutExtra(string name, Java.IO.ISerializable value) => Put(name, value);
-
-        public Intent PutStringArrayListExtra(string name, IList<string> value) => Put(name, value);
 
         Intent Put(string name, object value)
         {
@@ -244,23 +213,11 @@ namespace Android.Content
 
         public int GetIntExtra(string name, int defaultValue) => extras == null ? defaultValue : extras.GetInt(name, defaultValue);
 
-        public long GetLongExtra(string name, long defaultValue) => extras == null ? defaultValue : extras.GetLong(name, defaultValue);
-
         public bool GetBooleanExtra(string name, bool defaultValue) => extras == null ? defaultValue : extras.GetBoolean(name, defaultValue);
-
-        public float GetFloatExtra(string name, float defaultValue) => extras == null ? defaultValue : extras.GetFloat(name, defaultValue);
 
         public byte[] GetByteArrayExtra(string name) => extras?.GetByteArray(name);
 
-        public string[] GetStringArrayExtra(string name) => extras?.GetStringArray(name);
-
-        public IList<string> GetStringArrayListExtra(string name) => extras?.GetStringArrayList(name);
-
-        public Bundle GetBundleExtra(string name) => extras?.GetBundle(name);
-
         public Java.Lang.Object GetParcelableExtra(string name) => extras?.GetParcelable(name);
-
-        public Java.IO.ISerializable GetSerializableExtra(string name) => extras?.GetSerializable(name);
 
         public override string ToString()
         {
@@ -291,12 +248,6 @@ namespace Android.Content
 
         public void AddCategory(string category) => categories.Add(category);
 
-        public bool HasAction(string action) => actions.Contains(action);
-
-        public int CountActions() => actions.Count;
-
-        public string GetAction(int index) => actions[index];
-
         public int Priority { get; set; }
 
         /// <summary>Matches an intent by its action, as a dynamically registered receiver is matched.</summary>
@@ -322,8 +273,6 @@ namespace Android.Content
         public string PackageName { get; }
 
         public string ClassName { get; }
-
-        public string ShortClassName => ClassName;
 
         public string FlattenToString() => PackageName + "/" + ClassName;
 

@@ -21,14 +21,6 @@ namespace Android.Graphics
 
         public int ToArgb() => argb;
 
-        public byte A => (byte)(argb >> 24);
-
-        public byte R => (byte)(argb >> 16);
-
-        public byte G => (byte)(argb >> 8);
-
-        public byte B => (byte)argb;
-
         public static implicit operator int(Color c) => c.argb;
 
         public static Color Black => new Color(unchecked((int)0xFF000000));
@@ -46,8 +38,6 @@ namespace Android.Graphics
         public static Color Gray => new Color(unchecked((int)0xFF888888));
 
         public static Color Rgb(int red, int green, int blue) => new Color(unchecked((int)0xFF000000) | (red << 16) | (green << 8) | blue);
-
-        public static Color Argb(int alpha, int red, int green, int blue) => new Color((alpha << 24) | (red << 16) | (green << 8) | blue);
 
         /// <summary>#RRGGBB or #AARRGGBB (and #RGB/#ARGB as resources write them), or a colour name.</summary>
         public static Color ParseColor(string colorString)
@@ -142,10 +132,6 @@ namespace Android.Graphics
 
         public float Height() => Bottom - Top;
 
-        public float CenterX() => (Left + Right) / 2;
-
-        public float CenterY() => (Top + Bottom) / 2;
-
         public void Set(float left, float top, float right, float bottom)
         {
             Left = left;
@@ -157,8 +143,6 @@ namespace Android.Graphics
         public void Inset(float dx, float dy) => Set(Left + dx, Top + dy, Right - dx, Bottom - dy);
 
         public void Offset(float dx, float dy) => Set(Left + dx, Top + dy, Right + dx, Bottom + dy);
-
-        public void Round(Rect dst) => dst.Set((int)Math.Round(Left), (int)Math.Round(Top), (int)Math.Round(Right), (int)Math.Round(Bottom));
     }
 
     public enum TypefaceStyle
@@ -181,17 +165,11 @@ namespace Android.Graphics
 
         public TypefaceStyle Style { get; }
 
-        public bool IsBold => (Style & TypefaceStyle.Bold) != 0;
-
         public static Typeface Default { get; } = new Typeface("sans-serif", TypefaceStyle.Normal);
 
         public static Typeface DefaultBold { get; } = new Typeface("sans-serif", TypefaceStyle.Bold);
 
-        public static Typeface Monospace { get; } = new Typeface("monospace", TypefaceStyle.Normal);
-
         public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface(familyName, style);
-
-        public static Typeface Create(Typeface family, TypefaceStyle style) => new Typeface(family?.Family ?? "sans-serif", style);
     }
 
     public partial class Paint : Java.Lang.Object
@@ -212,21 +190,13 @@ namespace Android.Graphics
 
         public Typeface Typeface { get; set; }
 
-        public bool AntiAlias { get; set; }
-
         Style style;
-
-        public Style GetStyle() => style;
-
-        public Align TextAlign { get; set; }
 
         public void SetStyle(Style style) => this.style = style;
 
         public Typeface SetTypeface(Typeface typeface) => Typeface = typeface;
 
         public float MeasureText(string text) => (text?.Length ?? 0) * TextSize * 0.6f;
-
-        public void GetTextBounds(string text, int start, int end, Rect bounds) => bounds.Set(0, (int)-TextSize, (int)MeasureText(text.Substring(start, end - start)), 0);
 
         public FontMetrics GetFontMetrics() => new FontMetrics { Ascent = -TextSize * 0.93f, Descent = TextSize * 0.24f, Top = -TextSize * 1.06f, Bottom = TextSize * 0.27f };
 
@@ -237,20 +207,12 @@ namespace Android.Graphics
             FillAndStroke = 2,
         }
 
-        public enum Align
-        {
-            Left = 0,
-            Center = 1,
-            Right = 2,
-        }
-
         public partial class FontMetrics : Java.Lang.Object
         {
             public float Ascent;
             public float Descent;
             public float Top;
             public float Bottom;
-            public float Leading;
         }
     }
 
@@ -276,24 +238,9 @@ namespace Android.Graphics
 
         public static Bitmap CreateScaledBitmap(Bitmap src, int dstWidth, int dstHeight, bool filter) => new Bitmap(dstWidth, dstHeight);
 
-        public bool Compress(CompressFormat format, int quality, System.IO.Stream stream) => true;
-
-        public void Recycle()
-        {
-        }
-
         public sealed partial class Config : Java.Lang.Object
         {
             public static Config Argb8888 { get; } = new Config();
-
-            public static Config Rgb565 { get; } = new Config();
-        }
-
-        public sealed partial class CompressFormat : Java.Lang.Object
-        {
-            public static CompressFormat Png { get; } = new CompressFormat();
-
-            public static CompressFormat Jpeg { get; } = new CompressFormat();
         }
 
         internal static Bitmap Blank(int width, int height) => new Bitmap(width, height);
@@ -313,8 +260,6 @@ namespace Android.Graphics
         }
 
         public static Bitmap DecodeResource(Android.Content.Res.Resources res, int id) => Bitmap.Blank(1, 1);
-
-        public static Bitmap DecodeFile(string pathName) => System.IO.File.Exists(pathName) ? DecodeByteArray(System.IO.File.ReadAllBytes(pathName), 0, (int)new System.IO.FileInfo(pathName).Length) : null;
     }
 
     public partial class Canvas : Java.Lang.Object
@@ -327,10 +272,6 @@ namespace Android.Graphics
         {
         }
 
-        public int Width => 0;
-
-        public int Height => 0;
-
         public void DrawLine(float startX, float startY, float stopX, float stopY, Paint paint)
         {
         }
@@ -340,10 +281,6 @@ namespace Android.Graphics
         }
 
         public void DrawRect(Rect r, Paint paint)
-        {
-        }
-
-        public void DrawRect(float left, float top, float right, float bottom, Paint paint)
         {
         }
 
@@ -359,20 +296,6 @@ namespace Android.Graphics
         public void DrawBitmap(Bitmap bitmap, Rect src, RectF dst, Paint paint)
         {
         }
-
-        public void DrawBitmap(Bitmap bitmap, float left, float top, Paint paint)
-        {
-        }
-
-        public void DrawColor(Color color)
-        {
-        }
-
-        public int Save() => 1;
-
-        public void Restore()
-        {
-        }
     }
 }
 
@@ -385,21 +308,11 @@ namespace Android.Graphics.Drawables
 
         public Rect Bounds { get; set; } = new Rect();
 
-        public int IntrinsicWidth => -1;
-
-        public int IntrinsicHeight => -1;
-
         public void SetBounds(int left, int top, int right, int bottom) => Bounds = new Rect(left, top, right, bottom);
 
         public virtual void Draw(Canvas canvas)
         {
         }
-
-        public void SetColorFilter(Color color, PorterDuff.Mode mode)
-        {
-        }
-
-        public Drawable Mutate() => this;
     }
 
     public partial class ColorDrawable : Drawable
@@ -428,20 +341,5 @@ namespace Android.Graphics.Drawables
         }
 
         public Bitmap Bitmap { get; }
-    }
-}
-
-namespace Android.Graphics
-{
-    public partial class PorterDuff : Java.Lang.Object
-    {
-        public enum Mode
-        {
-            Clear = 0,
-            Src = 1,
-            SrcAtop = 9,
-            SrcIn = 5,
-            Multiply = 13,
-        }
     }
 }

@@ -150,14 +150,6 @@ namespace Stubs.Host
             });
         }
 
-        internal static void FinishAll()
-        {
-            foreach (var activity in Stack.ToList())
-            {
-                activity.Finish();
-            }
-        }
-
         /// <summary>A running service: started and/or bound.</summary>
         sealed class ServiceRecord
         {
@@ -173,8 +165,6 @@ namespace Stubs.Host
         static readonly Dictionary<Type, ServiceRecord> services = new Dictionary<Type, ServiceRecord>();
 
         internal static IEnumerable<Type> RunningServices() => services.Keys.ToList();
-
-        public static Service RunningService(Type type) => services.TryGetValue(type, out var record) ? record.Instance : null;
 
         static ServiceRecord Ensure(Type type)
         {

@@ -153,25 +153,7 @@ namespace Stubs.Host
             attributes = element.Attributes().Where(a => !a.IsNamespaceDeclaration).ToList();
         }
 
-        public int AttributeCount => attributes.Count;
-
-        public string GetAttributeName(int index) => attributes[index].Name.LocalName;
-
-        public string GetAttributeValue(int index) => attributes[index].Value;
-
         public string GetAttributeValue(string namespaceUri, string name) => attributes.FirstOrDefault(a => a.Name.LocalName == name && (namespaceUri == null || a.Name.NamespaceName == namespaceUri))?.Value;
-
-        public bool GetAttributeBooleanValue(string namespaceUri, string attribute, bool defaultValue) => bool.TryParse(GetAttributeValue(namespaceUri, attribute), out var v) ? v : defaultValue;
-
-        public int GetAttributeIntValue(string namespaceUri, string attribute, int defaultValue) => int.TryParse(GetAttributeValue(namespaceUri, attribute), out var v) ? v : defaultValue;
-
-        public int GetAttributeResourceValue(string namespaceUri, string attribute, int defaultValue)
-        {
-            var value = GetAttributeValue(namespaceUri, attribute);
-            return value != null && value.StartsWith("@") ? ResourceTable.Reference(value) : defaultValue;
-        }
-
-        public string IdAttribute => GetAttributeValue("http://schemas.android.com/apk/res/android", "id");
     }
 
     /// <summary>Applies the android: attributes of a layout element to the view built for it.</summary>

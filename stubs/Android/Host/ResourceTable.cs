@@ -30,16 +30,6 @@ namespace Stubs.Host
             ["font"] = "Font", ["animator"] = "Animator", ["interpolator"] = "Interpolator", ["plurals"] = "Plurals",
         };
 
-        /// <summary>Forgets what was read, after the app assembly or the resource folder changes.</summary>
-        public static void Reset()
-        {
-            lock (gate)
-            {
-                byId = null;
-                values = null;
-            }
-        }
-
         static void EnsureIds()
         {
             if (byId != null)
@@ -241,56 +231,6 @@ namespace Stubs.Host
             }
             var path = Path.Combine(AndroidDevice.ResourcesDir, folder, name + ".xml");
             return System.IO.File.Exists(path) ? path : null;
-        }
-
-        /// <summary>Formats as Java's String.format does for the specifiers string resources use (%s, %d, %1$s, %.2f, %%, %n).</summary>
-        public static string JavaFormat(string format, object[] args)
-        {
-            int next = 0;
-            return Regex.Replace(format, @"%(?:(\d+)\$)?([-#+ 0,(]*)(\d+)?(?:\.(\d+))?([sSdfxXcb%n])", m =>
-            {
-                char conversion = m.Groups[5].Value[0];
-                if (conversion == '%')
-                {
-                    return "%";
-                }
-                if (conversion == 'n')
-                {
-                    return "\n";
-                }
-                int index = m.Groups[1].Success ? int.Parse(m.Groups[1].Value) - 1 : next++;
-                object arg = index < args.Length ? args[index] : null;
-                string text;
-                switch (conversion)
-                {
-                    case 'd':
-                        text = Convert.ToInt64(arg, System.Globalization.CultureInfo.InvariantCulture).ToString(m.Groups[2].Value.Contains(",") ? "N0" : "D");
-                        break;
-                    case 'f':
-                        text = Convert.ToDouble(arg, System.Globalization.CultureInfo.InvariantCulture).ToString("F" + (m.Groups[4].Success ? m.Groups[4].Value : "6"), System.Globalization.CultureInfo.InvariantCulture);
-                        break;
-                    case 'x':
-                    case 'X':
-                        text = Convert.ToInt64(arg).ToString(conversion.ToString());
-                        break;
-                    case 'b':
-                        text = (arg != null && !(arg is bool b && !b)).ToString().ToLowerInvariant();
-                        break;
-                    default:
-                        text = arg?.ToString() ?? "null";
-                        if (conversion == 'S')
-                        {
-                            text = text.ToUpperInvariant();
-                        }
-                        break;
-                }
-                if (m.Groups[3].Success)
-                {
-                    int width = int.Parse(m.Groups[3].Value);
-                    text = m.Groups[2].Value.Contains("-") ? text.PadRight(width) : text.PadLeft(width, m.Groups[2].Value.Contains("0") ? '0' : ' ');
-                }
-                return text;
-            });
         }
     }
 }

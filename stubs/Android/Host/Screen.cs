@@ -39,7 +39,6 @@ namespace Stubs.Host
 
         sealed class WindowManagerImpl : Java.Lang.Object, IWindowManager
         {
-            public Display DefaultDisplay { get; } = new Display();
         }
 
         internal static Java.IO.File Dir(string path)
@@ -193,20 +192,6 @@ namespace Stubs.Host
         }
 
         static ActionMode actionMode;
-
-        internal static ActionMode StartActionMode(Activity activity, ActionMode.ICallback callback)
-        {
-            var mode = new ActionMode(activity, callback);
-            if (!callback.OnCreateActionMode(mode, mode.Menu))
-            {
-                return null;
-            }
-            callback.OnPrepareActionMode(mode, mode.Menu);
-            actionMode = mode;
-            activity.OnActionModeStarted(mode);
-            Show("[action mode] " + string.Join(" ", mode.MenuItems.Select(i => "[" + i.TitleFormatted + "]")));
-            return mode;
-        }
 
         internal static void EndActionMode(ActionMode mode)
         {

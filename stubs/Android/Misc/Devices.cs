@@ -37,14 +37,6 @@ namespace Android.Bluetooth
         A2dp = 2,
     }
 
-    public enum BluetoothDeviceType
-    {
-        Unknown = 0,
-        Classic = 1,
-        Le = 2,
-        Dual = 3,
-    }
-
     public enum MajorDeviceClass
     {
         Misc = 0,
@@ -72,9 +64,6 @@ namespace Android.Bluetooth
 
     public partial interface IBluetoothProfile : Android.Runtime.IJavaObject
     {
-        IList<BluetoothDevice> ConnectedDevices { get; }
-
-        ProfileState GetConnectionState(BluetoothDevice device);
     }
 
     public partial interface IBluetoothProfileServiceListener : Android.Runtime.IJavaObject
@@ -86,14 +75,9 @@ namespace Android.Bluetooth
 
     public sealed partial class BluetoothHeadset : Java.Lang.Object, IBluetoothProfile
     {
-        public const string ActionConnectionStateChanged = "android.bluetooth.headset.profile.action.CONNECTION_STATE_CHANGED";
-        public const string ActionAudioStateChanged = "android.bluetooth.headset.profile.action.AUDIO_STATE_CHANGED";
-
         public IList<BluetoothDevice> ConnectedDevices => new List<BluetoothDevice>();
 
         public ProfileState GetConnectionState(BluetoothDevice device) => ProfileState.Disconnected;
-
-        public bool IsAudioConnected(BluetoothDevice device) => false;
     }
 
     public sealed partial class BluetoothDevice : Java.Lang.Object, Android.OS.IParcelable
@@ -101,8 +85,6 @@ namespace Android.Bluetooth
         public const string ActionFound = "android.bluetooth.device.action.FOUND";
         public const string ActionBondStateChanged = "android.bluetooth.device.action.BOND_STATE_CHANGED";
         public const string ActionPairingRequest = "android.bluetooth.device.action.PAIRING_REQUEST";
-        public const string ActionAclConnected = "android.bluetooth.device.action.ACL_CONNECTED";
-        public const string ActionAclDisconnected = "android.bluetooth.device.action.ACL_DISCONNECTED";
         public const string ExtraDevice = "android.bluetooth.device.extra.DEVICE";
         public const string ExtraBondState = "android.bluetooth.device.extra.BOND_STATE";
         public const string ExtraPreviousBondState = "android.bluetooth.device.extra.PREVIOUS_BOND_STATE";
@@ -118,16 +100,12 @@ namespace Android.Bluetooth
 
         public Bond BondState { get; internal set; } = Bond.None;
 
-        public BluetoothDeviceType Type => BluetoothDeviceType.Unknown;
-
         public BluetoothClass BluetoothClass { get; } = new BluetoothClass();
 
         public bool CreateBond() => false;
 
         /// <summary>Only a paired device is in range: connecting another's socket fails.</summary>
         public BluetoothSocket CreateRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
-
-        public BluetoothSocket CreateInsecureRfcommSocketToServiceRecord(Java.Util.UUID uuid) => new BluetoothSocket(this);
     }
 
     public sealed partial class BluetoothSocket : Java.Lang.Object, IDisposable
@@ -174,15 +152,9 @@ namespace Android.Bluetooth
 
         public bool IsDiscovering { get; private set; }
 
-        public string Address => "02:00:00:00:00:00";
-
-        public string Name => Stubs.Host.AndroidDevice.Model;
-
         public ICollection<BluetoothDevice> BondedDevices => Bonded();
 
         public bool Enable() => IsEnabled = true;
-
-        public bool Disable() => !(IsEnabled = false);
 
         public static bool CheckBluetoothAddress(string address) => address != null && System.Text.RegularExpressions.Regex.IsMatch(address, "^([0-9A-F]{2}:){5}[0-9A-F]{2}$");
 
@@ -226,8 +198,6 @@ namespace Android.Bluetooth
         public void CloseProfileProxy(ProfileType profile, IBluetoothProfile proxy)
         {
         }
-
-        public ProfileState GetProfileConnectionState(ProfileType profile) => ProfileState.Disconnected;
     }
 
     public sealed partial class BluetoothManager : Java.Lang.Object
@@ -285,14 +255,6 @@ namespace Android.Media
         All = 3,
     }
 
-    public enum Mode
-    {
-        Normal = 0,
-        Ringtone = 1,
-        InCall = 2,
-        InCommunication = 3,
-    }
-
     public sealed partial class AudioDeviceInfo : Java.Lang.Object
     {
         internal AudioDeviceInfo(AudioDeviceType type, bool sink)
@@ -304,12 +266,6 @@ namespace Android.Media
         public AudioDeviceType Type { get; }
 
         public bool IsSink { get; }
-
-        public bool IsSource => !IsSink;
-
-        public int Id => (int)Type;
-
-        public Java.Lang.ICharSequence ProductNameFormatted => new Java.Lang.String(Type.ToString());
     }
 
     /// <summary>The device's audio: a built-in speaker and microphone, no headset; volumes and SCO state are kept.</summary>
@@ -325,19 +281,9 @@ namespace Android.Media
 
         readonly Dictionary<Stream, int> volumes = new Dictionary<Stream, int>();
 
-        public Mode Mode { get; set; }
-
         public bool BluetoothScoOn { get; set; }
 
-        public bool SpeakerphoneOn { get; set; } = true;
-
-        public bool MicrophoneMute { get; set; }
-
         public bool IsBluetoothScoAvailableOffCall => false;
-
-        public bool IsWiredHeadsetOn => false;
-
-        public bool IsBluetoothA2dpOn => false;
 
         public int GetStreamVolume(Stream streamType) => volumes.TryGetValue(streamType, out var v) ? v : 7;
 
@@ -373,10 +319,6 @@ namespace Android.Media
         }
 
         public void StopBluetoothSco() => BluetoothScoOn = false;
-
-        public void PlaySoundEffect(SoundEffect effectType)
-        {
-        }
     }
 
     [Flags]
@@ -386,11 +328,6 @@ namespace Android.Media
         ShowUi = 1,
         PlaySound = 4,
         RemoveSoundAndVibrate = 8,
-    }
-
-    public enum SoundEffect
-    {
-        KeyClick = 0,
     }
 
     /// <summary>Plays PCM into nowhere, keeping the playback head where a real track would be; Play records what was written.</summary>
@@ -411,8 +348,6 @@ namespace Android.Media
 
         public PlayState PlayState { get; private set; } = PlayState.Stopped;
 
-        public static int GetMinBufferSize(int sampleRateInHz, ChannelOut channelConfig, Encoding audioFormat) => sampleRateInHz / 10 * 2;
-
         public void Play()
         {
             PlayState = PlayState.Playing;
@@ -421,12 +356,6 @@ namespace Android.Media
 
         public void Stop() => PlayState = PlayState.Stopped;
 
-        public void Pause() => PlayState = PlayState.Paused;
-
-        public void Flush()
-        {
-        }
-
         public void Release() => PlayState = PlayState.Stopped;
 
         public int Write(byte[] audioData, int offsetInBytes, int sizeInBytes)
@@ -434,14 +363,6 @@ namespace Android.Media
             PlaybackHeadPosition += sizeInBytes / bytesPerFrame;
             return sizeInBytes;
         }
-
-        public int Write(short[] audioData, int offsetInShorts, int sizeInShorts)
-        {
-            PlaybackHeadPosition += sizeInShorts * 2 / bytesPerFrame;
-            return sizeInShorts;
-        }
-
-        public int SetVolume(float gain) => 0;
     }
 
     public enum PlayState
@@ -458,10 +379,6 @@ namespace Android.Hardware.Usb
     {
         public string DeviceName { get; internal set; }
 
-        public int VendorId { get; internal set; }
-
-        public int ProductId { get; internal set; }
-
         public string ProductName { get; internal set; }
     }
 
@@ -470,8 +387,6 @@ namespace Android.Hardware.Usb
     {
         public const string ExtraDevice = "device";
         public const string ExtraPermissionGranted = "permission";
-        public const string ActionUsbDeviceAttached = "android.hardware.usb.action.USB_DEVICE_ATTACHED";
-        public const string ActionUsbDeviceDetached = "android.hardware.usb.action.USB_DEVICE_DETACHED";
 
         public IDictionary<string, UsbDevice> DeviceList
         {
@@ -502,22 +417,6 @@ namespace Android.Telephony
     public partial class TelephonyManager : Java.Lang.Object
     {
         public string DeviceId => null;
-
-        public string Imei => null;
-
-        public string Line1Number => null;
-
-        public string NetworkOperatorName => "";
-
-        public string SimSerialNumber => null;
-
-        public PhoneType PhoneType => PhoneType.None;
-    }
-
-    public enum PhoneType
-    {
-        None = 0,
-        Gsm = 1,
     }
 }
 
@@ -528,14 +427,6 @@ namespace Android.Locations
         public double Latitude { get; set; }
 
         public double Longitude { get; set; }
-
-        public double Altitude { get; set; }
-
-        public float Accuracy { get; set; }
-
-        public long Time { get; set; }
-
-        public string Provider { get; set; }
     }
 
     /// <summary>No location fix has been had: providers are listed, last known locations are null.</summary>
@@ -547,11 +438,7 @@ namespace Android.Locations
 
         public IList<string> GetProviders(bool enabledOnly) => new List<string> { PassiveProvider, NetworkProvider, GpsProvider };
 
-        public IList<string> AllProviders => GetProviders(false);
-
         public Location GetLastKnownLocation(string provider) => null;
-
-        public bool IsProviderEnabled(string provider) => true;
     }
 }
 
@@ -608,7 +495,5 @@ namespace Android.Media
         }
 
         public void Stop() => IsPlaying = false;
-
-        public void Release() => Reset();
     }
 }

@@ -11,33 +11,13 @@ namespace Android.Net
     {
         public static Uri Parse(string uriString) => new StringUri(uriString);
 
-        public static Uri FromFile(Java.IO.File file) => new StringUri("file://" + file.AbsolutePath);
-
-        public static string Encode(string s) => System.Uri.EscapeDataString(s ?? "");
-
-        public static string Decode(string s) => System.Uri.UnescapeDataString(s ?? "");
-
         public abstract string Scheme { get; }
 
-        public abstract string Host { get; }
-
-        public abstract int Port { get; }
-
         public abstract string Path { get; }
-
-        public abstract string EncodedPath { get; }
-
-        public abstract string Query { get; }
-
-        public abstract string Fragment { get; }
 
         public abstract string LastPathSegment { get; }
 
         public abstract IList<string> PathSegments { get; }
-
-        public string Authority => Port > 0 ? Host + ":" + Port : Host;
-
-        public abstract string GetQueryParameter(string key);
 
         sealed class StringUri : Uri
         {
@@ -52,34 +32,11 @@ namespace Android.Net
 
             public override string Scheme => parsed?.Scheme ?? (text.Contains(":") ? text.Substring(0, text.IndexOf(':')) : null);
 
-            public override string Host => parsed?.Host;
-
-            public override int Port => parsed == null || parsed.IsDefaultPort ? -1 : parsed.Port;
-
             public override string Path => parsed != null ? System.Uri.UnescapeDataString(parsed.AbsolutePath) : text;
-
-            public override string EncodedPath => parsed?.AbsolutePath ?? text;
-
-            public override string Query => parsed != null && parsed.Query.Length > 1 ? System.Uri.UnescapeDataString(parsed.Query.Substring(1)) : null;
-
-            public override string Fragment => parsed != null && parsed.Fragment.Length > 1 ? parsed.Fragment.Substring(1) : null;
 
             public override IList<string> PathSegments => Path.Split('/').Where(s => s.Length > 0).ToList();
 
             public override string LastPathSegment => PathSegments.LastOrDefault();
-
-            public override string GetQueryParameter(string key)
-            {
-                foreach (var pair in (parsed?.Query.TrimStart('?') ?? "").Split('&'))
-                {
-                    var kv = pair.Split(new[] { '=' }, 2);
-                    if (System.Uri.UnescapeDataString(kv[0]) == key)
-                    {
-                        return kv.Length > 1 ? System.Uri.UnescapeDataString(kv[1].Replace('+', ' ')) : "";
-                    }
-                }
-                return null;
-            }
 
             public override string ToString() => text;
 
@@ -100,20 +57,12 @@ namespace Android.Net
     {
         public bool IsConnected { get; internal set; } = true;
 
-        public bool IsConnectedOrConnecting => IsConnected;
-
-        public bool IsAvailable => true;
-
         public ConnectivityType Type => ConnectivityType.Wifi;
-
-        public string TypeName => "WIFI";
     }
 
     public partial class ConnectivityManager : Java.Lang.Object
     {
         public NetworkInfo ActiveNetworkInfo => Stubs.Host.AndroidDevice.WifiConnected ? new NetworkInfo() : null;
-
-        public NetworkInfo GetNetworkInfo(ConnectivityType networkType) => networkType == ConnectivityType.Wifi ? new NetworkInfo { IsConnected = Stubs.Host.AndroidDevice.WifiConnected } : null;
     }
 }
 
@@ -128,8 +77,6 @@ namespace Android.Net.Wifi
         public int Rssi => Stubs.Host.AndroidDevice.WifiRssi;
 
         public int Frequency => 2437;
-
-        public int LinkSpeed => 72;
 
         public string MacAddress => "02:00:00:00:00:00";
 
@@ -159,8 +106,6 @@ namespace Android.Net.Wifi
 
         public static SupplicantState Completed { get; } = new SupplicantState("COMPLETED");
 
-        public static SupplicantState Disconnected { get; } = new SupplicantState("DISCONNECTED");
-
         public override string ToString() => Name;
     }
 
@@ -173,37 +118,22 @@ namespace Android.Net.Wifi
         public int Level { get; internal set; }
 
         public int Frequency { get; internal set; }
-
-        public string Capabilities { get; internal set; } = "[WPA2-PSK-CCMP][ESS]";
-    }
-
-    public enum WifiMode
-    {
-        Full = 1,
-        ScanOnly = 2,
-        FullHighPerf = 3,
-        FullLowLatency = 4,
     }
 
     public partial class WifiManager : Java.Lang.Object
     {
         public const string NetworkStateChangedAction = "android.net.wifi.STATE_CHANGE";
         public const string RssiChangedAction = "android.net.wifi.RSSI_CHANGED";
-        public const string WifiStateChangedAction = "android.net.wifi.WIFI_STATE_CHANGED";
         public const string ExtraNetworkInfo = "networkInfo";
         public const string ExtraWifiInfo = "wifiInfo";
         public const string ExtraNewRssi = "newRssi";
 
         public WifiInfo ConnectionInfo => new WifiInfo();
 
-        public bool IsWifiEnabled => true;
-
         public IList<ScanResult> ScanResults => new List<ScanResult>
         {
             new ScanResult { Ssid = Stubs.Host.AndroidDevice.WifiSsid, Bssid = Stubs.Host.AndroidDevice.WifiBssid, Level = Stubs.Host.AndroidDevice.WifiRssi, Frequency = 2437 },
         };
-
-        public bool StartScan() => true;
 
         public static int CalculateSignalLevel(int rssi, int numLevels)
         {
@@ -219,8 +149,6 @@ namespace Android.Net.Wifi
             return (int)((float)(rssi - min) * (numLevels - 1) / (max - min));
         }
 
-        public WifiLock CreateWifiLock(WifiMode lockType, string tag) => new WifiLock();
-
         public WifiLock CreateWifiLock(string tag) => new WifiLock();
 
         public partial class WifiLock : Java.Lang.Object
@@ -230,10 +158,6 @@ namespace Android.Net.Wifi
             public void Acquire() => IsHeld = true;
 
             public void Release() => IsHeld = false;
-
-            public void SetReferenceCounted(bool refCounted)
-            {
-            }
         }
     }
 }
@@ -264,8 +188,6 @@ namespace Android.Net.Http
         public SslCertificate Certificate { get; }
 
         public string Url { get; }
-
-        public bool HasError(SslErrorType error) => error == PrimaryError;
 
         public override string ToString() => "primary error: " + (int)PrimaryError + " certificate: " + Certificate + " on URL: " + Url;
     }

@@ -30,8 +30,6 @@ namespace Android.OS
 
         public static string Device => Stubs.Host.AndroidDevice.Model;
 
-        public static string Product => Stubs.Host.AndroidDevice.Model;
-
         public static string Display => Stubs.Host.AndroidDevice.Model + " " + VERSION.Release;
 
         public static string Serial => Stubs.Host.AndroidDevice.Serial;
@@ -54,16 +52,6 @@ namespace Android.OS
     public partial class Environment : Java.Lang.Object
     {
         public static Java.IO.File ExternalStorageDirectory => new Java.IO.File(Stubs.Host.AndroidDevice.ExternalStorageRoot);
-
-        public static string ExternalStorageState => MediaMounted;
-
-        public const string MediaMounted = "mounted";
-
-        public static string DirectoryDownloads => "Download";
-
-        public static string DirectoryPictures => "Pictures";
-
-        public static string DirectoryDocuments => "Documents";
     }
 
     public partial interface IBinder : Android.Runtime.IJavaObject
@@ -173,8 +161,6 @@ namespace Android.OS
     {
         public const string ExtraLevel = "level";
         public const string ExtraScale = "scale";
-        public const string ExtraStatus = "status";
-        public const string ExtraPlugged = "plugged";
 
         public int GetIntProperty(int id) => id == (int)BatteryProperty.Capacity ? Stubs.Host.AndroidDevice.BatteryLevel : 0;
     }

@@ -16,15 +16,11 @@ namespace Android.OS
 
         public int Size() => Map.Count;
 
-        public bool IsEmpty => Map.Count == 0;
-
         public bool ContainsKey(string key) => key != null && Map.ContainsKey(key);
 
         public ICollection<string> KeySet() => Map.Keys.ToList();
 
         public void Remove(string key) => Map.Remove(key);
-
-        public void Clear() => Map.Clear();
 
         public Java.Lang.Object Get(string key) => Raw(key) is string s ? new Java.Lang.String(s) : Stubs.Host.JavaValues.Wrap(Raw(key));
 
@@ -56,21 +52,13 @@ namespace Android.OS
 
         public string GetString(string key) => Raw(key)?.ToString();
 
-        public string GetString(string key, string defaultValue) => Raw(key)?.ToString() ?? defaultValue;
-
         public int GetInt(string key) => Typed(key, 0);
 
         public int GetInt(string key, int defaultValue) => Typed(key, defaultValue);
 
-        public long GetLong(string key) => Typed(key, 0L);
-
-        public long GetLong(string key, long defaultValue) => Typed(key, defaultValue);
-
         public bool GetBoolean(string key) => Typed(key, false);
 
         public bool GetBoolean(string key, bool defaultValue) => Typed(key, defaultValue);
-
-        public double GetDouble(string key) => Typed(key, 0d);
 
         public string[] GetStringArray(string key) => Raw(key) as string[];
 
@@ -80,15 +68,7 @@ namespace Android.OS
 
         public void PutInt(string key, int value) => Map[key] = value;
 
-        public void PutLong(string key, long value) => Map[key] = value;
-
         public void PutBoolean(string key, bool value) => Map[key] = value;
-
-        public void PutDouble(string key, double value) => Map[key] = value;
-
-        public void PutStringArray(string key, string[] value) => Map[key] = value;
-
-        public void PutIntArray(string key, int[] value) => Map[key] = value;
 
         public void PutAll(BaseBundle other)
         {
@@ -115,8 +95,6 @@ namespace Android.OS
 
         public float GetFloat(string key) => Typed(key, 0f);
 
-        public float GetFloat(string key, float defaultValue) => Typed(key, defaultValue);
-
         public byte[] GetByteArray(string key) => Raw(key) as byte[];
 
         public float[] GetFloatArray(string key) => Raw(key) as float[];
@@ -129,17 +107,11 @@ namespace Android.OS
 
         public Java.IO.ISerializable GetSerializable(string key) => Raw(key) as Java.IO.ISerializable;
 
-        public void PutFloat(string key, float value) => Map[key] = value;
-
         public void PutByteArray(string key, byte[] value) => Map[key] = value;
-
-        public void PutFloatArray(string key, float[] value) => Map[key] = value;
 
         public void PutBundle(string key, Bundle value) => Map[key] = value;
 
         public void PutStringArrayList(string key, IList<string> value) => Map[key] = value;
-
-        public void PutParcelable(string key, IParcelable value) => Map[key] = value;
 
         public void PutSerializable(string key, Java.IO.ISerializable value) => Map[key] = value;
     }

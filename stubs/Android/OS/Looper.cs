@@ -13,8 +13,6 @@ namespace Android.OS
         static readonly Stopwatch clock = Stopwatch.StartNew();
 
         public static long UptimeMillis() => clock.ElapsedMilliseconds;
-
-        public static long ElapsedRealtime() => clock.ElapsedMilliseconds;
     }
 
     public partial class Looper : Java.Lang.Object
@@ -69,21 +67,7 @@ namespace Android.OS
             current.Run();
         }
 
-        public System.Threading.Thread Thread => thread;
-
         public bool IsCurrentThread => thread == System.Threading.Thread.CurrentThread;
-
-        public void Quit()
-        {
-            lock (gate)
-            {
-                quitting = true;
-                queue.Clear();
-                Monitor.PulseAll(gate);
-            }
-        }
-
-        public void QuitSafely() => Quit();
 
         internal bool Enqueue(Handler target, Action callback, object key, Message message, long delayMillis)
         {
@@ -118,14 +102,6 @@ namespace Android.OS
             lock (gate)
             {
                 queue.RemoveAll(match);
-            }
-        }
-
-        internal bool Has(Predicate<Entry> match)
-        {
-            lock (gate)
-            {
-                return queue.Exists(match);
             }
         }
 
@@ -239,37 +215,17 @@ namespace Android.OS
         {
         }
 
-        public Looper Looper => looper;
-
         public bool Post(Action action) => looper.Enqueue(this, action, action, null, 0);
-
-        public bool Post(Java.Lang.IRunnable r) => looper.Enqueue(this, r.Run, r, null, 0);
 
         public bool PostDelayed(Action action, long delayMillis) => looper.Enqueue(this, action, action, null, delayMillis);
 
         public bool PostDelayed(Java.Lang.IRunnable r, long delayMillis) => looper.Enqueue(this, r.Run, r, null, delayMillis);
-
-        public bool PostAtFrontOfQueue(Action action) => looper.Enqueue(this, action, action, null, -1);
 
         public void RemoveCallbacks(Action action) => looper.Remove(e => e.Target == this && ReferenceEquals(e.Key, action));
 
         public void RemoveCallbacks(Java.Lang.IRunnable r) => looper.Remove(e => e.Target == this && ReferenceEquals(e.Key, r));
 
         public void RemoveCallbacksAndMessages(Java.Lang.Object token) => looper.Remove(e => e.Target == this && (token == null || (e.Message != null && ReferenceEquals(e.Message.Obj, token))));
-
-        public void RemoveMessages(int what) => looper.Remove(e => e.Target == this && e.Message != null && e.Message.What == what);
-
-        public bool HasMessages(int what) => looper.Has(e => e.Target == this && e.Message != null && e.Message.What == what);
-
-        public Message ObtainMessage() => new Message { Target = this };
-
-        public Message ObtainMessage(int what) => new Message { Target = this, What = what };
-
-        public Message ObtainMessage(int what, Java.Lang.Object obj) => new Message { Target = this, What = what, Obj = obj };
-
-        public Message ObtainMessage(int what, int arg1, int arg2) => new Message { Target = this, What = what, Arg1 = arg1, Arg2 = arg2 };
-
-        public Message ObtainMessage(int what, int arg1, int arg2, Java.Lang.Object obj) => new Message { Target = this, What = what, Arg1 = arg1, Arg2 = arg2, Obj = obj };
 
         public bool SendMessage(Message msg) => SendMessageDelayed(msg, 0);
 
@@ -278,10 +234,6 @@ namespace Android.OS
             msg.Target = this;
             return looper.Enqueue(this, null, null, msg, delayMillis);
         }
-
-        public bool SendEmptyMessage(int what) => SendMessage(new Message { What = what });
-
-        public bool SendEmptyMessageDelayed(int what, long delayMillis) => SendMessageDelayed(new Message { What = what }, delayMillis);
 
         public virtual void DispatchMessage(Message msg)
         {
@@ -304,10 +256,6 @@ namespace Android.OS
 
         public int What { get; set; }
 
-        public int Arg1 { get; set; }
-
-        public int Arg2 { get; set; }
-
         public Java.Lang.Object Obj { get; set; }
 
         public Messenger ReplyTo { get; set; }
@@ -319,19 +267,5 @@ namespace Android.OS
             get => data ??= new Bundle();
             set => data = value;
         }
-
-        public Bundle PeekData() => data;
-
-        public static Message Obtain() => new Message();
-
-        public static Message Obtain(Handler h) => new Message { Target = h };
-
-        public static Message Obtain(Handler h, int what) => new Message { Target = h, What = what };
-
-        public static Message Obtain(Handler h, int what, Java.Lang.Object obj) => new Message { Target = h, What = what, Obj = obj };
-
-        public static Message Obtain(Handler h, int what, int arg1, int arg2) => new Message { Target = h, What = what, Arg1 = arg1, Arg2 = arg2 };
-
-        public void SendToTarget() => Target.SendMessage(this);
     }
 }

@@ -31,18 +31,6 @@ namespace Android.Text
 
     public partial interface IEditable : Android.Runtime.IJavaObject
     {
-        int Length();
-
-        void Clear();
-    }
-
-    public partial interface ITextWatcher : Android.Runtime.IJavaObject
-    {
-        void AfterTextChanged(IEditable s);
-
-        void BeforeTextChanged(Java.Lang.ICharSequence s, int start, int count, int after);
-
-        void OnTextChanged(Java.Lang.ICharSequence s, int start, int before, int count);
     }
 
     public partial class TextChangedEventArgs : EventArgs
@@ -86,12 +74,5 @@ namespace Android.Text.Method
         static readonly PasswordTransformationMethod instance = new PasswordTransformationMethod();
 
         public static PasswordTransformationMethod Instance => instance;
-    }
-
-    public partial class HideReturnsTransformationMethod : Java.Lang.Object, ITransformationMethod
-    {
-        static readonly HideReturnsTransformationMethod instance = new HideReturnsTransformationMethod();
-
-        public static HideReturnsTransformationMethod Instance => instance;
     }
 }

@@ -16,8 +16,6 @@ namespace Android.Util
             return 0;
         }
 
-        public static int Verbose(string tag, string msg) => Write("V", tag, msg);
-
         public static int Debug(string tag, string msg) => Write("D", tag, msg);
 
         public static int Info(string tag, string msg) => Write("I", tag, msg);
@@ -26,35 +24,11 @@ namespace Android.Util
 
         public static int Error(string tag, string msg) => Write("E", tag, msg);
 
-        public static int Verbose(string tag, string format, params object[] args) => Write("V", tag, string.Format(format, args));
-
-        public static int Debug(string tag, string format, params object[] args) => Write("D", tag, string.Format(format, args));
-
-        public static int Info(string tag, string format, params object[] args) => Write("I", tag, string.Format(format, args));
-
-        public static int Warn(string tag, string format, params object[] args) => Write("W", tag, string.Format(format, args));
-
-        public static int Error(string tag, string format, params object[] args) => Write("E", tag, string.Format(format, args));
-
         public static int Debug(string tag, Java.Lang.Throwable tr, string msg) => Write("D", tag, msg + "\n" + tr);
-
-        public static int Info(string tag, Java.Lang.Throwable tr, string msg) => Write("I", tag, msg + "\n" + tr);
 
         public static int Warn(string tag, Java.Lang.Throwable tr, string msg) => Write("W", tag, msg + "\n" + tr);
 
         public static int Error(string tag, Java.Lang.Throwable tr, string msg) => Write("E", tag, msg + "\n" + tr);
-
-        public static bool IsLoggable(string tag, LogPriority level) => true;
-    }
-
-    public enum LogPriority
-    {
-        Verbose = 2,
-        Debug = 3,
-        Info = 4,
-        Warn = 5,
-        Error = 6,
-        Assert = 7,
     }
 
     [Flags]
@@ -79,50 +53,10 @@ namespace Android.Util
             s = s.PadRight(s.Length + (4 - s.Length % 4) % 4, '=');
             return Convert.FromBase64String(s);
         }
-
-        public static byte[] Decode(byte[] input, Base64Flags flags) => Decode(System.Text.Encoding.ASCII.GetString(input), flags);
-
-        public static string EncodeToString(byte[] input, Base64Flags flags)
-        {
-            var s = Convert.ToBase64String(input);
-            if ((flags & Base64Flags.UrlSafe) != 0)
-            {
-                s = s.Replace('+', '-').Replace('/', '_');
-            }
-            if ((flags & Base64Flags.NoPadding) != 0)
-            {
-                s = s.TrimEnd('=');
-            }
-            if ((flags & Base64Flags.NoWrap) == 0)
-            {
-                var sb = new System.Text.StringBuilder();
-                for (int i = 0; i < s.Length; i += 76)
-                {
-                    sb.Append(s, i, Math.Min(76, s.Length - i)).Append((flags & Base64Flags.Crlf) != 0 ? "\r\n" : "\n");
-                }
-                s = sb.ToString();
-            }
-            return s;
-        }
-
-        public static byte[] Encode(byte[] input, Base64Flags flags) => System.Text.Encoding.ASCII.GetBytes(EncodeToString(input, flags));
     }
 
     public partial interface IAttributeSet : Android.Runtime.IJavaObject
     {
-        int AttributeCount { get; }
-
-        string GetAttributeName(int index);
-
-        string GetAttributeValue(int index);
-
-        string GetAttributeValue(string namespaceUri, string name);
-
-        bool GetAttributeBooleanValue(string namespaceUri, string attribute, bool defaultValue);
-
-        int GetAttributeIntValue(string namespaceUri, string attribute, int defaultValue);
-
-        int GetAttributeResourceValue(string namespaceUri, string attribute, int defaultValue);
     }
 
     public partial class DisplayMetrics : Java.Lang.Object
@@ -133,22 +67,9 @@ namespace Android.Util
 
         public float Density { get; set; } = 2f;
 
-        public DisplayMetricsDensity DensityDpi { get; set; } = DisplayMetricsDensity.Xhigh;
-
         public float ScaledDensity { get; set; } = 2f;
 
         public float Xdpi { get; set; } = 320f;
-
-        public float Ydpi { get; set; } = 320f;
-    }
-
-    public enum DisplayMetricsDensity
-    {
-        Low = 120,
-        Medium = 160,
-        High = 240,
-        Xhigh = 320,
-        Xxhigh = 480,
     }
 
     public enum ComplexUnitType

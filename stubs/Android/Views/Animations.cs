@@ -29,13 +29,7 @@ namespace Android.Views.Animations
 
         public bool FillAfter { get; set; }
 
-        public bool FillBefore { get; set; } = true;
-
         public bool FillEnabled { get; set; }
-
-        public int RepeatCount { get; set; }
-
-        public IInterpolator Interpolator { get; set; }
 
         public bool HasStarted { get; private set; }
 
@@ -45,19 +39,7 @@ namespace Android.Views.Animations
 
         public event EventHandler<AnimationEndEventArgs> AnimationEnd;
 
-        public event EventHandler<AnimationRepeatEventArgs> AnimationRepeat;
-
         public void SetAnimationListener(IAnimationListener listener) => this.listener = listener;
-
-        public void SetInterpolator(Context context, int resID)
-        {
-        }
-
-        public void Reset()
-        {
-            HasStarted = false;
-            HasEnded = false;
-        }
 
         public void Cancel()
         {
@@ -134,16 +116,6 @@ namespace Android.Views.Animations
 
             public Animation Animation { get; }
         }
-
-        public partial class AnimationRepeatEventArgs : EventArgs
-        {
-            public AnimationRepeatEventArgs(Animation animation)
-            {
-                Animation = animation;
-            }
-
-            public Animation Animation { get; }
-        }
     }
 
     public partial class TranslateAnimation : Animation
@@ -155,44 +127,6 @@ namespace Android.Views.Animations
         public TranslateAnimation(Dimension fromXType, float fromXValue, Dimension toXType, float toXValue, Dimension fromYType, float fromYValue, Dimension toYType, float toYValue)
         {
         }
-    }
-
-    public partial class AlphaAnimation : Animation
-    {
-        readonly float toAlpha;
-
-        public AlphaAnimation(float fromAlpha, float toAlpha)
-        {
-            this.toAlpha = toAlpha;
-        }
-
-        protected override void ApplyEnd(View view)
-        {
-            if (FillAfter)
-            {
-                view.Alpha = toAlpha;
-            }
-        }
-    }
-
-    public partial class ScaleAnimation : Animation
-    {
-        public ScaleAnimation(float fromX, float toX, float fromY, float toY)
-        {
-        }
-    }
-
-    public partial class AnimationSet : Animation
-    {
-        public AnimationSet(bool shareInterpolator)
-        {
-        }
-
-        public void AddAnimation(Animation a) => Duration = Math.Max(Duration, a.StartOffset + a.Duration);
-    }
-
-    public partial interface IInterpolator : Android.Runtime.IJavaObject
-    {
     }
 
     public static partial class AnimationUtils
@@ -220,7 +154,5 @@ namespace Android.Views.Animations
             }
             return animation;
         }
-
-        public static long CurrentAnimationTimeMillis() => Android.OS.SystemClock.UptimeMillis();
     }
 }

@@ -91,8 +91,6 @@ namespace Android.Views
 
     public partial class KeyEvent : Java.Lang.Object
     {
-        public const int KeycodeUnknown = 0;
-
         public KeyEvent(KeyEventActions action, Keycode code)
         {
             Action = action;
@@ -173,33 +171,11 @@ namespace Android.Views
 
         public bool IsShiftPressed => (MetaState & MetaKeyStates.ShiftOn) != 0;
 
-        public bool IsAltPressed => (MetaState & MetaKeyStates.AltOn) != 0;
-
-        public bool IsCtrlPressed => (MetaState & MetaKeyStates.CtrlOn) != 0;
-
-        public bool IsFunctionPressed => (MetaState & MetaKeyStates.FunctionOn) != 0;
-
-        public bool IsCapsLockOn => (MetaState & MetaKeyStates.CapsLockOn) != 0;
-
-        public bool IsNumLockOn => (MetaState & MetaKeyStates.NumLockOn) != 0;
-
-        public bool IsPrintingKey => UnicodeChar != 0 && !char.IsControl((char)UnicodeChar);
-
-        public bool HasNoModifiers => (MetaState & (MetaKeyStates.ShiftMask | MetaKeyStates.AltMask | MetaKeyStates.CtrlMask | MetaKeyStates.MetaMask)) == 0;
-
-        public bool HasModifiers(MetaKeyStates modifiers) => (MetaState & (MetaKeyStates.ShiftMask | MetaKeyStates.AltMask | MetaKeyStates.CtrlMask | MetaKeyStates.MetaMask)) == modifiers;
-
         public int UnicodeChar => GetUnicodeChar(MetaState);
 
         public int GetUnicodeChar(MetaKeyStates metaState) => UnicodeCharValue ?? Stubs.Host.KeyCharacters.Char(KeyCode, metaState);
 
-        public char DisplayLabel => char.ToUpperInvariant((char)Stubs.Host.KeyCharacters.Char(KeyCode, MetaKeyStates.None));
-
-        public char Number => (char)Stubs.Host.KeyCharacters.Char(KeyCode, MetaKeyStates.None);
-
         public static string KeyCodeToString(Keycode keyCode) => "KEYCODE_" + Stubs.Host.KeyCharacters.ConstantName(keyCode);
-
-        public static int MaxKeyCode => 304;
 
         public static bool IsModifierKey(Keycode keyCode) => keyCode == Keycode.ShiftLeft || keyCode == Keycode.ShiftRight || keyCode == Keycode.AltLeft || keyCode == Keycode.AltRight
             || keyCode == Keycode.CtrlLeft || keyCode == Keycode.CtrlRight || keyCode == Keycode.MetaLeft || keyCode == Keycode.MetaRight || keyCode == Keycode.Sym || keyCode == Keycode.Num || keyCode == Keycode.Function;
@@ -213,8 +189,6 @@ namespace Android.Views
             if ((metaState & (MetaKeyStates.MetaLeftOn | MetaKeyStates.MetaRightOn)) != 0) metaState |= MetaKeyStates.MetaOn;
             return metaState & (MetaKeyStates)0x7770FF;
         }
-
-        public static KeyEvent ChangeAction(KeyEvent e, KeyEventActions action) => new KeyEvent(e.DownTime, e.EventTime, action, e.KeyCode, e.RepeatCount, e.MetaState, e.DeviceId, e.ScanCode, e.Flags) { Source = e.Source };
 
         /// <summary>Hands the event to the receiver's OnKeyDown, OnKeyUp or OnKeyMultiple.</summary>
         public bool Dispatch(ICallback receiver)
@@ -310,21 +284,7 @@ namespace Android.Views
 
         public float GetY() => RawY;
 
-        public float GetX(int pointerIndex) => RawX;
-
-        public float GetY(int pointerIndex) => RawY;
-
         public int GetPointerId(int pointerIndex) => 0;
-
-        public void SetLocation(float x, float y)
-        {
-            RawX = x;
-            RawY = y;
-        }
-
-        public void Recycle()
-        {
-        }
 
         /// <summary>The view the device touched (the launcher taps a view by id, having no layout positions).</summary>
         internal View Target { get; set; }
@@ -339,17 +299,7 @@ namespace Android.Views
     {
         public static int LongPressTimeout => 500;
 
-        public static int TapTimeout => 100;
-
         public static int DoubleTapTimeout => 300;
-
-        public static int KeyRepeatTimeout => 500;
-
-        public static int KeyRepeatDelay => 50;
-
-        public static ViewConfiguration Get(Android.Content.Context context) => new ViewConfiguration();
-
-        public int ScaledTouchSlop => 8;
     }
 }
 

@@ -15,42 +15,20 @@ namespace Android.Views
 
     public partial interface IMenuItem : Android.Runtime.IJavaObject
     {
-        int ItemId { get; }
-
-        int GroupId { get; }
-
-        int Order { get; }
-
-        bool IsVisible { get; }
-
-        bool IsEnabled { get; }
-
         char AlphabeticShortcut { get; }
-
-        string TitleFormatted { get; }
 
         IMenuItem SetVisible(bool visible);
 
         IMenuItem SetEnabled(bool enabled);
 
-        IMenuItem SetTitle(string title);
-
         IMenuItem SetOnMenuItemClickListener(IMenuItemOnMenuItemClickListener menuItemClickListener);
-
-        IContextMenuContextMenuInfo MenuInfo { get; }
     }
 
     public partial interface IMenu : Android.Runtime.IJavaObject
     {
-        IMenuItem Add(string title);
-
         IMenuItem Add(int groupId, int itemId, int order, string title);
 
         IMenuItem GetItem(int index);
-
-        IMenuItem FindItem(int id);
-
-        void RemoveItem(int id);
 
         void Clear();
 
@@ -63,9 +41,6 @@ namespace Android.Views
 
     public partial interface IContextMenu : IMenu
     {
-        IContextMenu SetHeaderTitle(string title);
-
-        IContextMenu SetHeaderTitle(int titleRes);
     }
 
     /// <summary>A menu's items, in order.</summary>
@@ -79,8 +54,6 @@ namespace Android.Views
             this.info = info;
         }
 
-        public IMenuItem Add(string title) => Add(0, 0, 0, title);
-
         public IMenuItem Add(int groupId, int itemId, int order, string title)
         {
             var item = new MenuItem(groupId, itemId, order, title, info);
@@ -93,13 +66,7 @@ namespace Android.Views
             return item;
         }
 
-        public IMenuItem Add(int groupId, int itemId, int order, int titleRes) => Add(groupId, itemId, order, Stubs.Host.AndroidDevice.Resources.GetString(titleRes));
-
         public IMenuItem GetItem(int index) => Items[index];
-
-        public IMenuItem FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
-
-        public void RemoveItem(int id) => Items.RemoveAll(i => i.ItemId == id);
 
         public void Clear() => Items.Clear();
 
@@ -151,12 +118,6 @@ namespace Android.Views
             return this;
         }
 
-        public IMenuItem SetTitle(string title)
-        {
-            TitleFormatted = title;
-            return this;
-        }
-
         public IMenuItem SetOnMenuItemClickListener(IMenuItemOnMenuItemClickListener menuItemClickListener)
         {
             listener = menuItemClickListener;
@@ -181,14 +142,6 @@ namespace Android.Views
         internal string HeaderTitle { get; private set; }
 
         internal new IEnumerable<MenuItem> Items => Shown;
-
-        public IContextMenu SetHeaderTitle(string title)
-        {
-            HeaderTitle = title;
-            return this;
-        }
-
-        public IContextMenu SetHeaderTitle(int titleRes) => SetHeaderTitle(Stubs.Host.AndroidDevice.Resources.GetString(titleRes));
     }
 
     /// <summary>A text-selection action mode: its menu holds the system's Copy item, and the app may add its own.</summary>
@@ -207,10 +160,6 @@ namespace Android.Views
 
         public IMenu Menu => menu;
 
-        public string Title { get; set; }
-
-        public Java.Lang.Object Tag { get; set; }
-
         internal IEnumerable<MenuItem> MenuItems => menu.Shown;
 
         internal void Pick(MenuItem item)
@@ -227,8 +176,6 @@ namespace Android.Views
             callback.OnDestroyActionMode(this);
             activity.OnActionModeFinished(this);
         }
-
-        public void Invalidate() => callback.OnPrepareActionMode(this, menu);
 
         public partial interface ICallback : Android.Runtime.IJavaObject
         {

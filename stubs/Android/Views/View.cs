@@ -103,16 +103,6 @@ namespace Android.Views
 
         public bool LongClickable { get; set; }
 
-        public bool Selected { get; set; }
-
-        public bool Activated { get; set; }
-
-        public bool KeepScreenOn { get; set; }
-
-        public bool HapticFeedbackEnabled { get; set; }
-
-        public bool SoundEffectsEnabled { get; set; }
-
         public bool VerticalScrollBarEnabled { get; set; }
 
         public bool HorizontalScrollBarEnabled { get; set; }
@@ -134,14 +124,6 @@ namespace Android.Views
         public float TranslationX { get; set; }
 
         public float TranslationY { get; set; }
-
-        public float ScaleX { get; set; } = 1f;
-
-        public float ScaleY { get; set; } = 1f;
-
-        public float Rotation { get; set; }
-
-        public float Elevation { get; set; }
 
         public int Left { get; set; }
 
@@ -175,10 +157,6 @@ namespace Android.Views
 
         public float GetY() => Top + TranslationY;
 
-        public void SetX(float x) => TranslationX = x - Left;
-
-        public void SetY(float y) => TranslationY = y - Top;
-
         public virtual StatusBarVisibility SystemUiVisibility { get; set; }
 
         public bool IsShown
@@ -198,17 +176,11 @@ namespace Android.Views
 
         public bool IsFocused => Window?.CurrentFocus == this;
 
-        public bool HasFocus => IsFocused;
-
-        public bool IsAttachedToWindow => Window != null;
-
         /// <summary>The window (activity or dialog) whose content holds this view.</summary>
         internal Window Window => (RootView as Window.DecorViewGroup)?.Owner;
 
         /// <summary>The activity that registered this view for a context menu.</summary>
         internal Android.App.Activity ContextMenuOwner { get; set; }
-
-        public Android.Views.Animations.Animation Animation => animation;
 
         public ViewTreeObserver ViewTreeObserver => viewTreeObserver ??= new ViewTreeObserver();
 
@@ -235,12 +207,6 @@ namespace Android.Views
 
         public void SetOnClickListener(IOnClickListener l) => clickListener = l;
 
-        public void SetOnLongClickListener(IOnLongClickListener l) => longClickListener = l;
-
-        public void SetOnTouchListener(IOnTouchListener l) => touchListener = l;
-
-        public void SetOnKeyListener(IOnKeyListener l) => keyListener = l;
-
         public void SetPadding(int left, int top, int right, int bottom)
         {
             PaddingLeft = left;
@@ -250,10 +216,6 @@ namespace Android.Views
         }
 
         public virtual void SetBackgroundColor(Android.Graphics.Color color) => Background = new Android.Graphics.Drawables.ColorDrawable(color);
-
-        public virtual void SetBackgroundResource(int resid) => Background = Resources.GetDrawable(resid);
-
-        public void SetBackgroundDrawable(Android.Graphics.Drawables.Drawable background) => Background = background;
 
         public void SetLayerType(LayerType layerType, Android.Graphics.Paint paint)
         {
@@ -306,8 +268,6 @@ namespace Android.Views
             return true;
         }
 
-        public bool RequestFocusFromTouch() => RequestFocus();
-
         public void ClearFocus()
         {
             if (IsFocused)
@@ -330,8 +290,6 @@ namespace Android.Views
 
         public T FindViewById<T>(int id) where T : View => FindViewTraversal(id) as T;
 
-        public View FindViewWithTag(Java.Lang.Object tag) => Descendants().FirstOrDefault(v => Equals(v.Tag, tag));
-
         internal virtual View FindViewTraversal(int id) => id == Id ? this : null;
 
         internal virtual IEnumerable<View> Descendants()
@@ -351,10 +309,6 @@ namespace Android.Views
         {
         }
 
-        public void PostInvalidate()
-        {
-        }
-
         public void RequestLayout()
         {
         }
@@ -363,20 +317,8 @@ namespace Android.Views
         {
         }
 
-        public void BringToFront()
-        {
-        }
-
         public void Measure(int widthMeasureSpec, int heightMeasureSpec)
         {
-        }
-
-        public void Layout(int l, int t, int r, int b)
-        {
-            Left = l;
-            Top = t;
-            Width = r - l;
-            Height = b - t;
         }
 
         public int MinimumWidth { get; private set; }
@@ -397,29 +339,9 @@ namespace Android.Views
 
         public void GetHitRect(Android.Graphics.Rect outRect) => outRect.Set(Left, Top, Right, Bottom);
 
-        public void GetLocationOnScreen(int[] location)
-        {
-            location[0] = (int)GetX();
-            location[1] = (int)GetY();
-        }
-
-        public void GetLocationInWindow(int[] location) => GetLocationOnScreen(location);
-
         public bool Post(Action action) => new Android.OS.Handler(Android.OS.Looper.MainLooper).Post(action);
 
-        public bool PostDelayed(Action action, long delayMillis) => new Android.OS.Handler(Android.OS.Looper.MainLooper).PostDelayed(action, delayMillis);
-
-        public bool RemoveCallbacks(Action action)
-        {
-            Android.OS.Looper.MainLooper.Remove(e => ReferenceEquals(e.Key, action));
-            return true;
-        }
-
         public bool PerformHapticFeedback(FeedbackConstants feedbackConstant) => true;
-
-        public void PlaySoundEffect(SoundEffects soundConstant)
-        {
-        }
 
         /// <summary>Runs the animation (its listener's start, then its end once its duration has passed).</summary>
         public void StartAnimation(Android.Views.Animations.Animation animation)
@@ -433,8 +355,6 @@ namespace Android.Views
             animation?.Cancel();
             animation = null;
         }
-
-        public ViewPropertyAnimator Animate() => new ViewPropertyAnimator(this);
 
         public virtual bool DispatchKeyEvent(KeyEvent e)
         {
@@ -536,20 +456,6 @@ namespace Android.Views
         {
         }
 
-        protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh)
-        {
-        }
-
-        protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec)
-        {
-        }
-
-        protected void SetMeasuredDimension(int measuredWidth, int measuredHeight)
-        {
-            Width = measuredWidth;
-            Height = measuredHeight;
-        }
-
         public partial interface IOnClickListener : Android.Runtime.IJavaObject
         {
             void OnClick(View v);
@@ -627,10 +533,6 @@ namespace Android.Views
         public static partial class MeasureSpec
         {
             public static int MakeMeasureSpec(int size, MeasureSpecMode mode) => size | (int)mode;
-
-            public static int GetSize(int measureSpec) => measureSpec & 0x3FFFFFFF;
-
-            public static MeasureSpecMode GetMode(int measureSpec) => (MeasureSpecMode)(measureSpec & unchecked((int)0xC0000000));
         }
     }
 
@@ -665,15 +567,11 @@ namespace Android.Views
 
         public View GetChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
 
-        public int IndexOfChild(View child) => children.IndexOf(child);
-
         public virtual void AddView(View child) => AddView(child, -1, child.LayoutParameters);
 
         public virtual void AddView(View child, int index) => AddView(child, index, child.LayoutParameters);
 
         public virtual void AddView(View child, LayoutParams @params) => AddView(child, -1, @params);
-
-        public virtual void AddView(View child, int width, int height) => AddView(child, -1, new LayoutParams(width, height));
 
         public virtual void AddView(View child, int index, LayoutParams @params)
         {
@@ -712,8 +610,6 @@ namespace Android.Views
             }
         }
 
-        public bool DescendantFocusability { get; set; }
-
         internal override View FindViewTraversal(int id)
         {
             if (id == Id)
@@ -749,7 +645,6 @@ namespace Android.Views
         public partial class LayoutParams : Java.Lang.Object
         {
             public const int MatchParent = -1;
-            public const int FillParent = -1;
             public const int WrapContent = -2;
 
             public LayoutParams(int width, int height)
@@ -798,51 +693,6 @@ namespace Android.Views
     public sealed partial class ViewTreeObserver : Java.Lang.Object
     {
         public event EventHandler GlobalLayout;
-
-        public bool IsAlive => true;
-
-        /// <summary>Raised by the host after the views of a window change (a layout pass).</summary>
-        internal void DispatchGlobalLayout() => GlobalLayout?.Invoke(this, EventArgs.Empty);
-    }
-
-    public partial class ViewPropertyAnimator : Java.Lang.Object
-    {
-        readonly View view;
-
-        internal ViewPropertyAnimator(View view)
-        {
-            this.view = view;
-        }
-
-        public ViewPropertyAnimator TranslationX(float value)
-        {
-            view.TranslationX = value;
-            return this;
-        }
-
-        public ViewPropertyAnimator TranslationY(float value)
-        {
-            view.TranslationY = value;
-            return this;
-        }
-
-        public ViewPropertyAnimator Alpha(float value)
-        {
-            view.Alpha = value;
-            return this;
-        }
-
-        public ViewPropertyAnimator SetDuration(long duration) => this;
-
-        public ViewPropertyAnimator WithEndAction(Action action)
-        {
-            view.Post(action);
-            return this;
-        }
-
-        public void Start()
-        {
-        }
     }
 
     public enum LayerType
@@ -882,11 +732,6 @@ namespace Android.Views
         LongPress = 0,
         VirtualKey = 1,
         KeyboardTap = 3,
-    }
-
-    public enum SoundEffects
-    {
-        Click = 0,
     }
 
     [Flags]

@@ -49,24 +49,6 @@ namespace Android.Views
 
     public partial interface IWindowManager : IViewManager
     {
-        Display DefaultDisplay { get; }
-    }
-
-    public partial class Display : Java.Lang.Object
-    {
-        public int Rotation => 0;
-
-        public void GetMetrics(DisplayMetrics outMetrics)
-        {
-            var m = Stubs.Host.AndroidDevice.Resources.DisplayMetrics;
-            outMetrics.WidthPixels = m.WidthPixels;
-            outMetrics.HeightPixels = m.HeightPixels;
-            outMetrics.Density = m.Density;
-            outMetrics.DensityDpi = m.DensityDpi;
-            outMetrics.ScaledDensity = m.ScaledDensity;
-        }
-
-        public void GetRealMetrics(DisplayMetrics outMetrics) => GetMetrics(outMetrics);
     }
 
     public partial class WindowManagerLayoutParams : ViewGroup.LayoutParams
@@ -78,16 +60,6 @@ namespace Android.Views
         public WindowManagerFlags Flags { get; set; }
 
         public SoftInput SoftInputMode { get; set; }
-
-        public GravityFlags Gravity { get; set; }
-
-        public float ScreenBrightness { get; set; } = -1f;
-
-        public float DimAmount { get; set; }
-
-        public int X { get; set; }
-
-        public int Y { get; set; }
     }
 
     public partial class Window : Java.Lang.Object
@@ -113,8 +85,6 @@ namespace Android.Views
             public Window Owner { get; }
         }
 
-        public Context Context => context;
-
         public View DecorView => decor;
 
         public WindowManagerLayoutParams Attributes { get; set; } = new WindowManagerLayoutParams();
@@ -134,8 +104,6 @@ namespace Android.Views
             }
         }
 
-        public void SetContentView(int layoutResID) => SetContentView(LayoutInflater.From(context).Inflate(layoutResID, null));
-
         public View FindViewById(int id) => decor.FindViewById(id);
 
         internal void SetFocus(View view, FocusSearchDirection direction)
@@ -154,29 +122,7 @@ namespace Android.Views
 
         public void ClearFlags(WindowManagerFlags flags) => Attributes.Flags &= ~flags;
 
-        public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask) => Attributes.Flags = (Attributes.Flags & ~mask) | (flags & mask);
-
         public void SetSoftInputMode(SoftInput mode) => Attributes.SoftInputMode = mode;
-
-        public void SetLayout(int width, int height)
-        {
-            Attributes.Width = width;
-            Attributes.Height = height;
-        }
-
-        public void SetGravity(GravityFlags gravity) => Attributes.Gravity = gravity;
-
-        public void SetBackgroundDrawable(Android.Graphics.Drawables.Drawable drawable) => decor.Background = drawable;
-
-        public void SetBackgroundDrawableResource(int resId)
-        {
-        }
-
-        public bool RequestFeature(WindowFeatures featureId) => true;
-
-        public void SetStatusBarColor(Android.Graphics.Color color)
-        {
-        }
     }
 
     public partial class LayoutInflater : Java.Lang.Object
@@ -190,12 +136,8 @@ namespace Android.Views
 
         public static LayoutInflater From(Context context) => new LayoutInflater(context);
 
-        public Context Context => context;
-
         public View Inflate(int resource, ViewGroup root) => Inflate(resource, root, root != null);
 
         public View Inflate(int resource, ViewGroup root, bool attachToRoot) => Stubs.Host.LayoutLoader.Inflate(context, resource, root, attachToRoot);
-
-        public LayoutInflater CloneInContext(Context newContext) => new LayoutInflater(newContext);
     }
 }

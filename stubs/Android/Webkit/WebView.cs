@@ -59,15 +59,11 @@ namespace Android.Webkit
 
         public string Url { get; private set; }
 
-        public string OriginalUrl => Url;
-
         public string Title { get; private set; }
 
         public int Progress { get; private set; }
 
         public float Scale { get; private set; } = 1f;
-
-        public int ContentHeight => 0;
 
         /// <summary>The HTML of the page on show.</summary>
         public string PageHtml { get; private set; } = "";
@@ -97,8 +93,6 @@ namespace Android.Webkit
 
         public void AddJavascriptInterface(Java.Lang.Object @object, string name) => interfaces[name] = @object;
 
-        public void RemoveJavascriptInterface(string name) => interfaces.Remove(name);
-
         /// <summary>Loads the page; a javascript: URL is run in the page on show, as an evaluation.</summary>
         public virtual void LoadUrl(string url)
         {
@@ -109,10 +103,6 @@ namespace Android.Webkit
             }
             Navigate(url, null, null, true);
         }
-
-        public virtual void LoadUrl(string url, IDictionary<string, string> additionalHttpHeaders) => LoadUrl(url);
-
-        public virtual void LoadData(string data, string mimeType, string encoding) => Navigate("data:" + mimeType + "," + data, data, null, true);
 
         public virtual void LoadDataWithBaseURL(string baseUrl, string data, string mimeType, string encoding, string historyUrl) => Navigate(baseUrl ?? "about:blank", data ?? "", historyUrl, true);
 
@@ -213,8 +203,6 @@ namespace Android.Webkit
             }
         }
 
-        public void StopLoading() => loadGeneration++;
-
         public bool CanGoBack() => historyIndex > 0;
 
         public bool CanGoForward() => historyIndex < history.Count - 1;
@@ -250,14 +238,6 @@ namespace Android.Webkit
         {
         }
 
-        public void ClearFormData()
-        {
-        }
-
-        public void ClearSslPreferences()
-        {
-        }
-
         public void SetInitialScale(int scaleInPercent) => Scale = scaleInPercent <= 0 ? 1f : scaleInPercent / 100f;
 
         public void ZoomBy(float zoomFactor)
@@ -266,28 +246,6 @@ namespace Android.Webkit
             Scale *= zoomFactor;
             WebViewClient.OnScaleChanged(this, old, Scale);
         }
-
-        public bool ZoomIn() => true;
-
-        public bool ZoomOut() => true;
-
-        public void OnPause()
-        {
-        }
-
-        public void OnResume()
-        {
-        }
-
-        public void PauseTimers()
-        {
-        }
-
-        public void ResumeTimers()
-        {
-        }
-
-        public void Destroy() => loadGeneration++;
 
         public override IInputConnection OnCreateInputConnection(EditorInfo outAttrs) => OnCheckIsTextEditor() ? new PageInputConnection(this) : null;
 
@@ -479,25 +437,6 @@ namespace Android.Webkit
             }
             described = evaluated.Count;
         }
-
-        public partial class WebViewTransport : Java.Lang.Object
-        {
-            public WebView WebView { get; set; }
-        }
-
-        public partial class HitTestResult : Java.Lang.Object
-        {
-            public HitTestResultType Type { get; internal set; }
-
-            public string Extra { get; internal set; }
-        }
-    }
-
-    public enum HitTestResultType
-    {
-        Unknown = 0,
-        SrcAnchorType = 7,
-        EditTextType = 9,
     }
 
     public enum ClientError
@@ -524,14 +463,6 @@ namespace Android.Webkit
         Android.Net.Uri Url { get; }
 
         bool IsForMainFrame { get; }
-
-        string Method { get; }
-
-        IDictionary<string, string> RequestHeaders { get; }
-
-        bool HasGesture { get; }
-
-        bool IsRedirect { get; }
     }
 
     sealed class WebResourceRequest : Java.Lang.Object, IWebResourceRequest
@@ -545,14 +476,6 @@ namespace Android.Webkit
         public Android.Net.Uri Url { get; }
 
         public bool IsForMainFrame { get; }
-
-        public string Method => "GET";
-
-        public IDictionary<string, string> RequestHeaders { get; } = new Dictionary<string, string>();
-
-        public bool HasGesture => false;
-
-        public bool IsRedirect => false;
     }
 
     public partial class WebResourceResponse : Java.Lang.Object
@@ -582,12 +505,6 @@ namespace Android.Webkit
         public string ReasonPhrase { get; private set; } = "OK";
 
         public IDictionary<string, string> ResponseHeaders { get; set; }
-
-        public void SetStatusCodeAndReasonPhrase(int statusCode, string reasonPhrase)
-        {
-            StatusCode = statusCode;
-            ReasonPhrase = reasonPhrase;
-        }
     }
 
     public partial class WebResourceError : Java.Lang.Object
@@ -676,10 +593,6 @@ namespace Android.Webkit
         {
         }
 
-        public virtual void OnReceivedTitle(WebView view, string title)
-        {
-        }
-
         public virtual bool OnJsAlert(WebView view, string url, string message, JsResult result) => false;
 
         public virtual bool OnConsoleMessage(ConsoleMessage consoleMessage) => false;
@@ -719,8 +632,6 @@ namespace Android.Webkit
     {
         internal readonly TaskCompletionSource<NetworkCredential> Decision = new TaskCompletionSource<NetworkCredential>();
 
-        public bool UseHttpAuthUsernamePassword() => false;
-
         public void Proceed(string username, string password) => Decision.TrySetResult(new NetworkCredential(username, password));
 
         public void Cancel() => Decision.TrySetResult(null);
@@ -737,8 +648,6 @@ namespace Android.Webkit
         public abstract Java.Security.IPrincipal[] GetPrincipals();
 
         public abstract void Cancel();
-
-        public abstract void Ignore();
 
         public abstract void Proceed(Java.Security.IPrivateKey privateKey, Java.Security.Cert.X509Certificate[] chain);
     }
@@ -775,8 +684,6 @@ namespace Android.Webkit
 
         public int LineNumber() => lineNumber;
 
-        public MessageLevel InvokeMessageLevel() => level;
-
         public enum MessageLevel
         {
             Tip = 0,
@@ -789,12 +696,6 @@ namespace Android.Webkit
 
     public abstract partial class PermissionRequest : Java.Lang.Object
     {
-        public const string ResourceVideoCapture = "android.webkit.resource.VIDEO_CAPTURE";
-        public const string ResourceAudioCapture = "android.webkit.resource.AUDIO_CAPTURE";
-        public const string ResourceProtectedMediaId = "android.webkit.resource.PROTECTED_MEDIA_ID";
-
-        public abstract Android.Net.Uri Origin { get; }
-
         public abstract string[] GetResources();
 
         public abstract void Grant(string[] resources);
@@ -806,15 +707,9 @@ namespace Android.Webkit
     {
         public bool AllowFileAccess { get; set; }
 
-        public bool AllowContentAccess { get; set; }
-
         public bool JavaScriptEnabled { get; set; }
 
-        public bool JavaScriptCanOpenWindowsAutomatically { get; set; }
-
         public bool SaveFormData { get; set; }
-
-        public bool SavePassword { get; set; }
 
         public ZoomDensity DefaultZoom { get; set; }
 
@@ -826,23 +721,11 @@ namespace Android.Webkit
 
         public bool DomStorageEnabled { get; set; }
 
-        public bool DatabaseEnabled { get; set; }
-
         public bool MediaPlaybackRequiresUserGesture { get; set; }
 
         public bool UseWideViewPort { get; set; }
 
-        public bool LoadWithOverviewMode { get; set; }
-
         public string UserAgentString { get; set; } = "Mozilla/5.0 (Linux; Android 14) AppleWebKit/537.36 (KHTML, like Gecko) Version/4.0 Chrome/120.0.0.0 Mobile Safari/537.36";
-
-        public int TextZoom { get; set; } = 100;
-
-        public CacheModes CacheMode { get; set; }
-
-        public LayoutAlgorithm LayoutAlgorithm { get; set; }
-
-        public MixedContentHandling MixedContentMode { get; set; }
 
         public bool SupportZoom { get; private set; } = true;
 
@@ -856,53 +739,12 @@ namespace Android.Webkit
         {
         }
 
-        public void SetSupportMultipleWindows(bool support)
-        {
-        }
-
-        public void SetRenderPriority(RenderPriority priority)
-        {
-        }
-
-        public static string GetDefaultUserAgent(Context context) => new WebSettings().UserAgentString;
-
         public enum ZoomDensity
         {
             Far = 0,
             Medium = 1,
             Close = 2,
         }
-
-        public enum RenderPriority
-        {
-            Normal = 0,
-            High = 1,
-            Low = 2,
-        }
-    }
-
-    public enum CacheModes
-    {
-        Default = -1,
-        Normal = 0,
-        CacheElseNetwork = 1,
-        NoCache = 2,
-        CacheOnly = 3,
-    }
-
-    public enum LayoutAlgorithm
-    {
-        Normal = 0,
-        SingleColumn = 1,
-        NarrowColumns = 2,
-        TextAutosizing = 3,
-    }
-
-    public enum MixedContentHandling
-    {
-        AlwaysAllow = 0,
-        NeverAllow = 1,
-        CompatibilityMode = 2,
     }
 
     public sealed partial class CookieManager : Java.Lang.Object
@@ -911,38 +753,12 @@ namespace Android.Webkit
 
         internal readonly CookieContainer Cookies = new CookieContainer();
 
-        public bool AcceptCookie() => true;
-
-        public void SetAcceptCookie(bool accept)
-        {
-        }
-
-        public void SetAcceptThirdPartyCookies(WebView webview, bool accept)
-        {
-        }
-
-        public void SetCookie(string url, string value) => Cookies.SetCookies(new System.Uri(url), value);
-
-        public string GetCookie(string url) => Cookies.GetCookieHeader(new System.Uri(url));
-
         public void RemoveAllCookie()
         {
             foreach (Cookie cookie in Cookies.GetAllCookies())
             {
                 cookie.Expired = true;
             }
-        }
-
-        public void RemoveAllCookies(IValueCallback callback)
-        {
-            RemoveAllCookie();
-            callback?.OnReceiveValue(null);
-        }
-
-        public void RemoveSessionCookie() => RemoveAllCookie();
-
-        public void Flush()
-        {
         }
     }
 

@@ -58,14 +58,6 @@ namespace Android.Widget
 
         public virtual View GetDropDownView(int position, View convertView, ViewGroup parent) => GetView(position, convertView, parent);
 
-        public virtual bool HasStableIds => false;
-
-        public virtual bool IsEmpty => Count == 0;
-
-        public virtual bool AreAllItemsEnabled() => true;
-
-        public virtual bool IsEnabled(int position) => true;
-
         public virtual void NotifyDataSetChanged()
         {
             foreach (var observer in observers.ToList())
@@ -133,8 +125,6 @@ namespace Android.Widget
             this.textViewResourceId = textViewResourceId;
         }
 
-        public Context Context => context;
-
         public override int Count => Items.Count;
 
         public override Java.Lang.Object GetItem(int position) => Stubs.Host.JavaValues.Wrap(Items[position]);
@@ -182,10 +172,6 @@ namespace Android.Widget
             NotifyDataSetChanged();
         }
 
-        public void SetDropDownViewResource(int resource)
-        {
-        }
-
         /// <summary>Inflates the row layout and puts the item's text in its text view, as Android's ArrayAdapter does.</summary>
         public override View GetView(int position, View convertView, ViewGroup parent)
         {
@@ -229,27 +215,7 @@ namespace Android.Widget
             NotifyDataSetChanged();
         }
 
-        public void Remove(T item)
-        {
-            Items.Remove(item);
-            NotifyDataSetChanged();
-        }
-
-        public void Insert(T item, int index)
-        {
-            Items.Insert(index, item);
-            NotifyDataSetChanged();
-        }
-
         public int GetPosition(T item) => Items.IndexOf(item);
-
-        public void Sort(IComparer<T> comparer)
-        {
-            var sorted = Items.Cast<T>().OrderBy(x => x, comparer).ToList();
-            Items.Clear();
-            Items.AddRange(sorted.Cast<object>());
-            NotifyDataSetChanged();
-        }
     }
 
     public partial interface IExpandableListAdapter : Android.Runtime.IJavaObject
@@ -294,10 +260,6 @@ namespace Android.Widget
                 observer.OnChanged();
             }
         }
-
-        public void RegisterDataSetObserver(DataSetObserver observer) => observers.Add(observer);
-
-        public void UnregisterDataSetObserver(DataSetObserver observer) => observers.Remove(observer);
     }
 
     public abstract partial class AdapterView : ViewGroup
@@ -456,8 +418,6 @@ namespace Android.Widget
             set => adapter = value;
         }
 
-        public Java.Lang.Object SelectedItem => adapter != null && SelectedItemPosition >= 0 && SelectedItemPosition < adapter.Count ? adapter.GetItem(SelectedItemPosition) : null;
-
         public Java.Lang.Object GetItemAtPosition(int position) => adapter?.GetItem(position);
 
         public override int ItemCount => adapter?.Count ?? 0;
@@ -482,15 +442,6 @@ namespace Android.Widget
             Focusable = true;
         }
 
-        /// <summary>Header and footer views come first and last, as list positions.</summary>
-        public int HeaderViewsCount => headers.Count;
-
-        public int FooterViewsCount => footers.Count;
-
-        public ChoiceMode ChoiceMode { get; set; }
-
-        public int CheckedItemPosition { get; private set; } = -1;
-
         public void AddHeaderView(View v)
         {
             headers.Add(v);
@@ -501,12 +452,6 @@ namespace Android.Widget
         {
             footers.Add(v);
             v.Parent = this;
-        }
-
-        public void SetItemChecked(int position, bool value) => CheckedItemPosition = value ? position : -1;
-
-        public void SmoothScrollToPosition(int position)
-        {
         }
 
         public override int ItemCount => headers.Count + base.ItemCount + footers.Count;
@@ -533,13 +478,6 @@ namespace Android.Widget
         }
 
         internal override View FindViewTraversal(int id) => id == Id ? this : headers.Concat(footers).Select(h => h.FindViewById(id)).FirstOrDefault(v => v != null);
-    }
-
-    public enum ChoiceMode
-    {
-        None = 0,
-        Single = 1,
-        Multiple = 2,
     }
 
     public partial class Spinner : AdapterView<ISpinnerAdapter>
@@ -590,10 +528,6 @@ namespace Android.Widget
         public void SetAdapter(IExpandableListAdapter adapter) => this.adapter = adapter;
 
         public IExpandableListAdapter ExpandableListAdapter => adapter;
-
-        public bool ExpandGroup(int groupPos) => expanded.Add(groupPos);
-
-        public bool CollapseGroup(int groupPos) => expanded.Remove(groupPos);
 
         public bool IsGroupExpanded(int groupPosition) => expanded.Contains(groupPosition);
 

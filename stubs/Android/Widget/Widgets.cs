@@ -78,8 +78,6 @@ namespace Android.Widget
             }
 
             public float Weight { get; set; }
-
-            public GravityFlags Gravity { get; set; }
         }
     }
 
@@ -102,44 +100,6 @@ namespace Android.Widget
             public LayoutParams(int width, int height) : base(width, height)
             {
             }
-
-            public void AddRule(LayoutRules verb)
-            {
-            }
-
-            public void AddRule(LayoutRules verb, int subject)
-            {
-            }
-        }
-    }
-
-    public enum LayoutRules
-    {
-        LeftOf = 0,
-        RightOf = 1,
-        Above = 2,
-        Below = 3,
-        AlignParentLeft = 9,
-        AlignParentTop = 10,
-        AlignParentRight = 11,
-        AlignParentBottom = 12,
-        CenterInParent = 13,
-        CenterHorizontal = 14,
-        CenterVertical = 15,
-    }
-
-    public partial class ScrollView : FrameLayout
-    {
-        public ScrollView(Context context) : base(context)
-        {
-        }
-
-        public ScrollView(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-
-        public void FullScroll(FocusSearchDirection direction)
-        {
         }
     }
 
@@ -170,20 +130,12 @@ namespace Android.Widget
             set => SetText(value);
         }
 
-        public Java.Lang.ICharSequence TextFormatted
-        {
-            get => new Java.Lang.String(text);
-            set => SetText(value?.ToString());
-        }
-
         /// <summary>The text as an editable buffer; edits go back to the view.</summary>
         public IEditable EditableText => editable ??= new TextViewEditable(this);
 
         public string Hint { get; set; }
 
         public InputTypes InputType { get; set; }
-
-        public ImeAction ImeOptions { get; set; }
 
         public Android.Text.Method.ITransformationMethod TransformationMethod { get; set; }
 
@@ -193,15 +145,9 @@ namespace Android.Widget
 
         public Android.Graphics.Typeface Typeface { get; set; }
 
-        public int MaxLines { get; set; }
-
-        public bool Selectable { get; set; }
-
         public int SelectionStart { get; private set; }
 
         public int SelectionEnd { get; private set; }
-
-        public int Length() => text.Length;
 
         public event EventHandler<TextChangedEventArgs> TextChanged;
 
@@ -222,15 +168,7 @@ namespace Android.Widget
             }
         }
 
-        public void SetText(int resid) => SetText(Resources.GetString(resid));
-
-        public void SetText(Java.Lang.ICharSequence value, BufferType type) => SetText(value?.ToString());
-
-        public void SetText(string value, BufferType type) => SetText(value);
-
         public void Append(string value) => SetText(text + value);
-
-        public void SetHint(int resid) => Hint = Resources.GetString(resid);
 
         public void SetTextColor(Android.Graphics.Color color)
         {
@@ -243,42 +181,6 @@ namespace Android.Widget
         public void SetWidth(int pixels) => Width = pixels;
 
         public void SetHeight(int pixels) => Height = pixels;
-
-        public void SetSingleLine(bool singleLine)
-        {
-        }
-
-        public void SetSelection(int index) => SelectionStart = SelectionEnd = Math.Max(0, Math.Min(index, text.Length));
-
-        public void SetSelection(int start, int stop)
-        {
-            SelectionStart = start;
-            SelectionEnd = stop;
-        }
-
-        public void SelectAll() => SetSelection(0, text.Length);
-
-        public void SetRawInputType(InputTypes type) => InputType = type;
-
-        public void SetCompoundDrawablesWithIntrinsicBounds(int left, int top, int right, int bottom)
-        {
-        }
-
-        public void AddTextChangedListener(ITextWatcher watcher)
-        {
-            TextChanged += (s, e) => watcher.OnTextChanged(new Java.Lang.String(text), e.Start, e.BeforeCount, e.AfterCount);
-            AfterTextChanged += (s, e) => watcher.AfterTextChanged(e.Editable);
-        }
-
-        /// <summary>Raises EditorAction as the soft keyboard's action key does; unhandled Done/Go/Send/Next falls through.</summary>
-        public virtual void OnEditorAction(ImeAction actionCode)
-        {
-            if (EditorAction != null)
-            {
-                var args = new EditorActionEventArgs(true, actionCode, null);
-                EditorAction(this, args);
-            }
-        }
 
         public override bool OnKeyDown(Keycode keyCode, KeyEvent e)
         {
@@ -313,13 +215,6 @@ namespace Android.Widget
 
         public override bool OnCheckIsTextEditor() => this is EditText;
 
-        public enum BufferType
-        {
-            Normal = 0,
-            Spannable = 1,
-            Editable = 2,
-        }
-
         public partial class EditorActionEventArgs : EventArgs
         {
             public EditorActionEventArgs(bool handled, ImeAction actionId, KeyEvent e)
@@ -345,18 +240,6 @@ namespace Android.Widget
                 this.owner = owner;
             }
 
-            public int Length() => owner.text.Length;
-
-            public char CharAt(int index) => owner.text[index];
-
-            public void Clear() => owner.SetText("");
-
-            public IEditable Append(string text)
-            {
-                owner.Append(text);
-                return this;
-            }
-
             public override string ToString() => owner.text;
         }
     }
@@ -378,8 +261,6 @@ namespace Android.Widget
         protected EditText(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
-
-        public IEditable Editable => EditableText;
 
         /// <summary>The error the field shows (a popup beside it on a device).</summary>
         public string Error { get; set; }
@@ -461,17 +342,6 @@ namespace Android.Widget
         }
     }
 
-    public partial class CheckBox : CompoundButton
-    {
-        public CheckBox(Context context) : base(context)
-        {
-        }
-
-        public CheckBox(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-    }
-
     public partial class ImageView : View
     {
         public ImageView(Context context) : base(context)
@@ -496,10 +366,6 @@ namespace Android.Widget
 
         public void SetAlpha(int alpha) => Alpha = alpha / 255f;
 
-        public void SetColorFilter(Android.Graphics.Color color)
-        {
-        }
-
         public void SetScaleType(ScaleType scaleType)
         {
         }
@@ -514,21 +380,6 @@ namespace Android.Widget
             Center = 5,
             CenterCrop = 6,
             CenterInside = 7,
-        }
-    }
-
-    public partial class ImageButton : ImageView
-    {
-        public ImageButton(Context context) : base(context)
-        {
-            Clickable = true;
-            Focusable = true;
-        }
-
-        public ImageButton(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-            Clickable = true;
-            Focusable = true;
         }
     }
 
@@ -645,18 +496,6 @@ namespace Android.Widget
             base.RemoveView(view);
             DisplayedChild = Math.Min(displayed, Math.Max(0, ChildCount - 1));
         }
-
-        public virtual void ShowNext() => DisplayedChild = displayed + 1;
-
-        public virtual void ShowPrevious() => DisplayedChild = displayed - 1;
-
-        public Android.Views.Animations.Animation InAnimation { get; set; }
-
-        public Android.Views.Animations.Animation OutAnimation { get; set; }
-
-        public void SetInAnimation(Context context, int resourceID) => InAnimation = Android.Views.Animations.AnimationUtils.LoadAnimation(context, resourceID);
-
-        public void SetOutAnimation(Context context, int resourceID) => OutAnimation = Android.Views.Animations.AnimationUtils.LoadAnimation(context, resourceID);
     }
 
     public partial class ViewFlipper : ViewAnimator
@@ -687,27 +526,15 @@ namespace Android.Widget
 
         public ToastLength Duration { get; set; }
 
-        public View View { get; set; }
-
         public static Toast MakeText(Context context, string text, ToastLength duration) => new Toast(context) { text = text, Duration = duration };
 
         public static Toast MakeText(Context context, int resId, ToastLength duration) => MakeText(context, context.Resources.GetString(resId), duration);
-
-        public static Toast MakeText(Context context, Java.Lang.ICharSequence text, ToastLength duration) => MakeText(context, text?.ToString(), duration);
-
-        public void SetText(string s) => text = s;
-
-        public void SetText(int resId) => text = Stubs.Host.AndroidDevice.Resources.GetString(resId);
 
         public void SetGravity(GravityFlags gravity, int xOffset, int yOffset)
         {
         }
 
         public void Show() => Stubs.Host.AndroidDevice.Toast(text);
-
-        public void Cancel()
-        {
-        }
     }
 
     /// <summary>A popup shows its content view over the screen until dismissed; the launcher lists and taps into it.</summary>
@@ -741,29 +568,13 @@ namespace Android.Widget
 
         public bool Focusable { get; set; }
 
-        public bool OutsideTouchable { get; set; }
-
-        public bool Touchable { get; set; } = true;
-
         public bool IsShowing { get; private set; }
-
-        public int AnimationStyle { get; set; }
 
         public event EventHandler DismissEvent;
 
-        public void SetBackgroundDrawable(Android.Graphics.Drawables.Drawable background)
-        {
-        }
-
         public void ShowAtLocation(View parent, GravityFlags gravity, int x, int y) => Open();
 
-        public void ShowAsDropDown(View anchor) => Open();
-
         public void ShowAsDropDown(View anchor, int xoff, int yoff) => Open();
-
-        public void Update(int x, int y, int width, int height)
-        {
-        }
 
         void Open()
         {

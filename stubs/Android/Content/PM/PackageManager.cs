@@ -101,10 +101,6 @@ namespace Android.Content.PM
     public partial class ApplicationInfo : PackageItemInfo, Android.OS.IParcelable
     {
         public ApplicationInfoFlags Flags { get; set; }
-
-        public string DataDir => Stubs.Host.AndroidDevice.InternalDataDir;
-
-        public int TargetSdkVersion => Stubs.Host.AndroidDevice.SdkInt;
     }
 
     public partial class PackageInfo : Java.Lang.Object, Android.OS.IParcelable
@@ -113,20 +109,13 @@ namespace Android.Content.PM
 
         public string VersionName { get; set; }
 
-        public int VersionCode { get; set; }
-
-        public long LongVersionCode => VersionCode;
-
         public ApplicationInfo ApplicationInfo { get; set; }
     }
 
     public partial class PackageManager : Java.Lang.Object
     {
-        public const string FeatureCamera = "android.hardware.camera";
         public const string FeatureMicrophone = "android.hardware.microphone";
         public const string FeatureNfc = "android.hardware.nfc";
-        public const string FeatureBluetooth = "android.hardware.bluetooth";
-        public const string FeatureWifi = "android.hardware.wifi";
 
         readonly Dictionary<string, ComponentEnabledState> componentStates = new Dictionary<string, ComponentEnabledState>();
 
@@ -179,10 +168,6 @@ namespace Android.Content.PM
             Stubs.Host.AndroidDevice.ComponentEnabledChanged(componentName.ClassName, newState);
         }
 
-        public ComponentEnabledState GetComponentEnabledSetting(ComponentName componentName) => componentStates.TryGetValue(componentName.ClassName, out var s) ? s : ComponentEnabledState.Default;
-
-        public Permission CheckPermission(string permName, string pkgName) => Permission.Granted;
-
         public partial class NameNotFoundException : Exception
         {
             public NameNotFoundException()
@@ -204,21 +189,10 @@ namespace Android
         {
             public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
             public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
-            public const string AccessNetworkState = "android.permission.ACCESS_NETWORK_STATE";
-            public const string AccessWifiState = "android.permission.ACCESS_WIFI_STATE";
-            public const string Bluetooth = "android.permission.BLUETOOTH";
-            public const string BluetoothAdmin = "android.permission.BLUETOOTH_ADMIN";
-            public const string BluetoothConnect = "android.permission.BLUETOOTH_CONNECT";
-            public const string BluetoothScan = "android.permission.BLUETOOTH_SCAN";
             public const string Camera = "android.permission.CAMERA";
-            public const string Internet = "android.permission.INTERNET";
-            public const string Nfc = "android.permission.NFC";
-            public const string PostNotifications = "android.permission.POST_NOTIFICATIONS";
             public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
             public const string ReadPhoneState = "android.permission.READ_PHONE_STATE";
             public const string RecordAudio = "android.permission.RECORD_AUDIO";
-            public const string Vibrate = "android.permission.VIBRATE";
-            public const string WakeLock = "android.permission.WAKE_LOCK";
             public const string WriteExternalStorage = "android.permission.WRITE_EXTERNAL_STORAGE";
         }
     }
@@ -230,9 +204,6 @@ namespace Android.Provider
     {
         public const string ActionBluetoothSettings = "android.settings.BLUETOOTH_SETTINGS";
         public const string ActionNfcSettings = "android.settings.NFC_SETTINGS";
-        public const string ActionWifiSettings = "android.settings.WIFI_SETTINGS";
-        public const string ActionSettings = "android.settings.SETTINGS";
-        public const string ActionApplicationDetailsSettings = "android.settings.APPLICATION_DETAILS_SETTINGS";
 
         public sealed partial class Secure : Java.Lang.Object
         {

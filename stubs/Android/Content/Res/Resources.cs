@@ -21,12 +21,6 @@ namespace Android.Content.Res
         public int ScreenWidthDp { get; set; } = 360;
 
         public int ScreenHeightDp { get; set; } = 640;
-
-        public int Keyboard { get; set; }
-
-        public int KeyboardHidden { get; set; }
-
-        public int HardKeyboardHidden { get; set; }
     }
 
     public partial class Resources : Java.Lang.Object
@@ -37,8 +31,6 @@ namespace Android.Content.Res
         public DisplayMetrics DisplayMetrics => metrics;
 
         public Configuration Configuration => configuration;
-
-        public static Resources System => Stubs.Host.AndroidDevice.Resources;
 
         public int GetIdentifier(string name, string defType, string defPackage)
         {
@@ -54,16 +46,6 @@ namespace Android.Content.Res
 
         (string Kind, string Name) Named(int id) => Stubs.Host.ResourceTable.Name(id) ?? throw new NotFoundException("Resource ID #0x" + id.ToString("x"));
 
-        public string GetResourceName(int resid)
-        {
-            var n = Named(resid);
-            return (n.Kind.StartsWith("android:") ? "android:" + n.Kind.Substring(8) : Stubs.Host.AndroidDevice.PackageName + ":" + n.Kind) + "/" + n.Name;
-        }
-
-        public string GetResourceEntryName(int resid) => Named(resid).Name;
-
-        public string GetResourceTypeName(int resid) => Named(resid).Kind.Replace("android:", "");
-
         public string GetString(int id)
         {
             var n = Named(id);
@@ -74,12 +56,6 @@ namespace Android.Content.Res
             return Stubs.Host.ResourceTable.Value(n.Kind, n.Name) ?? throw new NotFoundException("String resource ID #0x" + id.ToString("x"));
         }
 
-        public string GetString(int id, params object[] formatArgs) => Stubs.Host.ResourceTable.JavaFormat(GetString(id), formatArgs);
-
-        public string[] GetStringArray(int id) => (Stubs.Host.ResourceTable.Value("array", Named(id).Name) ?? "").Split('\n');
-
-        public Java.Lang.ICharSequence GetText(int id) => new Java.Lang.String(GetString(id));
-
         public Android.Graphics.Color GetColor(int id) => GetColor(id, null);
 
         public Android.Graphics.Color GetColor(int id, Theme theme)
@@ -88,27 +64,12 @@ namespace Android.Content.Res
             return value == null ? Android.Graphics.Color.Black : Android.Graphics.Color.ParseColor(value);
         }
 
-        public float GetDimension(int id)
-        {
-            var value = Stubs.Host.ResourceTable.Value("dimen", Named(id).Name) ?? "0";
-            float.TryParse(global::System.Text.RegularExpressions.Regex.Match(value, @"[-\d.]+").Value, global::System.Globalization.NumberStyles.Float, global::System.Globalization.CultureInfo.InvariantCulture, out var number);
-            return number * (value.EndsWith("dp") || value.EndsWith("dip") || value.EndsWith("sp") ? metrics.Density : 1f);
-        }
-
-        public int GetDimensionPixelSize(int id) => (int)Math.Round(GetDimension(id));
-
-        public int GetInteger(int id) => int.Parse(Stubs.Host.ResourceTable.Value("integer", Named(id).Name) ?? "0");
-
-        public bool GetBoolean(int id) => bool.Parse(Stubs.Host.ResourceTable.Value("bool", Named(id).Name) ?? "false");
-
         /// <summary>Art is blank here: every drawable is a placeholder that knows its resource id.</summary>
         public Android.Graphics.Drawables.Drawable GetDrawable(int id)
         {
             Named(id);
             return new Android.Graphics.Drawables.Drawable { ResourceId = id };
         }
-
-        public Android.Graphics.Drawables.Drawable GetDrawable(int id, Theme theme) => GetDrawable(id);
 
         public partial class Theme : Java.Lang.Object
         {
@@ -147,21 +108,5 @@ namespace Android.Content.Res
         }
 
         public Stream Open(string fileName) => File.OpenRead(PathOf(fileName));
-
-        public Stream Open(string fileName, Access accessMode) => Open(fileName);
-
-        public string[] List(string path)
-        {
-            var dir = Path.Combine(Stubs.Host.AndroidDevice.AssetsDir ?? "", path);
-            return Directory.Exists(dir) ? Array.ConvertAll(Directory.GetFileSystemEntries(dir), Path.GetFileName) : new string[0];
-        }
-
-        public enum Access
-        {
-            Unknown = 0,
-            Random = 1,
-            Streaming = 2,
-            Buffer = 3,
-        }
     }
 }

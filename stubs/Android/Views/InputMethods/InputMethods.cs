@@ -25,48 +25,14 @@ namespace Android.Views.InputMethods
         NotAlways = 2,
     }
 
-    [Flags]
-    public enum ShowFlags
-    {
-        None = 0,
-        Implicit = 1,
-        Forced = 2,
-    }
-
-    [Flags]
-    public enum ShowSoftInputFlags
-    {
-        None = 0,
-        Implicit = 1,
-        Forced = 2,
-    }
-
     public partial class EditorInfo : Java.Lang.Object
     {
         public Android.Text.InputTypes InputType { get; set; }
-
-        public ImeFlags ImeOptions { get; set; }
-
-        public string PrivateImeOptions { get; set; }
-    }
-
-    [Flags]
-    public enum ImeFlags
-    {
-        None = 0,
-        NoExtractUi = 0x10000000,
-        NoFullscreen = 0x2000000,
     }
 
     public partial interface IInputConnection : Android.Runtime.IJavaObject
     {
         bool CommitText(Java.Lang.ICharSequence text, int newCursorPosition);
-
-        bool SendKeyEvent(KeyEvent e);
-
-        bool DeleteSurroundingText(int beforeLength, int afterLength);
-
-        bool FinishComposingText();
     }
 
     public static partial class IInputConnectionExtensions
@@ -98,20 +64,6 @@ namespace Android.Views.InputMethods
             }
             return true;
         }
-
-        public virtual bool SendKeyEvent(KeyEvent e) => target.DispatchKeyEvent(e);
-
-        public virtual bool DeleteSurroundingText(int beforeLength, int afterLength)
-        {
-            for (int i = 0; i < beforeLength; i++)
-            {
-                target.DispatchKeyEvent(new KeyEvent(KeyEventActions.Down, Keycode.Del));
-                target.DispatchKeyEvent(new KeyEvent(KeyEventActions.Up, Keycode.Del));
-            }
-            return true;
-        }
-
-        public virtual bool FinishComposingText() => true;
     }
 
     public partial class InputMethodManager : Java.Lang.Object
@@ -119,24 +71,10 @@ namespace Android.Views.InputMethods
         /// <summary>Whether the soft keyboard is up; no keyboard is drawn.</summary>
         public bool IsAcceptingText { get; private set; }
 
-        public bool IsActive => IsAcceptingText;
-
-        public bool ShowSoftInput(View view, ShowFlags flags)
-        {
-            IsAcceptingText = true;
-            return true;
-        }
-
         public bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags)
         {
             IsAcceptingText = false;
             return true;
-        }
-
-        public void ToggleSoftInput(ShowFlags showFlags, HideSoftInputFlags hideFlags) => IsAcceptingText = !IsAcceptingText;
-
-        public void RestartInput(View view)
-        {
         }
     }
 }
