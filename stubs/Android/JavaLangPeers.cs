@@ -150,10 +150,6 @@ namespace Java.Lang
         public IllegalArgumentException()
         {
         }
-
-        public IllegalArgumentException(string message) : base(message)
-        {
-        }
     }
 
     public partial class SecurityException : RuntimeException
@@ -161,19 +157,11 @@ namespace Java.Lang
         public SecurityException()
         {
         }
-
-        public SecurityException(string message) : base(message)
-        {
-        }
     }
 
     public partial class InterruptedException : Exception
     {
         public InterruptedException()
-        {
-        }
-
-        public InterruptedException(string message) : base(message)
         {
         }
     }
@@ -256,11 +244,6 @@ namespace Java.Interop
     {
         public ExportAttribute()
         {
-        }
-
-        public ExportAttribute(string name)
-        {
-            Name = name;
         }
 
         public string Name { get; }

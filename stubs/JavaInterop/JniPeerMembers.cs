@@ -28,13 +28,10 @@ namespace Java.Interop
         public JniArgumentValue(bool value) { this.value = new JValue(value); }
         public JniArgumentValue(sbyte value) { this.value = new JValue(value); }
         public JniArgumentValue(char value) { this.value = new JValue(value); }
-        public JniArgumentValue(short value) { this.value = new JValue(value); }
         public JniArgumentValue(int value) { this.value = new JValue(value); }
         public JniArgumentValue(long value) { this.value = new JValue(value); }
         public JniArgumentValue(float value) { this.value = new JValue(value); }
-        public JniArgumentValue(double value) { this.value = new JValue(value); }
         public JniArgumentValue(IntPtr value) { this.value = new JValue(value); }
-        public JniArgumentValue(JniObjectReference value) { this.value = new JValue(value.Handle); }
         public JniArgumentValue(IJavaPeerable value) { this.value = new JValue(value == null ? IntPtr.Zero : ((IJavaObject)value).Handle); }
     }
 

@@ -390,10 +390,6 @@ namespace Android.Views
         {
         }
 
-        public ContextThemeWrapper(Android.Content.Context @base, int themeResId) : base(@base)
-        {
-        }
-
         protected ContextThemeWrapper(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }

@@ -75,10 +75,6 @@ namespace Android.App
             this.context = context;
         }
 
-        public Dialog(Context context, int themeResId) : this(context)
-        {
-        }
-
         protected Dialog(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -374,10 +370,6 @@ namespace Android.App
             {
                 this.context = context;
                 dialog = new AlertDialog(context);
-            }
-
-            public Builder(Context context, int themeResId) : this(context)
-            {
             }
 
             string Text(int resId) => context.Resources.GetString(resId);

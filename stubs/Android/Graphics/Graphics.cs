@@ -15,10 +15,6 @@ namespace Android.Graphics
             this.argb = argb;
         }
 
-        public Color(byte r, byte g, byte b, byte a = 255) : this((a << 24) | (r << 16) | (g << 8) | b)
-        {
-        }
-
         public int ToArgb() => argb;
 
         public static implicit operator int(Color c) => c.argb;
@@ -117,8 +113,6 @@ namespace Android.Graphics
         public RectF(float left, float top, float right, float bottom) => Set(left, top, right, bottom);
 
         public RectF(RectF r) => Set(r.Left, r.Top, r.Right, r.Bottom);
-
-        public RectF(Rect r) => Set(r.Left, r.Top, r.Right, r.Bottom);
 
         public float Left { get; set; }
 
@@ -334,10 +328,6 @@ namespace Android.Graphics.Drawables
         public BitmapDrawable(Bitmap bitmap)
         {
             Bitmap = bitmap;
-        }
-
-        public BitmapDrawable(Android.Content.Res.Resources res, Bitmap bitmap) : this(bitmap)
-        {
         }
 
         public Bitmap Bitmap { get; }

@@ -201,11 +201,6 @@ namespace Android.OS
             this.looper = looper ?? throw new InvalidOperationException("Can't create handler inside thread that has not called Looper.prepare()");
         }
 
-        public Handler(Looper looper, Action<Message> handler) : this(looper)
-        {
-            callback = handler;
-        }
-
         public Handler(Action<Message> handler) : this()
         {
             callback = handler;

@@ -120,10 +120,6 @@ namespace Android.Views.Animations
 
     public partial class TranslateAnimation : Animation
     {
-        public TranslateAnimation(float fromXDelta, float toXDelta, float fromYDelta, float toYDelta)
-        {
-        }
-
         public TranslateAnimation(Dimension fromXType, float fromXValue, Dimension toXType, float toXValue, Dimension fromYType, float fromYValue, Dimension toYType, float toYValue)
         {
         }

@@ -125,21 +125,6 @@ namespace Android.Views
             Flags = flags;
         }
 
-        /// <summary>A KeyEventActions.Multiple event that carries a string of characters.</summary>
-        public KeyEvent(long time, string characters, int deviceId, KeyEventFlags flags) : this(KeyEventActions.Multiple, Keycode.Unknown)
-        {
-            Characters = characters;
-            DeviceId = deviceId;
-            Flags = flags;
-        }
-
-        public KeyEvent(KeyEvent origEvent) : this(origEvent.DownTime, origEvent.EventTime, origEvent.Action, origEvent.KeyCode, origEvent.RepeatCount, origEvent.MetaState, origEvent.DeviceId, origEvent.ScanCode, origEvent.Flags)
-        {
-            Characters = origEvent.Characters;
-            Source = origEvent.Source;
-            UnicodeCharValue = origEvent.UnicodeCharValue;
-        }
-
         public KeyEventActions Action { get; }
 
         public Keycode KeyCode { get; }
@@ -314,10 +299,6 @@ namespace Android.Views
         public GestureDetector(Android.Content.Context context, IOnGestureListener listener)
         {
             this.listener = listener;
-        }
-
-        public GestureDetector(IOnGestureListener listener) : this(null, listener)
-        {
         }
 
         public bool OnTouchEvent(MotionEvent e)

@@ -48,10 +48,6 @@ namespace Android.Views
         {
         }
 
-        public View(Context context, IAttributeSet attrs, int defStyleAttr) : this(context, attrs)
-        {
-        }
-
         protected View(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -555,10 +551,6 @@ namespace Android.Views
         {
         }
 
-        public ViewGroup(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs)
-        {
-        }
-
         protected ViewGroup(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -665,10 +657,6 @@ namespace Android.Views
         public partial class MarginLayoutParams : LayoutParams
         {
             public MarginLayoutParams(int width, int height) : base(width, height)
-            {
-            }
-
-            public MarginLayoutParams(LayoutParams source) : base(source)
             {
             }
 

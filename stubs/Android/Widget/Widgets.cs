@@ -33,10 +33,6 @@ namespace Android.Widget
 
         public new partial class LayoutParams : MarginLayoutParams
         {
-            public LayoutParams(int width, int height) : base(width, height)
-            {
-            }
-
             public LayoutParams(int width, int height, GravityFlags gravity) : base(width, height)
             {
                 Gravity = gravity;
@@ -113,10 +109,6 @@ namespace Android.Widget
         }
 
         public TextView(Context context, IAttributeSet attrs) : base(context, attrs)
-        {
-        }
-
-        public TextView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs)
         {
         }
 
@@ -553,11 +545,6 @@ namespace Android.Widget
             ContentView = contentView;
             Width = width;
             Height = height;
-        }
-
-        public PopupWindow(View contentView, int width, int height, bool focusable) : this(contentView, width, height)
-        {
-            Focusable = focusable;
         }
 
         public View ContentView { get; set; }
