@@ -17,12 +17,10 @@ namespace Launcher
 {
     public static class Program
     {
-        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--serial S] [--sdk LEVEL] [--data DIR] [--restrictions FILE] [--nfc PORT] [--manifest FILE] [--app ASSEMBLY] [--bluetooth-printer NAME] < commands";
+        const string Usage = "usage: Launcher [--model M] [--manufacturer M] [--sdk LEVEL] [--data DIR] [--restrictions FILE] [--nfc PORT] [--bluetooth-printer NAME] < commands";
 
         public static int Main(string[] args)
         {
-            string manifest = null;
-            string app = null;
             string data = "device-data";
             for (int i = 0; i < args.Length; i++)
             {
@@ -31,23 +29,20 @@ namespace Launcher
                 {
                     case "--model": AndroidDevice.Model = Next(); break;
                     case "--manufacturer": AndroidDevice.Manufacturer = Next(); break;
-                    case "--serial": AndroidDevice.Serial = Next(); break;
                     case "--sdk": AndroidDevice.SdkInt = int.Parse(Next()); break;
                     case "--data": data = Next(); break;
                     case "--restrictions": AndroidDevice.RestrictionsFile = Path.GetFullPath(Next()); break;
                     case "--nfc": AndroidDevice.NfcPort = int.Parse(Next()); break;
-                    case "--manifest": manifest = Next(); break;
-                    case "--app": app = Next(); break;
                     case "--bluetooth-printer": Android.Bluetooth.BluetoothAdapter.PairPrinter(Next()); break;
                     default:
                         Console.Error.WriteLine(Usage);
                         return 2;
                 }
             }
-            manifest ??= FindUp("016_com/AndroidManifest.xml");
+            string manifest = FindUp("016_com/AndroidManifest.xml");
             if (manifest == null)
             {
-                Console.Error.WriteLine("no AndroidManifest.xml found; give --manifest");
+                Console.Error.WriteLine("no AndroidManifest.xml found");
                 return 2;
             }
             var output = TextWriter.Synchronized(Console.Out);
@@ -58,7 +53,7 @@ namespace Launcher
             var manifestDir = Path.GetDirectoryName(Path.GetFullPath(manifest));
             AndroidDevice.ResourcesDir = Path.Combine(manifestDir, "Resources");
             AndroidDevice.AssetsDir = Path.Combine(manifestDir, "Assets");
-            AndroidDevice.AppAssembly = app == null ? Assembly.Load("Velocity") : Assembly.LoadFrom(Path.GetFullPath(app));
+            AndroidDevice.AppAssembly = Assembly.Load("Velocity");
             Manifest.Install(manifest, AndroidDevice.AppAssembly);
             // As on a device, the app's process has its files directory as HOME (SpecialFolder.Personal/MyDocuments).
             Environment.SetEnvironmentVariable("HOME", Directory.CreateDirectory(Path.Combine(AndroidDevice.InternalDataDir, "files")).FullName);
