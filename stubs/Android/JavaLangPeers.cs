@@ -238,14 +238,9 @@ namespace Java.Interop
         public static TResult JavaCast<TResult>(this Android.Runtime.IJavaObject instance) where TResult : class, Android.Runtime.IJavaObject => Android.Runtime.Extensions.JavaCast<TResult>(instance);
     }
 
-    /// <summary>Marks a method as callable from Java under its name (or the given one).</summary>
+    /// <summary>Marks a method as callable from Java under its name.</summary>
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor, AllowMultiple = false)]
     public sealed partial class ExportAttribute : Attribute
     {
-        public ExportAttribute()
-        {
-        }
-
-        public string Name { get; }
     }
 }

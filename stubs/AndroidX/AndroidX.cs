@@ -10,11 +10,8 @@ namespace AndroidX.Fragment.App
 {
     public partial class FragmentManager : Java.Lang.Object
     {
-        readonly Android.App.FragmentManager frameworkManager;
-
-        internal FragmentManager(Activity activity)
+        internal FragmentManager()
         {
-            frameworkManager = activity.FragmentManager;
         }
     }
 }
@@ -33,7 +30,7 @@ namespace AndroidX.AppCompat.App
         {
         }
 
-        public AndroidX.Fragment.App.FragmentManager SupportFragmentManager => supportFragmentManager ??= new AndroidX.Fragment.App.FragmentManager(this);
+        public AndroidX.Fragment.App.FragmentManager SupportFragmentManager => supportFragmentManager ??= new AndroidX.Fragment.App.FragmentManager();
     }
 }
 

@@ -210,15 +210,6 @@ namespace Java.Nio
 {
     public partial class ByteBuffer : Java.Lang.Object
     {
-        readonly byte[] array;
-
-        ByteBuffer(byte[] array)
-        {
-            this.array = array;
-            Limit = array.Length;
-        }
-
-        public int Limit { get; set; }
     }
 }
 

@@ -35,11 +35,6 @@ namespace Android.Content
         bool OnKey(IDialogInterface dialog, Android.Views.Keycode keyCode, Android.Views.KeyEvent e);
     }
 
-    public partial interface IDialogInterfaceOnShowListener : Android.Runtime.IJavaObject
-    {
-        void OnShow(IDialogInterface dialog);
-    }
-
     public partial class DialogClickEventArgs : EventArgs
     {
         public DialogClickEventArgs(int which)
@@ -67,7 +62,6 @@ namespace Android.App
         IDialogInterfaceOnDismissListener dismissListener;
         IDialogInterfaceOnCancelListener cancelListener;
         IDialogInterfaceOnKeyListener keyListener;
-        IDialogInterfaceOnShowListener showListener;
         bool created;
 
         public Dialog(Context context)
@@ -140,7 +134,6 @@ namespace Android.App
             IsShowing = true;
             OnStart();
             Stubs.Host.AndroidDevice.ShowDialog(this);
-            showListener?.OnShow(this);
             ShowEvent?.Invoke(this, EventArgs.Empty);
         }
 
@@ -269,7 +262,6 @@ namespace Android.App
         int checkedItem = -1;
         bool singleChoice;
         EventHandler<DialogClickEventArgs> itemHandler;
-        IDialogInterfaceOnClickListener itemListener;
 
         protected internal AlertDialog(Context context) : base(context)
         {
@@ -322,7 +314,6 @@ namespace Android.App
                 checkedItem = index;
             }
             itemHandler?.Invoke(this, new DialogClickEventArgs(index));
-            itemListener?.OnClick(this, index);
             if (!singleChoice)
             {
                 Dismiss();

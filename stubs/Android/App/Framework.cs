@@ -1,6 +1,6 @@
 // Stand-in for the rest of Android.App the app uses: the manifest attributes ([Activity], [Service],
-// [Application], [IntentFilter], [MetaData]) the launcher reads, notifications (printed to the device's console),
-// pending intents that fire their intent, and the activity manager's list of running services.
+// [Application], [IntentFilter], [MetaData]) the app marks its components with, notifications (printed to the
+// device's console), pending intents that fire their intent, and the activity manager's list of running services.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -167,20 +167,18 @@ namespace Android.App
     /// <summary>An intent to start an activity or service, or to broadcast, later, when sent.</summary>
     public sealed partial class PendingIntent : Java.Lang.Object, Android.OS.IParcelable
     {
-        readonly Context context;
         readonly Intent intent;
         readonly int kind;
 
-        PendingIntent(Context context, Intent intent, int kind)
+        PendingIntent(Intent intent, int kind)
         {
-            this.context = context;
             this.intent = intent;
             this.kind = kind;
         }
 
-        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(context, intent, 0);
+        public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(intent, 0);
 
-        public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(context, intent, 1);
+        public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(intent, 1);
 
         public void Send(Context context, int code, Intent extras)
         {

@@ -149,21 +149,15 @@ namespace Android.Graphics
 
     public partial class Typeface : Java.Lang.Object
     {
-        Typeface(string family, TypefaceStyle style)
+        Typeface()
         {
-            Family = family;
-            Style = style;
         }
 
-        public string Family { get; }
+        public static Typeface Default { get; } = new Typeface();
 
-        public TypefaceStyle Style { get; }
+        public static Typeface DefaultBold { get; } = new Typeface();
 
-        public static Typeface Default { get; } = new Typeface("sans-serif", TypefaceStyle.Normal);
-
-        public static Typeface DefaultBold { get; } = new Typeface("sans-serif", TypefaceStyle.Bold);
-
-        public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface(familyName, style);
+        public static Typeface Create(string familyName, TypefaceStyle style) => new Typeface();
     }
 
     public partial class Paint : Java.Lang.Object
@@ -184,9 +178,9 @@ namespace Android.Graphics
 
         public Typeface Typeface { get; set; }
 
-        Style style;
-
-        public void SetStyle(Style style) => this.style = style;
+        public void SetStyle(Style style)
+        {
+        }
 
         public Typeface SetTypeface(Typeface typeface) => Typeface = typeface;
 

@@ -1,6 +1,6 @@
-// Stand-in for what the device's screen shows and its system services: the dialogs, popups, toasts, context
-// menus and action modes the app puts up, each printed to the device's console; the system services a context
-// hands out; and the screen listing the launcher prints after each command.
+// Stand-in for what the device's screen shows and its system services: the dialogs, popups, toasts and context
+// menus the app puts up, each printed to the device's console; the system services a context hands out; and
+// the screen listing the launcher prints after each command.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -161,22 +161,13 @@ namespace Stubs.Host
             if (menu.Size() > 0)
             {
                 OpenMenu = menu;
-                Show("[menu] " + (menu.HeaderTitle != null ? menu.HeaderTitle + " | " : "") + string.Join(" ", menu.Items.Select(i => "[" + i.TitleFormatted + "]")));
+                Show("[menu] " + string.Join(" ", menu.Items.Select(i => "[" + i.TitleFormatted + "]")));
             }
         }
 
-        /// <summary>Picks an item of the open context menu or action mode by its title (any case).</summary>
+        /// <summary>Picks an item of the open context menu by its title (any case).</summary>
         public static bool PickMenuItem(string title)
         {
-            if (actionMode != null)
-            {
-                var modeItem = actionMode.MenuItems.FirstOrDefault(i => string.Equals(i.TitleFormatted, title, StringComparison.OrdinalIgnoreCase));
-                if (modeItem != null)
-                {
-                    actionMode.Pick(modeItem);
-                    return true;
-                }
-            }
             var menu = OpenMenu;
             var item = menu?.Items.FirstOrDefault(i => string.Equals(i.TitleFormatted, title, StringComparison.OrdinalIgnoreCase));
             if (item == null)
@@ -189,16 +180,6 @@ namespace Stubs.Host
                 menu.Activity.OnContextItemSelected(item);
             }
             return true;
-        }
-
-        static ActionMode actionMode;
-
-        internal static void EndActionMode(ActionMode mode)
-        {
-            if (actionMode == mode)
-            {
-                actionMode = null;
-            }
         }
 
         /// <summary>What the screen shows: the foreground activity's visible views, then popups and dialogs in front.</summary>

@@ -257,15 +257,12 @@ namespace Android.Media
 
     public sealed partial class AudioDeviceInfo : Java.Lang.Object
     {
-        internal AudioDeviceInfo(AudioDeviceType type, bool sink)
+        internal AudioDeviceInfo(AudioDeviceType type)
         {
             Type = type;
-            IsSink = sink;
         }
 
         public AudioDeviceType Type { get; }
-
-        public bool IsSink { get; }
     }
 
     /// <summary>The device's audio: a built-in speaker and microphone, no headset; volumes and SCO state are kept.</summary>
@@ -300,11 +297,11 @@ namespace Android.Media
             var devices = new List<AudioDeviceInfo>();
             if ((flags & GetDevicesTargets.Outputs) != 0)
             {
-                devices.Add(new AudioDeviceInfo(AudioDeviceType.BuiltinSpeaker, true));
+                devices.Add(new AudioDeviceInfo(AudioDeviceType.BuiltinSpeaker));
             }
             if ((flags & GetDevicesTargets.Inputs) != 0)
             {
-                devices.Add(new AudioDeviceInfo(AudioDeviceType.BuiltinEarpiece, false));
+                devices.Add(new AudioDeviceInfo(AudioDeviceType.BuiltinEarpiece));
             }
             return devices.ToArray();
         }

@@ -23,7 +23,6 @@ namespace Android.OS
         readonly object gate = new object();
         readonly List<Entry> queue = new List<Entry>();
         long sequence;
-        bool quitting;
         bool busy;
         System.Threading.Thread thread;
 
@@ -73,10 +72,6 @@ namespace Android.OS
         {
             lock (gate)
             {
-                if (quitting)
-                {
-                    return false;
-                }
                 var entry = new Entry
                 {
                     When = SystemClock.UptimeMillis() + Math.Max(0, delayMillis),
@@ -125,10 +120,6 @@ namespace Android.OS
                     busy = false;
                     while (true)
                     {
-                        if (quitting)
-                        {
-                            return;
-                        }
                         long now = SystemClock.UptimeMillis();
                         if (queue.Count > 0 && queue[0].When <= now)
                         {
@@ -226,7 +217,6 @@ namespace Android.OS
 
         public bool SendMessageDelayed(Message msg, long delayMillis)
         {
-            msg.Target = this;
             return looper.Enqueue(this, null, null, msg, delayMillis);
         }
 
@@ -254,8 +244,6 @@ namespace Android.OS
         public Java.Lang.Object Obj { get; set; }
 
         public Messenger ReplyTo { get; set; }
-
-        public Handler Target { get; set; }
 
         public Bundle Data
         {

@@ -1,4 +1,4 @@
-// Stand-in for Android.Text: input types, the editable text of a text view and its change events, and the
+// Stand-in for Android.Text: input types, the editable text type, a text view's change events, and the
 // password transformation (text fields are never drawn; the device's screen listing masks password fields).
 using System;
 
@@ -35,31 +35,16 @@ namespace Android.Text
 
     public partial class TextChangedEventArgs : EventArgs
     {
-        public TextChangedEventArgs(string text, int start, int beforeCount, int afterCount)
+        public TextChangedEventArgs(string text)
         {
             Text = text;
-            Start = start;
-            BeforeCount = beforeCount;
-            AfterCount = afterCount;
         }
 
         public string Text { get; }
-
-        public int Start { get; }
-
-        public int BeforeCount { get; }
-
-        public int AfterCount { get; }
     }
 
     public partial class AfterTextChangedEventArgs : EventArgs
     {
-        public AfterTextChangedEventArgs(IEditable editable)
-        {
-            Editable = editable;
-        }
-
-        public IEditable Editable { get; }
     }
 }
 

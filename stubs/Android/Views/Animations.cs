@@ -1,6 +1,6 @@
 // Stand-in for Android.Views.Animations: an animation started on a view tells its listener it started, then,
-// once its duration has passed on the main thread's clock, applies its end state (if it fills after) and tells
-// its listener it ended. AnimationUtils loads the duration from the app's anim XML.
+// once its duration has passed on the main thread's clock, tells its listener it ended. AnimationUtils loads the
+// duration from the app's anim XML.
 using System;
 using System.Xml.Linq;
 using Android.Content;
@@ -51,7 +51,7 @@ namespace Android.Views.Animations
         }
 
         /// <summary>Runs the animation on a view: start now (after its offset), end after its duration.</summary>
-        internal void Run(View view)
+        internal void Run()
         {
             int token = ++run;
             HasStarted = false;
@@ -69,7 +69,6 @@ namespace Android.Views.Animations
                 {
                     if (token == run)
                     {
-                        ApplyEnd(view);
                         End();
                     }
                 }, Duration);
@@ -81,11 +80,6 @@ namespace Android.Views.Animations
             HasEnded = true;
             listener?.OnAnimationEnd(this);
             AnimationEnd?.Invoke(this, new AnimationEndEventArgs(this));
-        }
-
-        /// <summary>The view's state at the animation's end, kept when it fills after.</summary>
-        protected virtual void ApplyEnd(View view)
-        {
         }
 
         public partial interface IAnimationListener : Android.Runtime.IJavaObject

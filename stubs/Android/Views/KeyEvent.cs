@@ -96,7 +96,6 @@ namespace Android.Views
             Action = action;
             KeyCode = code;
             DownTime = EventTime = Android.OS.SystemClock.UptimeMillis();
-            Source = InputSourceType.Keyboard;
         }
 
         public KeyEvent(long downTime, long eventTime, KeyEventActions action, Keycode code, int repeat) : this(action, code)
@@ -142,8 +141,6 @@ namespace Android.Views
         public int ScanCode { get; }
 
         public KeyEventFlags Flags { get; }
-
-        public InputSourceType Source { get; set; }
 
         public string Characters { get; }
 

@@ -56,7 +56,7 @@ namespace Android.Views
 
         public IMenuItem Add(int groupId, int itemId, int order, string title)
         {
-            var item = new MenuItem(groupId, itemId, order, title, info);
+            var item = new MenuItem(groupId, order, title, info);
             int i = Items.Count;
             while (i > 0 && Items[i - 1].Order > order)
             {
@@ -80,17 +80,14 @@ namespace Android.Views
     {
         IMenuItemOnMenuItemClickListener listener;
 
-        internal MenuItem(int groupId, int itemId, int order, string title, IContextMenuContextMenuInfo info, char shortcut = '\0')
+        internal MenuItem(int groupId, int order, string title, IContextMenuContextMenuInfo info, char shortcut = '\0')
         {
             GroupId = groupId;
-            ItemId = itemId;
             Order = order;
             TitleFormatted = title;
             MenuInfo = info;
             AlphabeticShortcut = shortcut;
         }
-
-        public int ItemId { get; }
 
         public int GroupId { get; }
 
@@ -139,8 +136,6 @@ namespace Android.Views
 
         internal Activity Activity { get; }
 
-        internal string HeaderTitle { get; private set; }
-
         internal new IEnumerable<MenuItem> Items => Shown;
     }
 
@@ -155,24 +150,13 @@ namespace Android.Views
         {
             this.activity = activity;
             this.callback = callback;
-            menu.Items.Add(new MenuItem(0, 0x01020021, 0, Stubs.Host.ResourceTable.FrameworkString("copy"), null, 'c'));
+            menu.Items.Add(new MenuItem(0, 0, Stubs.Host.ResourceTable.FrameworkString("copy"), null, 'c'));
         }
 
         public IMenu Menu => menu;
 
-        internal IEnumerable<MenuItem> MenuItems => menu.Shown;
-
-        internal void Pick(MenuItem item)
-        {
-            if (!item.Click())
-            {
-                callback.OnActionItemClicked(this, item);
-            }
-        }
-
         public void Finish()
         {
-            Stubs.Host.AndroidDevice.EndActionMode(this);
             callback.OnDestroyActionMode(this);
             activity.OnActionModeFinished(this);
         }

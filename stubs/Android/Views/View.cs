@@ -35,9 +35,6 @@ namespace Android.Views
         ViewTreeObserver viewTreeObserver;
         IOnClickListener clickListener;
         EventHandler click;
-        IOnLongClickListener longClickListener;
-        IOnTouchListener touchListener;
-        IOnKeyListener keyListener;
 
         public View(Context context)
         {
@@ -230,10 +227,6 @@ namespace Android.Views
 
         public virtual bool PerformLongClick()
         {
-            if (longClickListener != null && longClickListener.OnLongClick(this))
-            {
-                return true;
-            }
             if (LongClick != null)
             {
                 var args = new LongClickEventArgs(true);
@@ -343,7 +336,7 @@ namespace Android.Views
         public void StartAnimation(Android.Views.Animations.Animation animation)
         {
             this.animation = animation;
-            animation.Run(this);
+            animation.Run();
         }
 
         public void ClearAnimation()
@@ -354,10 +347,6 @@ namespace Android.Views
 
         public virtual bool DispatchKeyEvent(KeyEvent e)
         {
-            if (keyListener != null && Enabled && keyListener.OnKey(this, e.KeyCode, e))
-            {
-                return true;
-            }
             if (KeyPress != null && Enabled)
             {
                 var args = new KeyEventArgs(true, e.KeyCode, e);
@@ -398,10 +387,6 @@ namespace Android.Views
 
         public virtual bool DispatchTouchEvent(MotionEvent e)
         {
-            if (touchListener != null && Enabled && touchListener.OnTouch(this, e))
-            {
-                return true;
-            }
             if (Touch != null && Enabled)
             {
                 var args = new TouchEventArgs(true, e);
@@ -455,21 +440,6 @@ namespace Android.Views
         public partial interface IOnClickListener : Android.Runtime.IJavaObject
         {
             void OnClick(View v);
-        }
-
-        public partial interface IOnLongClickListener : Android.Runtime.IJavaObject
-        {
-            bool OnLongClick(View v);
-        }
-
-        public partial interface IOnTouchListener : Android.Runtime.IJavaObject
-        {
-            bool OnTouch(View v, MotionEvent e);
-        }
-
-        public partial interface IOnKeyListener : Android.Runtime.IJavaObject
-        {
-            bool OnKey(View v, Keycode keyCode, KeyEvent e);
         }
 
         public partial interface IOnCreateContextMenuListener : Android.Runtime.IJavaObject
@@ -643,10 +613,6 @@ namespace Android.Views
             {
                 Width = width;
                 Height = height;
-            }
-
-            public LayoutParams(LayoutParams source) : this(source.Width, source.Height)
-            {
             }
 
             public int Width { get; set; }

@@ -3,7 +3,6 @@
 // from the app's layout XML (Stubs.Host.LayoutLoader).
 using System;
 using Android.Content;
-using Android.Util;
 
 namespace Android.Views
 {
@@ -64,13 +63,11 @@ namespace Android.Views
 
     public partial class Window : Java.Lang.Object
     {
-        readonly Context context;
         readonly DecorViewGroup decor;
         View focused;
 
         internal Window(Context context)
         {
-            this.context = context;
             decor = new DecorViewGroup(context, this);
         }
 

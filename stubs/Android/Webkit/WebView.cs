@@ -668,14 +668,12 @@ namespace Android.Webkit
         readonly string message;
         readonly string sourceId;
         readonly int lineNumber;
-        readonly MessageLevel level;
 
         public ConsoleMessage(string message, string sourceId, int lineNumber, MessageLevel messageLevel)
         {
             this.message = message;
             this.sourceId = sourceId;
             this.lineNumber = lineNumber;
-            level = messageLevel;
         }
 
         public string Message() => message;

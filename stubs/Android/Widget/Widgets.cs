@@ -102,7 +102,6 @@ namespace Android.Widget
     public partial class TextView : View
     {
         string text = "";
-        TextViewEditable editable;
 
         public TextView(Context context) : base(context)
         {
@@ -121,9 +120,6 @@ namespace Android.Widget
             get => text;
             set => SetText(value);
         }
-
-        /// <summary>The text as an editable buffer; edits go back to the view.</summary>
-        public IEditable EditableText => editable ??= new TextViewEditable(this);
 
         public string Hint { get; set; }
 
@@ -155,8 +151,8 @@ namespace Android.Widget
             SelectionStart = SelectionEnd = value.Length;
             if (before != value)
             {
-                TextChanged?.Invoke(this, new TextChangedEventArgs(value, 0, before.Length, value.Length));
-                AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs(EditableText));
+                TextChanged?.Invoke(this, new TextChangedEventArgs(value));
+                AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs());
             }
         }
 
@@ -221,18 +217,6 @@ namespace Android.Widget
             public ImeAction ActionId { get; }
 
             public KeyEvent Event { get; }
-        }
-
-        sealed class TextViewEditable : Java.Lang.Object, IEditable
-        {
-            readonly TextView owner;
-
-            public TextViewEditable(TextView owner)
-            {
-                this.owner = owner;
-            }
-
-            public override string ToString() => owner.text;
         }
     }
 

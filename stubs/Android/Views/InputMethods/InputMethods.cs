@@ -1,4 +1,4 @@
-// Stand-in for Android.Views.InputMethods: the soft keyboard's manager (shown/hidden state, no keyboard drawn),
+// Stand-in for Android.Views.InputMethods: the soft keyboard's manager (no keyboard drawn),
 // editor info, IME actions and input connections that commit text to a view.
 using System;
 using Android.Views;
@@ -68,13 +68,6 @@ namespace Android.Views.InputMethods
 
     public partial class InputMethodManager : Java.Lang.Object
     {
-        /// <summary>Whether the soft keyboard is up; no keyboard is drawn.</summary>
-        public bool IsAcceptingText { get; private set; }
-
-        public bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags)
-        {
-            IsAcceptingText = false;
-            return true;
-        }
+        public bool HideSoftInputFromWindow(Android.OS.IBinder windowToken, HideSoftInputFlags flags) => true;
     }
 }
