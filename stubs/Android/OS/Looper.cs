@@ -13,8 +13,6 @@ namespace Android.OS
         static readonly Stopwatch clock = Stopwatch.StartNew();
 
         public static long UptimeMillis() => clock.ElapsedMilliseconds;
-
-        public static long ElapsedRealtime() => clock.ElapsedMilliseconds;
     }
 
     public partial class Looper : Java.Lang.Object
@@ -25,7 +23,6 @@ namespace Android.OS
         readonly object gate = new object();
         readonly List<Entry> queue = new List<Entry>();
         long sequence;
-        bool quitting;
         bool busy;
         System.Threading.Thread thread;
 
@@ -69,30 +66,12 @@ namespace Android.OS
             current.Run();
         }
 
-        public System.Threading.Thread Thread => thread;
-
         public bool IsCurrentThread => thread == System.Threading.Thread.CurrentThread;
-
-        public void Quit()
-        {
-            lock (gate)
-            {
-                quitting = true;
-                queue.Clear();
-                Monitor.PulseAll(gate);
-            }
-        }
-
-        public void QuitSafely() => Quit();
 
         internal bool Enqueue(Handler target, Action callback, object key, Message message, long delayMillis)
         {
             lock (gate)
             {
-                if (quitting)
-                {
-                    return false;
-                }
                 var entry = new Entry
                 {
                     When = SystemClock.UptimeMillis() + Math.Max(0, delayMillis),
@@ -121,14 +100,6 @@ namespace Android.OS
             }
         }
 
-        internal bool Has(Predicate<Entry> match)
-        {
-            lock (gate)
-            {
-                return queue.Exists(match);
-            }
-        }
-
         /// <summary>True when nothing runs and nothing is due within the given number of milliseconds.</summary>
         internal bool IsIdle(long withinMillis)
         {
@@ -149,10 +120,6 @@ namespace Android.OS
                     busy = false;
                     while (true)
                     {
-                        if (quitting)
-                        {
-                            return;
-                        }
                         long now = SystemClock.UptimeMillis();
                         if (queue.Count > 0 && queue[0].When <= now)
                         {
@@ -225,11 +192,6 @@ namespace Android.OS
             this.looper = looper ?? throw new InvalidOperationException("Can't create handler inside thread that has not called Looper.prepare()");
         }
 
-        public Handler(Looper looper, Action<Message> handler) : this(looper)
-        {
-            callback = handler;
-        }
-
         public Handler(Action<Message> handler) : this()
         {
             callback = handler;
@@ -239,17 +201,11 @@ namespace Android.OS
         {
         }
 
-        public Looper Looper => looper;
-
         public bool Post(Action action) => looper.Enqueue(this, action, action, null, 0);
-
-        public bool Post(Java.Lang.IRunnable r) => looper.Enqueue(this, r.Run, r, null, 0);
 
         public bool PostDelayed(Action action, long delayMillis) => looper.Enqueue(this, action, action, null, delayMillis);
 
         public bool PostDelayed(Java.Lang.IRunnable r, long delayMillis) => looper.Enqueue(this, r.Run, r, null, delayMillis);
-
-        public bool PostAtFrontOfQueue(Action action) => looper.Enqueue(this, action, action, null, -1);
 
         public void RemoveCallbacks(Action action) => looper.Remove(e => e.Target == this && ReferenceEquals(e.Key, action));
 
@@ -257,31 +213,12 @@ namespace Android.OS
 
         public void RemoveCallbacksAndMessages(Java.Lang.Object token) => looper.Remove(e => e.Target == this && (token == null || (e.Message != null && ReferenceEquals(e.Message.Obj, token))));
 
-        public void RemoveMessages(int what) => looper.Remove(e => e.Target == this && e.Message != null && e.Message.What == what);
-
-        public bool HasMessages(int what) => looper.Has(e => e.Target == this && e.Message != null && e.Message.What == what);
-
-        public Message ObtainMessage() => new Message { Target = this };
-
-        public Message ObtainMessage(int what) => new Message { Target = this, What = what };
-
-        public Message ObtainMessage(int what, Java.Lang.Object obj) => new Message { Target = this, What = what, Obj = obj };
-
-        public Message ObtainMessage(int what, int arg1, int arg2) => new Message { Target = this, What = what, Arg1 = arg1, Arg2 = arg2 };
-
-        public Message ObtainMessage(int what, int arg1, int arg2, Java.Lang.Object obj) => new Message { Target = this, What = what, Arg1 = arg1, Arg2 = arg2, Obj = obj };
-
         public bool SendMessage(Message msg) => SendMessageDelayed(msg, 0);
 
         public bool SendMessageDelayed(Message msg, long delayMillis)
         {
-            msg.Target = this;
             return looper.Enqueue(this, null, null, msg, delayMillis);
         }
-
-        public bool SendEmptyMessage(int what) => SendMessage(new Message { What = what });
-
-        public bool SendEmptyMessageDelayed(int what, long delayMillis) => SendMessageDelayed(new Message { What = what }, delayMillis);
 
         public virtual void DispatchMessage(Message msg)
         {
@@ -304,34 +241,14 @@ namespace Android.OS
 
         public int What { get; set; }
 
-        public int Arg1 { get; set; }
-
-        public int Arg2 { get; set; }
-
         public Java.Lang.Object Obj { get; set; }
 
         public Messenger ReplyTo { get; set; }
-
-        public Handler Target { get; set; }
 
         public Bundle Data
         {
             get => data ??= new Bundle();
             set => data = value;
         }
-
-        public Bundle PeekData() => data;
-
-        public static Message Obtain() => new Message();
-
-        public static Message Obtain(Handler h) => new Message { Target = h };
-
-        public static Message Obtain(Handler h, int what) => new Message { Target = h, What = what };
-
-        public static Message Obtain(Handler h, int what, Java.Lang.Object obj) => new Message { Target = h, What = what, Obj = obj };
-
-        public static Message Obtain(Handler h, int what, int arg1, int arg2) => new Message { Target = h, What = what, Arg1 = arg1, Arg2 = arg2 };
-
-        public void SendToTarget() => Target.SendMessage(this);
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for Android.Text: input types, the editable text of a text view and its change events, and the
+// Stand-in for Android.Text: input types, the editable text type, a text view's change events, and the
 // password transformation (text fields are never drawn; the device's screen listing masks password fields).
 using System;
 
@@ -31,47 +31,20 @@ namespace Android.Text
 
     public partial interface IEditable : Android.Runtime.IJavaObject
     {
-        int Length();
-
-        void Clear();
-    }
-
-    public partial interface ITextWatcher : Android.Runtime.IJavaObject
-    {
-        void AfterTextChanged(IEditable s);
-
-        void BeforeTextChanged(Java.Lang.ICharSequence s, int start, int count, int after);
-
-        void OnTextChanged(Java.Lang.ICharSequence s, int start, int before, int count);
     }
 
     public partial class TextChangedEventArgs : EventArgs
     {
-        public TextChangedEventArgs(string text, int start, int beforeCount, int afterCount)
+        public TextChangedEventArgs(string text)
         {
             Text = text;
-            Start = start;
-            BeforeCount = beforeCount;
-            AfterCount = afterCount;
         }
 
         public string Text { get; }
-
-        public int Start { get; }
-
-        public int BeforeCount { get; }
-
-        public int AfterCount { get; }
     }
 
     public partial class AfterTextChangedEventArgs : EventArgs
     {
-        public AfterTextChangedEventArgs(IEditable editable)
-        {
-            Editable = editable;
-        }
-
-        public IEditable Editable { get; }
     }
 }
 
@@ -86,12 +59,5 @@ namespace Android.Text.Method
         static readonly PasswordTransformationMethod instance = new PasswordTransformationMethod();
 
         public static PasswordTransformationMethod Instance => instance;
-    }
-
-    public partial class HideReturnsTransformationMethod : Java.Lang.Object, ITransformationMethod
-    {
-        static readonly HideReturnsTransformationMethod instance = new HideReturnsTransformationMethod();
-
-        public static HideReturnsTransformationMethod Instance => instance;
     }
 }

@@ -1,6 +1,6 @@
 // Stand-in for Android.Views.Animations: an animation started on a view tells its listener it started, then,
-// once its duration has passed on the main thread's clock, applies its end state (if it fills after) and tells
-// its listener it ended. AnimationUtils loads the duration from the app's anim XML.
+// once its duration has passed on the main thread's clock, tells its listener it ended. AnimationUtils loads the
+// duration from the app's anim XML.
 using System;
 using System.Xml.Linq;
 using Android.Content;
@@ -29,13 +29,7 @@ namespace Android.Views.Animations
 
         public bool FillAfter { get; set; }
 
-        public bool FillBefore { get; set; } = true;
-
         public bool FillEnabled { get; set; }
-
-        public int RepeatCount { get; set; }
-
-        public IInterpolator Interpolator { get; set; }
 
         public bool HasStarted { get; private set; }
 
@@ -45,19 +39,7 @@ namespace Android.Views.Animations
 
         public event EventHandler<AnimationEndEventArgs> AnimationEnd;
 
-        public event EventHandler<AnimationRepeatEventArgs> AnimationRepeat;
-
         public void SetAnimationListener(IAnimationListener listener) => this.listener = listener;
-
-        public void SetInterpolator(Context context, int resID)
-        {
-        }
-
-        public void Reset()
-        {
-            HasStarted = false;
-            HasEnded = false;
-        }
 
         public void Cancel()
         {
@@ -69,7 +51,7 @@ namespace Android.Views.Animations
         }
 
         /// <summary>Runs the animation on a view: start now (after its offset), end after its duration.</summary>
-        internal void Run(View view)
+        internal void Run()
         {
             int token = ++run;
             HasStarted = false;
@@ -87,7 +69,6 @@ namespace Android.Views.Animations
                 {
                     if (token == run)
                     {
-                        ApplyEnd(view);
                         End();
                     }
                 }, Duration);
@@ -99,11 +80,6 @@ namespace Android.Views.Animations
             HasEnded = true;
             listener?.OnAnimationEnd(this);
             AnimationEnd?.Invoke(this, new AnimationEndEventArgs(this));
-        }
-
-        /// <summary>The view's state at the animation's end, kept when it fills after.</summary>
-        protected virtual void ApplyEnd(View view)
-        {
         }
 
         public partial interface IAnimationListener : Android.Runtime.IJavaObject
@@ -134,65 +110,13 @@ namespace Android.Views.Animations
 
             public Animation Animation { get; }
         }
-
-        public partial class AnimationRepeatEventArgs : EventArgs
-        {
-            public AnimationRepeatEventArgs(Animation animation)
-            {
-                Animation = animation;
-            }
-
-            public Animation Animation { get; }
-        }
     }
 
     public partial class TranslateAnimation : Animation
     {
-        public TranslateAnimation(float fromXDelta, float toXDelta, float fromYDelta, float toYDelta)
-        {
-        }
-
         public TranslateAnimation(Dimension fromXType, float fromXValue, Dimension toXType, float toXValue, Dimension fromYType, float fromYValue, Dimension toYType, float toYValue)
         {
         }
-    }
-
-    public partial class AlphaAnimation : Animation
-    {
-        readonly float toAlpha;
-
-        public AlphaAnimation(float fromAlpha, float toAlpha)
-        {
-            this.toAlpha = toAlpha;
-        }
-
-        protected override void ApplyEnd(View view)
-        {
-            if (FillAfter)
-            {
-                view.Alpha = toAlpha;
-            }
-        }
-    }
-
-    public partial class ScaleAnimation : Animation
-    {
-        public ScaleAnimation(float fromX, float toX, float fromY, float toY)
-        {
-        }
-    }
-
-    public partial class AnimationSet : Animation
-    {
-        public AnimationSet(bool shareInterpolator)
-        {
-        }
-
-        public void AddAnimation(Animation a) => Duration = Math.Max(Duration, a.StartOffset + a.Duration);
-    }
-
-    public partial interface IInterpolator : Android.Runtime.IJavaObject
-    {
     }
 
     public static partial class AnimationUtils
@@ -220,7 +144,5 @@ namespace Android.Views.Animations
             }
             return animation;
         }
-
-        public static long CurrentAnimationTimeMillis() => Android.OS.SystemClock.UptimeMillis();
     }
 }

@@ -15,42 +15,20 @@ namespace Android.Views
 
     public partial interface IMenuItem : Android.Runtime.IJavaObject
     {
-        int ItemId { get; }
-
-        int GroupId { get; }
-
-        int Order { get; }
-
-        bool IsVisible { get; }
-
-        bool IsEnabled { get; }
-
         char AlphabeticShortcut { get; }
-
-        string TitleFormatted { get; }
 
         IMenuItem SetVisible(bool visible);
 
         IMenuItem SetEnabled(bool enabled);
 
-        IMenuItem SetTitle(string title);
-
         IMenuItem SetOnMenuItemClickListener(IMenuItemOnMenuItemClickListener menuItemClickListener);
-
-        IContextMenuContextMenuInfo MenuInfo { get; }
     }
 
     public partial interface IMenu : Android.Runtime.IJavaObject
     {
-        IMenuItem Add(string title);
-
         IMenuItem Add(int groupId, int itemId, int order, string title);
 
         IMenuItem GetItem(int index);
-
-        IMenuItem FindItem(int id);
-
-        void RemoveItem(int id);
 
         void Clear();
 
@@ -63,9 +41,6 @@ namespace Android.Views
 
     public partial interface IContextMenu : IMenu
     {
-        IContextMenu SetHeaderTitle(string title);
-
-        IContextMenu SetHeaderTitle(int titleRes);
     }
 
     /// <summary>A menu's items, in order.</summary>
@@ -79,11 +54,9 @@ namespace Android.Views
             this.info = info;
         }
 
-        public IMenuItem Add(string title) => Add(0, 0, 0, title);
-
         public IMenuItem Add(int groupId, int itemId, int order, string title)
         {
-            var item = new MenuItem(groupId, itemId, order, title, info);
+            var item = new MenuItem(groupId, order, title, info);
             int i = Items.Count;
             while (i > 0 && Items[i - 1].Order > order)
             {
@@ -93,13 +66,7 @@ namespace Android.Views
             return item;
         }
 
-        public IMenuItem Add(int groupId, int itemId, int order, int titleRes) => Add(groupId, itemId, order, Stubs.Host.AndroidDevice.Resources.GetString(titleRes));
-
         public IMenuItem GetItem(int index) => Items[index];
-
-        public IMenuItem FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
-
-        public void RemoveItem(int id) => Items.RemoveAll(i => i.ItemId == id);
 
         public void Clear() => Items.Clear();
 
@@ -113,17 +80,14 @@ namespace Android.Views
     {
         IMenuItemOnMenuItemClickListener listener;
 
-        internal MenuItem(int groupId, int itemId, int order, string title, IContextMenuContextMenuInfo info, char shortcut = '\0')
+        internal MenuItem(int groupId, int order, string title, IContextMenuContextMenuInfo info, char shortcut = '\0')
         {
             GroupId = groupId;
-            ItemId = itemId;
             Order = order;
             TitleFormatted = title;
             MenuInfo = info;
             AlphabeticShortcut = shortcut;
         }
-
-        public int ItemId { get; }
 
         public int GroupId { get; }
 
@@ -151,12 +115,6 @@ namespace Android.Views
             return this;
         }
 
-        public IMenuItem SetTitle(string title)
-        {
-            TitleFormatted = title;
-            return this;
-        }
-
         public IMenuItem SetOnMenuItemClickListener(IMenuItemOnMenuItemClickListener menuItemClickListener)
         {
             listener = menuItemClickListener;
@@ -178,17 +136,7 @@ namespace Android.Views
 
         internal Activity Activity { get; }
 
-        internal string HeaderTitle { get; private set; }
-
         internal new IEnumerable<MenuItem> Items => Shown;
-
-        public IContextMenu SetHeaderTitle(string title)
-        {
-            HeaderTitle = title;
-            return this;
-        }
-
-        public IContextMenu SetHeaderTitle(int titleRes) => SetHeaderTitle(Stubs.Host.AndroidDevice.Resources.GetString(titleRes));
     }
 
     /// <summary>A text-selection action mode: its menu holds the system's Copy item, and the app may add its own.</summary>
@@ -202,33 +150,16 @@ namespace Android.Views
         {
             this.activity = activity;
             this.callback = callback;
-            menu.Items.Add(new MenuItem(0, 0x01020021, 0, Stubs.Host.ResourceTable.FrameworkString("copy"), null, 'c'));
+            menu.Items.Add(new MenuItem(0, 0, Stubs.Host.ResourceTable.FrameworkString("copy"), null, 'c'));
         }
 
         public IMenu Menu => menu;
 
-        public string Title { get; set; }
-
-        public Java.Lang.Object Tag { get; set; }
-
-        internal IEnumerable<MenuItem> MenuItems => menu.Shown;
-
-        internal void Pick(MenuItem item)
-        {
-            if (!item.Click())
-            {
-                callback.OnActionItemClicked(this, item);
-            }
-        }
-
         public void Finish()
         {
-            Stubs.Host.AndroidDevice.EndActionMode(this);
             callback.OnDestroyActionMode(this);
             activity.OnActionModeFinished(this);
         }
-
-        public void Invalidate() => callback.OnPrepareActionMode(this, menu);
 
         public partial interface ICallback : Android.Runtime.IJavaObject
         {
