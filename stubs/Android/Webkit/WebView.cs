@@ -178,12 +178,13 @@ namespace Android.Webkit
         void ExecuteCommand()
         {
             var bridge = interfaces.Values.FirstOrDefault(b => b.GetType().GetMethod("isScriptWaiting", Type.EmptyTypes) != null);
+            var waiting = bridge?.GetType().GetMethod("isScriptWaiting", Type.EmptyTypes);
             var next = bridge?.GetType().GetMethod("nextScript", Type.EmptyTypes);
             if (next == null || !Regex.IsMatch(PageHtml ?? "", @"function\s+executeCommand\s*\("))
             {
                 return;
             }
-            while ((bool)bridge.GetType().GetMethod("isScriptWaiting", Type.EmptyTypes).Invoke(bridge, null))
+            while ((bool)waiting.Invoke(bridge, null))
             {
                 if (next.Invoke(bridge, null) is string taken)
                 {
