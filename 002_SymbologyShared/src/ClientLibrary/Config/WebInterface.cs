@@ -96,14 +96,16 @@ namespace ClientLibrary.Config
                         httpWebResponse.StatusCode == HttpStatusCode.OK)
                     {
                         DateTime lastModDate;
+                        string tempFilePath = destnFilePath + ".tmp";
                         using (Stream stream = httpWebResponse.GetResponseStream())
                         {
-                            using (FileStream fstream = new FileStream(destnFilePath, FileMode.Create, FileAccess.Write))
+                            using (FileStream fstream = new FileStream(tempFilePath, FileMode.Create, FileAccess.Write))
                             {
                                 stream.CopyTo(fstream);
                                 lastModDate = httpWebResponse.LastModified;
                             }
                         }
+                        File.Move(tempFilePath, destnFilePath, true);
                         // The file's write time is set to the server's Last-Modified value, so the
                         // next If-Modified-Since compares the server's own dates.
                         File.SetLastWriteTime(destnFilePath, lastModDate);
