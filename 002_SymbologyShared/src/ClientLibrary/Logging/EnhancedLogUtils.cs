@@ -144,10 +144,16 @@ namespace ClientLibrary.Logging
 			// Disabling and closing the writers first makes the logs complete and unlocked before
 			// the folder is zipped.
 			EnhancedLoggingEnabled = false;
-			SafeDisposeStreamWriter(NetworkLogWriter);
-			NetworkLogWriter = null;
-			SafeDisposeStreamWriter(LoggingWriter);
-			LoggingWriter = null;
+			lock (_NetworkLogLock)
+			{
+				lock (_LogLock)
+				{
+					SafeDisposeStreamWriter(NetworkLogWriter);
+					NetworkLogWriter = null;
+					SafeDisposeStreamWriter(LoggingWriter);
+					LoggingWriter = null;
+				}
+			}
 			LogScreenCaptures = false;
 			_formatter = null;
 
@@ -385,6 +391,10 @@ namespace ClientLibrary.Logging
 
 				lock (_LogLock)
 				{
+					if (LoggingWriter == null)
+					{
+						return;
+					}
 					var logstring = $"{DateTime.Now}: {level}: {tag}: {message}";
 					// The count adds characters, not encoded bytes, so multi-byte text makes the
 					// on-disk size exceed this total.
@@ -405,7 +415,10 @@ namespace ClientLibrary.Logging
 				{
 					// This notice is written after the limit is crossed and is not counted in the
 					// total.
-					LoggingWriter.WriteLine($"{DateTime.Now}: Info: Enhanced Loggingtag: Enhanced Logging toggle size limit exeeded");
+					lock (_LogLock)
+					{
+						LoggingWriter?.WriteLine($"{DateTime.Now}: Info: Enhanced Loggingtag: Enhanced Logging toggle size limit exeeded");
+					}
 					LogLimitReached?.Invoke(null, null);
 				}
 			}
