@@ -92,7 +92,7 @@ namespace ClientLibrary.NeuronsMqttConnection
 
         private MqttClientOptions BuildMqttOptions()
         {
-            var settings = _client?.GetSession(_client?.LastActiveSession ?? 0, true).HostProfile.NeuronsSettings;
+            var settings = _client?.GetSession(_client?.LastActiveSession ?? 0, true)?.HostProfile.NeuronsSettings;
 			if (settings == null || string.IsNullOrEmpty(settings.MQTT_Address))
             {
                 return null;
