@@ -65,11 +65,13 @@ namespace ClientLibrary
         }
 
         /// <summary>
-        /// Has no null guard, so calling it with a null session throws where the other commands
-        /// return false.
+        /// Does nothing when the session is null, as the other commands do.
         /// </summary>
         public void ScanTerminator(string autoTerminator)
         {
+            if (_session == null)
+                return;
+
             _session.ScanTerminator = autoTerminator;
         }
     }
