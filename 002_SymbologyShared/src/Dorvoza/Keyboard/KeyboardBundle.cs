@@ -53,6 +53,9 @@ namespace Dorvoza.Keyboard
                 stream.Dispose();
                 if (!success)
                 {
+                    _styles.Clear();
+                    _layouts.Clear();
+                    _layoutsInOrder.Clear();
                     LoadDefaultKeyboard();
                 }
             }
