@@ -940,7 +940,7 @@ namespace Dorvoza.Screen
         {
             logger.Info("ScreenView", "updateFieldValues()");
 
-            foreach(var formField in inputFields)
+            foreach(var formField in inputFields ?? Enumerable.Empty<FieldComponent>())
             {
                 if (formField.Id.Length > 0)
                 {
@@ -1376,7 +1376,7 @@ namespace Dorvoza.Screen
 
         private void DynamicTableItemPressed(string id, int index)
         {
-            var tableComponent = _activeContainer.FindComponent(id) as TableComponent;
+            var tableComponent = _activeContainer?.FindComponent(id) as TableComponent;
             if (tableComponent != null && tableComponent.IsDynamic)
             {
                 int selectedRow = DetermineSelectedRow(tableComponent);
@@ -1502,6 +1502,8 @@ namespace Dorvoza.Screen
             }
 
             var globalTemplate = engine.findGlobalScreenTemplate();
+            if (globalTemplate == null)
+                return null;
             var globalShortcutComponents = globalTemplate.FindComponents<ShortcutComponent>(true);
             foreach (var component in globalShortcutComponents)
             {
