@@ -66,7 +66,7 @@ namespace Dorvoza.Speakeasy
         /// <summary>
         /// Index is technically a ordinal = index + 1
         /// </summary>
-        public int Index => Convert.ToInt32(Value) - 1;
+        public int Index => int.TryParse(Value, out var ordinal) ? ordinal - 1 : -1;
 
         /// <summary>
         /// Add a child node to this node.
@@ -165,6 +165,7 @@ namespace Dorvoza.Speakeasy
                 // an operator, a reserved word, an index and a literal together.
                 while (*pszCurrent != '\0')
                 {
+                    var pszPassStart = pszCurrent;
                     var op = ParseOperator(ref pszCurrent);
                     if (op != null)
                     {
@@ -195,6 +196,10 @@ namespace Dorvoza.Speakeasy
                         break;
                     }
                     ParseWhiteSpace(ref pszCurrent);
+                    if (pszCurrent == pszPassStart)
+                    {
+                        ++pszCurrent;
+                    }
                 }
 
                 return expression;
@@ -458,6 +463,7 @@ namespace Dorvoza.Speakeasy
         public override bool IsValid()
         {
             if (base.IsValid()) return true;
+            if (m_pContextBuffer == null) return false;
 
             // Retries the base check after calling GetContextBuffer, which only rewinds the
             // existing buffer, so the second check gives the same answer as the first.
