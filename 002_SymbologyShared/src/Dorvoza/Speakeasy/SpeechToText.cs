@@ -122,7 +122,7 @@ namespace Dorvoza.Speakeasy
         }
 
         /// <summary>
-        /// Builds the capture object only on the first call; later calls skip all capture setup.
+        /// Builds the capture object until a call succeeds; later calls skip all capture setup.
         /// Headset events are wired to the capture only after InitObjects succeeds, so a failed
         /// start leaves them unsubscribed.
         /// </summary>
@@ -156,11 +156,12 @@ namespace Dorvoza.Speakeasy
                         this.DisconnectHeadset += voiceCapture.DisconnectHeadset;
                         this.ConnectHeadsetAudio += voiceCapture.ConnectHeadsetAudio;
                         this.DisconnectHeadsetAudio += voiceCapture.DisconnectHeadsetAudio;
-                        return false;
+                        return true;
                     }
                     else
                     {
                         VoiceLogger.dbg_logMsg(LH_LOGGING.VOICE_LOGGING_CAPTURE_LEVEL, "StartRecognition() halted, InitObjects() failed to initialize engine");
+                        voiceCapture = null;
                     }
                 }
             }
