@@ -47,15 +47,21 @@ namespace Dorvoza.Speakeasy
             // Size is per item in bytes; for example size 2 and count 3 read up to 6 bytes.
             var maxItemsToRead = size * count;
             var stackbuf = new byte[maxItemsToRead];
-            var numItemsRead = fileStream.Read(stackbuf, 0, maxItemsToRead);
+            var numItemsRead = 0;
+            int bytesRead;
+            while (numItemsRead < maxItemsToRead &&
+                   (bytesRead = fileStream.Read(stackbuf, numItemsRead, maxItemsToRead - numItemsRead)) > 0)
+            {
+                numItemsRead += bytesRead;
+            }
 
             for (var i = 0; i < numItemsRead; i++)
             {
                 ((byte*)buffer)[i] = stackbuf[i];
             }
 
-            // The requested count is returned whatever Read delivered.
-            return count;
+            // The number of whole items actually read is returned.
+            return numItemsRead / size;
         }
         
         public static unsafe Int32 st_fwrite(void* buffer, Int32 size, Int32 count, void* stream)
