@@ -2288,6 +2288,7 @@ namespace Dorvoza.Speakeasy
             void* writerInst;
             LH_OSTREAM_PARAMS storageParams;
 
+            voConHandles = *(VoconHandles*)hVocon.AddrOfPinnedObject().ToPointer();
             LH_HEAP_INTERFACE heapInterface = voConHandles.g_HeapInterface;
             var len = SpeechToText.RecogObjects.m_nFxLatestSessionDataSize;
 
@@ -2356,6 +2357,7 @@ namespace Dorvoza.Speakeasy
             void* writerInst;
             LH_OSTREAM_PARAMS storageParams;
 
+            voConHandles = *(VoconHandles*)hVocon.AddrOfPinnedObject().ToPointer();
             LH_HEAP_INTERFACE heapInterface = voConHandles.g_HeapInterface;
 
             var len = SpeechToText.RecogObjects.m_nAcModLatestSessionDataSize;
