@@ -346,9 +346,10 @@ namespace Dorvoza.Speakeasy
             }
             else if (pszType.Equals("micGain"))
             {
-                // Scaled from percent to a fraction, so 150 becomes 1.5. The flag is left false,
-                // so this setting always reports failure even after the gain call returns.
+                // Scaled from percent to a fraction, so 150 becomes 1.5. The flag is set once
+                // the gain call returns.
                 Microphone.SetMicrophoneGainDouble(((double) nSetting) / 100.0d);
+                successfullyChanged = true;
             }
 
             // Names that have a range but no branch here, such as beep_threshold, pass the range
