@@ -144,6 +144,8 @@ namespace Dorvoza.TE.Network
             _sessionID = sessionId;
             _connectproIndex = 0;
             _triedDirectConnection = false;
+            _connectedOnce = false;
+            _disconnected = false;
             return TryConnectProIndex(_connectproIndex);
         }
 
