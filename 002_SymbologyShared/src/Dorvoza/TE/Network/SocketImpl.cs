@@ -73,6 +73,8 @@ public class SocketImpl : ISocket
                 {
                     _state.WorkSocket = new Socket(remoteEP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
 
+                    connectDone.Reset();
+                    connectionError = null;
                     _state.WorkSocket.BeginConnect(remoteEP, ConnectCallback, _state.WorkSocket);
                     // Waits at most 30000 ms per address.
                     if (connectDone.WaitOne(30000))
