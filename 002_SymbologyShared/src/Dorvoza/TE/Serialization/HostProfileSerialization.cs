@@ -155,12 +155,15 @@ namespace Dorvoza.TE.Serialization
 
         public static void SaveHostProfiles(this HostProfileManager hpm, string localPath)
         {
-            // The file is truncated before writing; a serialization error is only logged and can
-            // leave the file partly written.
+            // The file is truncated before writing; a serialization error can leave the file partly
+            // written, and the manager then stays modified.
             HostProfile.SetHostProfilesVersion(hpm.HostProfileList);
             using (var f = new FileStream(Path.Combine(localPath, HostProfilesFileName), FileMode.Create, FileAccess.Write))
             {
-                Serialization.SerializeObject((object)hpm.HostProfileList, f);
+                if (!Serialization.SerializeObject((object)hpm.HostProfileList, f))
+                {
+                    return;
+                }
             }
             hpm.Modified = false;
         }

@@ -12,10 +12,10 @@ namespace Dorvoza.TE.Serialization
     public static class Serialization
     {
         /// <summary>
-        /// Writes XML encoded as UTF-16. Errors are logged, not thrown, so callers cannot tell that
-        /// a write failed.
+        /// Writes XML encoded as UTF-16. Errors are logged and false is returned, so callers can tell
+        /// that a write failed.
         /// </summary>
-        public static void SerializeObject(object obj, Stream stream)
+        public static bool SerializeObject(object obj, Stream stream)
         {
             XmlSerializer serializer = new XmlSerializer(obj.GetType());
             try
@@ -24,10 +24,12 @@ namespace Dorvoza.TE.Serialization
                 {
                     serializer.Serialize(xmlWriter, obj);
                 }
+                return true;
             }
             catch (Exception e)
             {
                 ClientLibrary.Logging.ClientLogger.Instance.Warn("Serialization", e.ToString(), null);
+                return false;
             }
         }
 
