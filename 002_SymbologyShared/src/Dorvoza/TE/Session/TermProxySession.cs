@@ -95,6 +95,18 @@ namespace Dorvoza.TE.Session
                 nativeInterface.SetSessionActive(SessionID, Active);
             }
             
+            if (clientSocket != null)
+            {
+                try 
+                {
+                    clientSocket.socketCallbackIntf = null;
+                    clientSocket.Disconnect(); 
+                    clientSocket.CloseSocket();
+                }
+                catch (Exception) 
+                {
+                }
+            }
             if (info.UseSslTlsEncryption)
             {
                 clientSocket = new ClientSocketSSL (this, 8192);
