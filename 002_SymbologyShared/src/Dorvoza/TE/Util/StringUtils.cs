@@ -155,6 +155,9 @@ public class StringUtils
                     {
                         i++;
 
+                        if (i >= formattedString.Length)
+                            return null;
+
                         switch (formattedString[i])
                         {
                             case '\\':
