@@ -129,7 +129,7 @@ function(file, head, top){
         /// <summary>
         /// When inserting, each node is placed after the previous one, so several nodes keep their
         /// source order even with TOP. Nodes are moved out of the template while looping, so
-        /// indexing a live childNodes list can skip nodes.
+        /// the live childNodes list is copied to a static array first.
         /// </summary>
         private const String InsertHTML =
 @"
@@ -139,7 +139,7 @@ function(file, head, top){
     if(!content) return;
     var template = document.createElement('template');
     template.innerHTML = content;
-    var elements = template.content.childNodes;
+    var elements = Array.prototype.slice.call(template.content.childNodes);
     if(head) {
       var after;
       for(var pos=0;pos<elements.length;pos++) {
