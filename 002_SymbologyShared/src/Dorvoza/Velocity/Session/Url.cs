@@ -18,6 +18,8 @@ namespace Dorvoza.Velocity.Session
 
         private void SetBaseUrl(string url)
         {
+            var queryStart = url.IndexOfAny(new[] { '?', '#' });
+            if (queryStart >= 0) url = url.Substring(0, queryStart);
             var append = url.IndexOf('/') + 2;
             var lastSlash = url.LastIndexOf('/');
             if (lastSlash > append)
