@@ -930,8 +930,8 @@ function(insertFunction, matchContent){
         internal string Sprintf(string input, params object[] inpVars)
         {
             int varIndex = -1;
-            input = System.Text.RegularExpressions.Regex.Replace(input: input, pattern: "%ld|%.", evaluator: m => "{" + ++varIndex + "}");
-            return string.Format(format: input, args: inpVars);
+            input = System.Text.RegularExpressions.Regex.Replace(input: input, pattern: "%ld|%.", evaluator: m => ++varIndex < inpVars.Length ? Convert.ToString(value: inpVars[varIndex]) : m.Value);
+            return input;
         }
 
         private static byte[] PreprocessString(string textIn)
