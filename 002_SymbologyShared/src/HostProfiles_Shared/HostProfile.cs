@@ -343,13 +343,13 @@ namespace HostProfiles_Shared
         }
 
         /// <summary>
-        /// This copy constructor does not call Init. Fields it does not assign, such as Version,
-        /// Guid, UserAgentString, EnableVoice, FixedScreenMode, QuickLaunchPackage and
-        /// SSLCertificate, keep their language defaults (0 or null), so the copy has a null Guid
-        /// and Version 0.
+        /// This copy constructor does not call Init. Fields it does not assign, such as
+        /// Guid, EnableVoice, FixedScreenMode and
+        /// SSLCertificate, keep their language defaults (0 or null), so the copy has a null Guid.
         /// </summary>
         public HostProfile(HostProfile hp)
         {
+            Version = hp.Version;
             Name = hp.Name;
             Address = hp.Address;
             Port = hp.Port;
@@ -469,6 +469,8 @@ namespace HostProfiles_Shared
             VoiceProvider = hp.VoiceProvider;
             VTScreenRows = hp.VTScreenRows;
             VTScreenColumns = hp.VTScreenColumns;
+            UserAgentString = hp.UserAgentString;
+            QuickLaunchPackage = hp.QuickLaunchPackage;
         }
 
         /// <summary>
