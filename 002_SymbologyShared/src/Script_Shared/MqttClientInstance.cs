@@ -178,7 +178,7 @@ namespace Script_Shared
                         {
                             // The callback is added before the subscribe call so messages arriving
                             // right after the broker grants it are not missed.
-                            _filterCallbacks.Add(subscription);
+                            _scriptCore.SyncContext.Post((o) => _filterCallbacks.Add(subscription), null);
                         }
                         await _client.SubscribeAsync(subscription.Filter, (MqttQualityOfServiceLevel)subscription.Qos);
                     }
@@ -411,7 +411,7 @@ namespace Script_Shared
                 int firstResult = result.Items.Select((i) => (int)i.ReasonCode).First();
                 // Removes every callback stored for this exact filter text, including duplicates
                 // from repeated subscribes.
-                _filterCallbacks.RemoveAll((item) => item.Filter.Equals(sub.Filter));
+                _scriptCore.SyncContext.Post((o) => _filterCallbacks.RemoveAll((item) => item.Filter.Equals(sub.Filter)), null);
 
                 ObjectInstance successObj = _scriptCore.ScriptEngine.Object.Construct();
                 successObj["result"] = firstResult;
