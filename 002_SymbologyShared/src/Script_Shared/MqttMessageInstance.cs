@@ -110,7 +110,8 @@ namespace Script_Shared
             }
             else if (payload is TypedArrayInstance)
             {
-                message.Payload = (payload as TypedArrayInstance).Buffer;
+                var typedArray = payload as TypedArrayInstance;
+                message.Payload = typedArray.Buffer.Slice(typedArray.ByteOffset, typedArray.ByteOffset + typedArray.ByteLength);
             }
             else
             {
