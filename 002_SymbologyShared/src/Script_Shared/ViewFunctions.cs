@@ -62,10 +62,9 @@ namespace Script_Shared
             string source = null;
             if (matchingArgs != null)
             {
-                // Both match filters are optional; a missing property converts to a string such as
-                // "undefined" rather than null.
-                url = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-URL"));
-                source = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-SOURCE"));
+                // Both match filters are optional; a missing property leaves the filter empty.
+                url = FilterValue(matchingArgs.GetPropertyValue("MATCH-URL"));
+                source = FilterValue(matchingArgs.GetPropertyValue("MATCH-SOURCE"));
             } 
             // The operator is only queued; it takes effect when the web session applies its view
             // operators. Non-web sessions drop it yet still return true.
@@ -89,8 +88,8 @@ namespace Script_Shared
             string source = null;
             if (matchingArgs != null)
             {
-                url = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-URL"));
-                source = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-SOURCE"));
+                url = FilterValue(matchingArgs.GetPropertyValue("MATCH-URL"));
+                source = FilterValue(matchingArgs.GetPropertyValue("MATCH-SOURCE"));
             }
             var op = new WebInsertOperator("JS", resourceRef, atTag, insertOrder, url, source);
             (this._session as WebSession)?.AddViewOperator(op);
@@ -112,8 +111,8 @@ namespace Script_Shared
             string source = null;
             if (matchingArgs != null)
             {
-                url = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-URL"));
-                source = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-SOURCE"));
+                url = FilterValue(matchingArgs.GetPropertyValue("MATCH-URL"));
+                source = FilterValue(matchingArgs.GetPropertyValue("MATCH-SOURCE"));
             }
             var op = new WebInsertOperator("CSS", resourceRef, atTag, insertOrder, url, source);
             (this._session as WebSession)?.AddViewOperator(op);
@@ -175,6 +174,11 @@ namespace Script_Shared
             return true;
         }
 
+        private static string FilterValue(object value)
+        {
+            return value == null || value is Undefined ? string.Empty : TypeConverter.ToString(value);
+        }
+
         /// <summary>
         /// Compute the length of the event data.  The length should be expressed in 
         /// terms of the number of characters in the event data.
@@ -221,10 +225,16 @@ namespace Script_Shared
             }
 
             var builder = new UriBuilder(currentUrl);
+            builder.Query = "";
+            builder.Fragment = "";
+            var suffixIndex = relativeUrl.IndexOfAny(new[] { '?', '#' });
+            var suffix = suffixIndex >= 0 ? relativeUrl.Substring(suffixIndex) : "";
+            if (suffixIndex >= 0) relativeUrl = relativeUrl.Substring(0, suffixIndex);
+            if (suffixIndex == 0) return builder.ToString() + suffix;
             if (relativeUrl.StartsWith("/"))
             {
                 builder.Path = relativeUrl;
-                return builder.ToString();
+                return builder.ToString() + suffix;
             }
             var path = builder.Path;
             var index = path.LastIndexOf('/');
@@ -243,10 +253,10 @@ namespace Script_Shared
             if (relativeUrl.StartsWith("./"))
             {
                 builder.Path = path + relativeUrl.Substring(2);
-                return builder.ToString();
+                return builder.ToString() + suffix;
             }
             builder.Path = path + relativeUrl;
-            return builder.ToString();
+            return builder.ToString() + suffix;
         }
 
         /// <summary>
