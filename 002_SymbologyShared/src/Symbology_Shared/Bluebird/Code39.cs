@@ -56,7 +56,17 @@ namespace Symbology_Shared.Bluebird
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.Enabled.GetHashCode();
+                hash = hash * 31 + this.MinLength.GetHashCode();
+                hash = hash * 31 + this.MaxLength.GetHashCode();
+                hash = hash * 31 + this.CheckDigit.GetHashCode();
+                hash = hash * 31 + this.CheckDigitTransmit.GetHashCode();
+                hash = hash * 31 + this.FullASCII.GetHashCode();
+                return hash;
+            }
         }
     }
 
