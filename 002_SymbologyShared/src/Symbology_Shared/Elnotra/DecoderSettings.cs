@@ -166,6 +166,15 @@ namespace Symbology_Shared.Elnotra
             if (!this.UpceVerifyCheckDigit.Equals(decoderSetting.UpceVerifyCheckDigit)) 
                 return false;
 
+            if (!this.UpceAsUpca.Equals(decoderSetting.UpceAsUpca)) 
+                return false;
+            if (!this.Ean8AsEan13.Equals(decoderSetting.Ean8AsEan13)) 
+                return false;
+            if (!this.UpceAsEan13.Equals(decoderSetting.UpceAsEan13)) 
+                return false;
+            if (!this.UpcaAsEan13.Equals(decoderSetting.UpcaAsEan13)) 
+                return false;
+
             return true;
         }
 
