@@ -359,6 +359,7 @@ namespace Symbology_Shared.GalteTec
                 this.EnableMicroPDF == rhs.EnableMicroPDF &&
                 this.EnableMicroQR == rhs.EnableMicroQR &&
                 this.EnableMSI == rhs.EnableMSI &&
+                this.EnableNetherlandsKixCode == rhs.EnableNetherlandsKixCode &&
                 this.EnableOCR == rhs.EnableOCR &&
                 this.EnablePDF == rhs.EnablePDF &&
                 this.EnableQRCode == rhs.EnableQRCode &&
