@@ -408,7 +408,29 @@ namespace Symbology_Shared.GalteTec
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Uses the same flags as Equals, leaving out EnableCodablockF and EnableUPUFICSPostal.
+            bool[] flags =
+            {
+                EnableAustraliaPostal, EnableAztec, EnableBritishPost, EnableCanadianPost, EnableChinaPost,
+                EnableCodabar, EnableCode11, EnableCode128, EnableCode39, EnableCode93,
+                EnableCompositeAB, EnableDataMatrix, EnableDotcode, EnableEAN13, EnableEAN8,
+                EnableGS1128EAN128, EnableHANXIN, EnableInterleaved2of5, EnableISBT128, EnableJapanesePostal,
+                EnableKorean3of5, EnableMatrix2of5, EnableMaxicode, EnableMicroPDF, EnableMSI,
+                EnableNetherlandsKixCode, EnableOCR, EnableParaf, EnablePDF, EnableQRCode,
+                EnableReducedSpaceSymbology, EnableStraight2of5, EnableStraight2of5AITA, EnableTLC39, EnableTelepen,
+                EnableTrioptic39, EnableUCCCoupon, EnableUPCA, EnableUPCE, EnableUPCE1,
+                EnableUSPlanet, EnableUSPostnet, EnableUSPS4CB
+            };
+
+            unchecked
+            {
+                int hash = 17;
+                foreach (bool flag in flags)
+                {
+                    hash = hash * 31 + (flag ? 1 : 0);
+                }
+                return hash;
+            }
         }
     }
 }
