@@ -106,6 +106,7 @@ namespace Symbology_Shared.GalteTec
                 && GS1DataBarLimited.Equals(settings.GS1DataBarLimited)
                 && HanXin.Equals(settings.HanXin)
                 && Interleaved2of5.Equals(settings.Interleaved2of5)
+                && ISBT128.Equals(settings.ISBT128)
                 && Matrix2of5.Equals(settings.Matrix2of5)
                 && MicroPDF417.Equals(settings.MicroPDF417)
                 && MSI.Equals(settings.MSI)
