@@ -128,8 +128,15 @@ namespace Symbology_Shared.GalteTec
                 && MicroPDF417.Equals(settings.MicroPDF417)
                 && MSI.Equals(settings.MSI)
                 && OCR.Equals(settings.OCR)
+                && PDF417.Equals(settings.PDF417)
+                && QRCode.Equals(settings.QRCode)
+                && ReducedSpaceSymbology.Equals(settings.ReducedSpaceSymbology)
+                && Straight2of5.Equals(settings.Straight2of5)
+                && Straight2of5IATA.Equals(settings.Straight2of5IATA)
+                && Telepen.Equals(settings.Telepen)
                 && UPCA.Equals(settings.UPCA)
                 && UPCE.Equals(settings.UPCE)
+                && USPlanet.Equals(settings.USPlanet)
                 && USPostnet.Equals(settings.USPostnet);
         }
 
