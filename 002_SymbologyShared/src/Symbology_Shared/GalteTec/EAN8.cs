@@ -35,11 +35,11 @@ namespace Symbology_Shared.GalteTec
         }
 
         /// <summary>
-        /// The hash is identity-based.
+        /// The hash is based on the single compared flag.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return EAN8ZeroExtend.GetHashCode();
         }
     }
 }
