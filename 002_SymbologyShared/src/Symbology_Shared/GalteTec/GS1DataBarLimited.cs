@@ -54,11 +54,11 @@ namespace Symbology_Shared.GalteTec
         }
 
         /// <summary>
-        /// Identity-based hash, so it does not follow SecurityLevel.
+        /// Hash based on SecurityLevel, consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return SecurityLevel.GetHashCode();
         }
     }
 }
