@@ -34,12 +34,11 @@ namespace Symbology_Shared.GalteTec
         }
 
         /// <summary>
-        /// Identity hash. Two equal instances can hash differently, so do not use them as
-        /// dictionary keys by value.
+        /// Hash of the conversion flag, consistent with Equals.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return ConvertGS1DatabarToUPCEAN.GetHashCode();
         }
     }
 }
