@@ -28,7 +28,7 @@ namespace Symbology_Shared.GalteTec
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return Code128Emulation.GetHashCode();
         }
     }
 }
