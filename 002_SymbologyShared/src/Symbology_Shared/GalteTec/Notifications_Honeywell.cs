@@ -39,7 +39,15 @@ namespace Symbology_Shared.GalteTec
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 23 + EnableLed.GetHashCode();
+                hash = hash * 23 + EnableVibrator.GetHashCode();
+                hash = hash * 23 + (VibratorFailInterval != null ? VibratorFailInterval.GetHashCode() : 0);
+                hash = hash * 23 + (VibratorSuccessInterval != null ? VibratorSuccessInterval.GetHashCode() : 0);
+                return hash;
+            }
         }
         #endregion
     }
