@@ -205,8 +205,7 @@ namespace Symbology_Shared.Honeywell
         }
 
         /// <summary>
-        /// Compares every symbology except DotCode and Gridmatrix, so changes to those two alone do
-        /// not make settings unequal.
+        /// Compares every symbology, so a change to any one of them makes settings unequal.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -224,6 +223,8 @@ namespace Symbology_Shared.Honeywell
             GS1128.Equals(other.GS1128) &&
             Code39.Equals(other.Code39) &&
             Datamatrix.Equals(other.Datamatrix) &&
+            DotCode.Equals(other.DotCode) &&
+            Gridmatrix.Equals(other.Gridmatrix) &&
             UPCA.Equals(other.UPCA) &&
             UPCE.Equals(other.UPCE) &&
             EAN8.Equals(other.EAN8) &&
