@@ -24,14 +24,15 @@ namespace Symbology_Shared.M3Mobile
         {
 
             // This check replaces the base comparison, so Enable, UserId and LengthControlMode are
-            // not compared here.
+            // compared here as well.
             if (obj == null || this.GetType() != obj.GetType()) { return false; }
 
             if (object.ReferenceEquals(this, obj)) { return true; }
 
             Codabar csObj = (Codabar)obj;
-            // Only lengths and the two editing flags are compared.
-            return (this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.CLSIEditing == csObj.CLSIEditing && this.NOTISEditing == csObj.NOTISEditing);
+            // Enable, UserId, LengthControlMode, lengths and the two editing flags are compared.
+            return (object.Equals(this.Enable, csObj.Enable) && object.Equals(this.UserId, csObj.UserId) && object.Equals(this.LengthControlMode, csObj.LengthControlMode)
+                && this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.CLSIEditing == csObj.CLSIEditing && this.NOTISEditing == csObj.NOTISEditing);
         }
 
     }
