@@ -27,9 +27,9 @@ namespace Symbology_Shared.M3Mobile
             if (object.ReferenceEquals(this, obj)) { return true; }
 
             Code11 csObj = (Code11)obj;
-            // Enable, UserId and LengthControlMode are left out, so changing only those reads as
-            // no change.
-            return (this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.CheckDigitVerification == csObj.CheckDigitVerification
+            // Enable, UserId and LengthControlMode are compared along with the Code11 settings.
+            return (this.Enable == csObj.Enable && this.UserId == csObj.UserId && this.LengthControlMode == csObj.LengthControlMode
+                    && this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.CheckDigitVerification == csObj.CheckDigitVerification
                     && this.TransmitCheckDigits == csObj.TransmitCheckDigits);
         }
 
