@@ -40,9 +40,10 @@ namespace Symbology_Shared.M3Mobile
             if (object.ReferenceEquals(this, obj)) { return true; }
 
             Code128 csObj = (Code128)obj;
-            // Enable, UserId and LengthControlMode are not compared, so changes to only those go
-            // undetected.
-            return (this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2
+            // Enable, UserId and LengthControlMode are compared here as well.
+            return (this.Enable == csObj.Enable && object.Equals(this.UserId, csObj.UserId)
+                    && object.Equals(this.LengthControlMode, csObj.LengthControlMode)
+                    && this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2
                     && this.EnableGS1_128 == csObj.EnableGS1_128 && this.EnableISBT128 == csObj.EnableISBT128 && this.EnableReducedQuiteZone == csObj.EnableReducedQuiteZone
                     && this.CheckISBTTable == csObj.CheckISBTTable && this.IgnoreFNC4 == csObj.IgnoreFNC4 && this.ISBTConcatenation == csObj.ISBTConcatenation 
                     && this.ISBTConcatenationRedundancy == csObj.ISBTConcatenationRedundancy);
