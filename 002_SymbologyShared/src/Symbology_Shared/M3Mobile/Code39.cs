@@ -37,9 +37,10 @@ namespace Symbology_Shared.M3Mobile
             if (object.ReferenceEquals(this, obj)) { return true; }
 
             Code39 csObj = (Code39)obj;
-            // All seven flags and both lengths are compared, but Enable, UserId and
-            // LengthControlMode are not.
-            return (this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.EnableTrioptic39 == csObj.EnableTrioptic39 && this.ConvertToCode32 == csObj.ConvertToCode32 
+            // All seven flags and both lengths are compared, together with Enable, UserId and
+            // LengthControlMode.
+            return (object.Equals(this.Enable, csObj.Enable) && object.Equals(this.UserId, csObj.UserId) && object.Equals(this.LengthControlMode, csObj.LengthControlMode)
+                    && this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.EnableTrioptic39 == csObj.EnableTrioptic39 && this.ConvertToCode32 == csObj.ConvertToCode32 
                     && this.EnableCode32Prefix == csObj.EnableCode32Prefix && this.EnableCheckDigitVerification == csObj.EnableCheckDigitVerification
                     && this.TransmitCheckDigit == csObj.TransmitCheckDigit && this.EnableFullASCIIConversion == csObj.EnableFullASCIIConversion && this.EnableReducedQuietZone == csObj.EnableReducedQuietZone);
         }
