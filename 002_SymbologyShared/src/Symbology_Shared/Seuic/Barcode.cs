@@ -92,7 +92,8 @@ namespace Symbology_Shared.Seuic
                    EnableUsps4CB.Equals(newBarcode.EnableUsps4CB) && EnableTelepen.Equals(newBarcode.EnableTelepen) &&
                    EnableOcr.Equals(newBarcode.EnableOcr) && EnableGridMatrix.Equals(newBarcode.EnableGridMatrix) &&
                    EnableTriopticCode39.Equals(newBarcode.EnableTriopticCode39) &&
-                   EnableCode93.Equals(newBarcode.EnableCode93) && EnableCode11.Equals(newBarcode.EnableCode11);
+                   EnableCode93.Equals(newBarcode.EnableCode93) && EnableCode11.Equals(newBarcode.EnableCode11) &&
+                   EnableCode39.Equals(newBarcode.EnableCode39);
         }
 
         public override int GetHashCode()
