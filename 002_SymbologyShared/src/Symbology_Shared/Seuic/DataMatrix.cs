@@ -19,7 +19,7 @@ namespace Symbology_Shared.Seuic
         public bool DecodeMirrorImages { get; set; }
 
         /// <summary>
-        /// Equality compares only the two image flags. MinLength and MaxLength do not take part.
+        /// Equality compares the two image flags together with MinLength and MaxLength.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -27,7 +27,8 @@ namespace Symbology_Shared.Seuic
             if (ReferenceEquals(this, obj))
                 return true;
             var dataMatrix = (DataMatrix)obj;
-            return DecodeMirrorImages.Equals(dataMatrix.DecodeMirrorImages) && Inverse.Equals(dataMatrix.Inverse);
+            return DecodeMirrorImages.Equals(dataMatrix.DecodeMirrorImages) && Inverse.Equals(dataMatrix.Inverse)
+                && MinLength.Equals(dataMatrix.MinLength) && MaxLength.Equals(dataMatrix.MaxLength);
         }
 
         public override int GetHashCode()
