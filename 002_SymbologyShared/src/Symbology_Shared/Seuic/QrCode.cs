@@ -18,7 +18,7 @@ namespace Symbology_Shared.Seuic
         public bool QrInverse { get; set; }
 
         /// <summary>
-        /// Equality compares only QrInverse; the length limits do not take part.
+        /// Equality compares QrInverse and the length limits held by the base class.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -26,7 +26,7 @@ namespace Symbology_Shared.Seuic
             if (ReferenceEquals(this, obj))
                 return true;
             var newQrCode = (QrCode)obj;
-            return QrInverse == newQrCode.QrInverse;
+            return base.Equals(obj) && QrInverse == newQrCode.QrInverse;
         }
 
         public override int GetHashCode()
