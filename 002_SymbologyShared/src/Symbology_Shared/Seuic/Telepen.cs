@@ -17,7 +17,7 @@ namespace Symbology_Shared.Seuic
         public bool OldStyleMode { get; set; }
 
         /// <summary>
-        /// Equality compares only OldStyleMode, not the length limits.
+        /// Equality compares OldStyleMode and the length limits.
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -25,7 +25,7 @@ namespace Symbology_Shared.Seuic
             if (ReferenceEquals(this, obj))
                 return true;
             var newTelepen = (Telepen)obj;
-            return OldStyleMode == newTelepen.OldStyleMode;
+            return base.Equals(obj) && OldStyleMode == newTelepen.OldStyleMode;
         }
 
         public override int GetHashCode()
