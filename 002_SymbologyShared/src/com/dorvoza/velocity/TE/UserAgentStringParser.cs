@@ -72,7 +72,7 @@ namespace com.dorvoza.velocity.TE
             if(parsepos == neg_one)
                 return returnstring;
 			returnstring = returnstring.Remove(parsepos,parser.Length);
-			returnstring = returnstring.Insert(parsepos,value);
+			returnstring = returnstring.Insert(parsepos,value ?? String.Empty);
 			return returnstring;
 		}
 
