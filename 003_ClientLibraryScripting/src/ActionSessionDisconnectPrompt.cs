@@ -25,14 +25,14 @@ namespace ClientLibrary.Scripting
                 return String.Empty;
             }
 
-            // Only the message goes through JS string encoding; title and options are placed
-            // inside single quotes as they are.
+            // The message, title and options all go through JS string encoding; title and options
+            // stay inside single quotes.
             var message = JavaScriptUtil.EncodeJsString(_platformContext.GetString("disconnect_prompt"), true, false);
-            var title = _platformContext.GetString("disconnect");
+            var title = JavaScriptUtil.EncodeJsString(_platformContext.GetString("disconnect"), false, false);
             var yes = _platformContext.GetString("yes");
-            var options = yes + "|" + _platformContext.GetString("no");
+            var options = JavaScriptUtil.EncodeJsString(yes + "|" + _platformContext.GetString("no"), false, false);
             // Disconnects only when the chosen option text equals the localised "yes" string.
-            return "Prompt.promptOptions('"+title+"', " + message + ", '" + options + "', function(result){if(result === '" + yes + "') Session.disconnect();});";
+            return "Prompt.promptOptions('"+title+"', " + message + ", '" + options + "', function(result){if(result === '" + JavaScriptUtil.EncodeJsString(yes, false, false) + "') Session.disconnect();});";
         }
     }
 }
