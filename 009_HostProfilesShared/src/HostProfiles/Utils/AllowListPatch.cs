@@ -35,7 +35,7 @@ namespace HostProfiles.Utils
           // or missing list is left as is.
           if (whitelist.Count == 1 && !whitelist[0].InnerXml.Equals(whitelist[0].InnerText))
           {
-            foreach (XmlNode node in whitelist[0].SelectNodes("//string"))
+            foreach (XmlNode node in whitelist[0].SelectNodes(".//string"))
             {
               if (!string.IsNullOrEmpty(node.InnerText))
               {
