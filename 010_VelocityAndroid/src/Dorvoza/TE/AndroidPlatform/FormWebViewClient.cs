@@ -111,12 +111,20 @@ namespace Dorvoza.TE.AndroidPlatform
         }
 
         /// <summary>
-        /// Clears the state first so the page reached by going back counts as a fresh form load.
+        /// Clears the state first so the page reached by going back or reloading counts as a fresh form load.
         /// </summary>
         void ReloadForm(WebView view)
         {
+            bool wasLoaded = _formLoaded;
             Reset();
-            view.GoBack();
+            if (wasLoaded)
+            {
+                view.GoBack();
+            }
+            else
+            {
+                view.Reload();
+            }
         }
 
         void CancelForm()
