@@ -98,10 +98,19 @@ namespace Dorvoza.TE.AndroidPlatform
         /// </summary>
         public void OnServiceConnected(ComponentName className, IBinder messangerBinding)
         {
-            // InitializeConnection is sent first, before any queued messages. Send also flushes,
-            // so the later SendQueueMessages call only picks up messages queued by OnServiceReady.
-            outboundMessenger = new Messenger(messangerBinding);            
-            Send(new ServiceMessage(ServiceMessageType.InitializeConnection));
+            // InitializeConnection is sent first, before any queued messages. This flush also
+            // sends them, so the later SendQueueMessages call only picks up messages queued by OnServiceReady.
+            lock (VoiceMessageQueue)
+            {
+                outboundMessenger = new Messenger(messangerBinding);
+                int queued = VoiceMessageQueue.Count;
+                VoiceMessageQueue.Enqueue(new ServiceMessage(ServiceMessageType.InitializeConnection));
+                for (int i = 0; i < queued; i++)
+                {
+                    VoiceMessageQueue.Enqueue(VoiceMessageQueue.Dequeue());
+                }
+                SendQueueMessages();
+            }
 
             IsBound = true;
             OnServiceReady?.Invoke();
