@@ -51,6 +51,10 @@ namespace Dorvoza.TE.Printing
 
         private Task _printTask = null;
 
+        private readonly object _printLock = new object();
+
+        private bool _jobCreated;
+
         CancellationTokenSource tokenSource;
 
         private readonly Action<string, bool, bool> ShowConnectionFailedMessage;
@@ -221,25 +225,31 @@ namespace Dorvoza.TE.Printing
         /// <returns>True Job created or False if the Printer is in use.</returns>
         public bool CreatePrintJob(int session)
         {
-            // A different session is refused while one holds the printer. The same session may
-            // call again to add another job.
-            if (_printSession >= 0 && _printSession != session)
+            lock (_printLock)
             {
-                Logger.Warn("Printer", "Printer in use");
-                return false;
+                // A different session is refused while one holds the printer. The same session may
+                // call again to add another job.
+                if (_printSession >= 0 && _printSession != session)
+                {
+                    Logger.Warn("Printer", "Printer in use");
+                    return false;
+                }
+
+                _printSession = session;
+
+                // A job created while a worker runs keeps that worker from ending at its next timeout.
+                _jobCreated = _printTask != null;
+
+                // Only one worker task runs at a time; it clears _printTask when it ends.
+                if (_printTask == null)
+                {
+                    tokenSource = new CancellationTokenSource();
+
+                    _printTask = Task.Run(() => { Print(tokenSource.Token); }, tokenSource.Token);
+                }
+
+                return true;
             }
-
-            _printSession = session;
-
-            // Only one worker task runs at a time; it clears _printTask when it ends.
-            if (_printTask == null)
-            {
-                tokenSource = new CancellationTokenSource();
-
-                _printTask = Task.Run(() => { Print(tokenSource.Token); }, tokenSource.Token);
-            }
-
-            return true;
         }
 
         /// <summary>
@@ -267,10 +277,27 @@ namespace Dorvoza.TE.Printing
             // Cancellation ends it by throwing out of TryTake.
             int timeOut = openState ? 30000 : 3000;
 
+            bool lockTaken = false;
+
             try
             {
-                while (_printQueue.TryTake(out QueueObject queueData, timeOut, token))
+                while (true)
                 {
+                    if (!_printQueue.TryTake(out QueueObject queueData, timeOut, token))
+                    {
+                        // The worker ends only if nothing was created or queued since its last
+                        // check; the lock is then held until the session is released below.
+                        Monitor.Enter(_printLock, ref lockTaken);
+                        if (_printQueue.Count == 0 && !_jobCreated)
+                        {
+                            break;
+                        }
+                        _jobCreated = false;
+                        Monitor.Exit(_printLock);
+                        lockTaken = false;
+                        continue;
+                    }
+
                     if (queueData is QueueData data)
                     {
                         if (printingState == 0 && !SendData(data.Data))
@@ -290,6 +317,11 @@ namespace Dorvoza.TE.Printing
             }
             finally
             {
+                if (!lockTaken)
+                {
+                    Monitor.Enter(_printLock, ref lockTaken);
+                }
+
                 if (openState)
                 {
                     CloseBT();
@@ -298,10 +330,9 @@ namespace Dorvoza.TE.Printing
                 // Releasing the session lets another session claim the printer, but
                 // AddPrintJobData refuses data until CreatePrintJob starts a new worker.
                 _printSession = -1;
+                _printTask = null;
+                Monitor.Exit(_printLock);
             }
-            // This line is skipped when cancellation throws, so _printTask then keeps the finished
-            // task. It is not reset until a later run completes normally.
-            _printTask = null;
         }
 
         /// <summary>
@@ -310,23 +341,26 @@ namespace Dorvoza.TE.Printing
         /// <param name="printData"></param>
         public bool AddPrintJobData(int session, byte[] printData)
         {
-            if (_printSession != session)
+            lock (_printLock)
             {
-                Logger.Warn("Printer", "Printer in use");
-                return false;
+                if (_printSession != session)
+                {
+                    Logger.Warn("Printer", "Printer in use");
+                    return false;
+                }
+
+                // Data is refused once the worker has timed out, so the caller must call
+                // CreatePrintJob again first.
+                if (_printTask == null || _printTask.IsCompleted)
+                {
+                    Logger.Warn("Printer", "Printer task is not running.");
+                    return false;
+                }
+
+                _printQueue.Add(new QueueData { Data = printData });
+
+                return true;
             }
-
-            // Data is refused once the worker has timed out, so the caller must call
-            // CreatePrintJob again first.
-            if (_printTask == null || _printTask.IsCompleted)
-            {
-                Logger.Warn("Printer", "Printer task is not running.");
-                return false;
-            }
-
-            _printQueue.Add(new QueueData { Data = printData });
-
-            return true;
         }
 
         /// <summary>
