@@ -46,6 +46,13 @@ namespace VelocityAndroid.EMDK
 		private async Task SerialTask()
 		{
 			var manager = await EMDKSingleton.Instance.Lock(TAG, _applicationContext);
+			if (manager == null)
+			{
+				Log.Warn(TAG, "EMDK manager is not available");
+				_serialTask = null;
+				EMDKSingleton.Instance.Unlock(TAG);
+				return;
+			}
 			SerialComm serialCom = manager.GetInstance(EMDKManager.FEATURE_TYPE.Serialcomm).JavaCast<SerialComm>();
 			if(serialCom != null)
 			{
@@ -208,7 +215,8 @@ namespace VelocityAndroid.EMDK
 			{
 				// Splits the data into queued pieces of at most MaxSize bytes; 10000 bytes become
 				// pieces of 4096, 4096 and 1808.
-				var chunk = bytes.Skip(sent).Take(MaxSize).ToArray();
+				var chunk = bytes.Skip(sent).Take(Math.Min(MaxSize, length - sent)).ToArray();
+				if (chunk.Length == 0) break;
 				sent += chunk.Length;
 				_transferQueue.Enqueue(chunk);
 			}
