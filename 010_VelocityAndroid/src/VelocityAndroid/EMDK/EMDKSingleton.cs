@@ -30,7 +30,11 @@ namespace VelocityAndroid.EMDK
 					_emdkManagerSource = new TaskCompletionSource<Symbol.Emdk.EMDKManager>();
 					try
 					{
-						Symbol.Emdk.EMDKManager.GetEMDKManager(applicationContext, this);
+						var results = Symbol.Emdk.EMDKManager.GetEMDKManager(applicationContext, this);
+						if (results.StatusCode != Symbol.Emdk.EMDKResults.STATUS_CODE.Success)
+						{
+							_emdkManagerSource.TrySetException(new InvalidOperationException("EMDK manager request failed: " + results.StatusCode));
+						}
 					}
 					catch (Exception ex)
 					{
