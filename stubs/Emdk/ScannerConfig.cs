@@ -427,7 +427,8 @@ namespace Symbol.Emdk.Barcode
 
         public enum DecodeAudioFeedbackMode
         {
-            Disable
+            Disable,
+            Local
         }
 
         public enum VerifyCheckDigit

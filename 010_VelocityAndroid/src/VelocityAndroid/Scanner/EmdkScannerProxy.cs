@@ -925,6 +925,7 @@ public class EmdkScannerProxy : Java.Lang.Object, Symbol.Emdk.Barcode.Scanner.IS
             // An empty value keeps the URI cleared above, so no decode sound plays.
             if (!string.IsNullOrEmpty(PendingConfig.ScanSettings.DecodeAudioFeedback)) {
                 ScannerConfig.ScanParams.DecodeAudioFeedbackUri =  PendingConfig.ScanSettings.DecodeAudioFeedback;
+                ScannerConfig.ScanParams.DecodeAudioFeedbackMode = ScannerConfig.DecodeAudioFeedbackMode.Local;
             }
             ScannerConfig.ScanParams.DecodeLEDTime = PendingConfig.ScanSettings.DecodeFeedbackLEDTimer;
             ScannerConfig.ScanParams.DecodeHapticFeedback = PendingConfig.ScanSettings.EnableDecodeHapticFeedback;
