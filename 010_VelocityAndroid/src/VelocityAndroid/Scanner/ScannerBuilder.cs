@@ -255,7 +255,7 @@ namespace VelocityAndroid.Scanner
         {
             var model = "";
             _ = DeviceHelper.GetHoneywellDeviceInfo().TryGetValue("model", out model);
-            if (!model.Equals("MODEL_UNKNOWN") && !String.IsNullOrEmpty(model))
+            if (!String.IsNullOrEmpty(model) && !model.Equals("MODEL_UNKNOWN"))
             {
                 return true;
             }
