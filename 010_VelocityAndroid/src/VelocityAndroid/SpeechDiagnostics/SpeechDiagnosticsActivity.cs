@@ -142,11 +142,11 @@ namespace com.dorvoza.velocity.TE.SpeechDiagnostics
             {
                 // Calibration is closed before unbinding, while the voice context set on connect
                 // is still available.
-                this._voiceContext.CloseFeature("voice.feature.Calibration.FullCalibration");
+                this._voiceContext?.CloseFeature("voice.feature.Calibration.FullCalibration");
                 this.UnbindService(this._sessionServiceConnection);
 
                 // to fix dev17418
-                this._voiceContext.UseFeature("voice.feature.SpeechToText");
+                this._voiceContext?.UseFeature("voice.feature.SpeechToText");
             }
 
             // Clearing the client makes grammar selection a no-op until the service connects
@@ -294,10 +294,10 @@ namespace com.dorvoza.velocity.TE.SpeechDiagnostics
                                     // These setters move the sliders, which update the text
                                     // fields, and that change can send the same value back to the
                                     // recognizer.
-                                    this.SetConfidenceLevel(setValue);
+                                    this.RunOnUiThread(() => this.SetConfidenceLevel(setValue));
                                     break;
                                 case "beginEnergy":
-                                    this.SetAbsoluteThreshold(setValue);
+                                    this.RunOnUiThread(() => this.SetAbsoluteThreshold(setValue));
                                     break;
                             }
                         }
@@ -313,9 +313,12 @@ namespace com.dorvoza.velocity.TE.SpeechDiagnostics
                         {
                             // Each reading is added to the running average before both bars are
                             // drawn, so the average includes the newest sample.
-                            this._energyLevels.Add(new EnergyLevel(setValue));
-                            this.SetCurrentEnergyLevel(setValue);
-                            this.SetAverageEnergyLevel(this._energyLevels.GetAvgEnergy());
+                            this.RunOnUiThread(() =>
+                            {
+                                this._energyLevels.Add(new EnergyLevel(setValue));
+                                this.SetCurrentEnergyLevel(setValue);
+                                this.SetAverageEnergyLevel(this._energyLevels.GetAvgEnergy());
+                            });
                         }
                     }
 
