@@ -204,7 +204,12 @@ namespace com.dorvoza.velocity.TE.src.Scanner
             usbPermissionIntent.SetPackage(AndroidContext.PackageName);
             // The result of the permission dialog arrives as a broadcast with ActionUsbPermission,
             // which ElnotraReceiver turns into a connect attempt.
-            PendingIntent permissionIntent = PendingIntent.GetBroadcast(AndroidContext, 0, usbPermissionIntent, 0);
+#pragma warning disable CA1416
+            // From Android 12 a mutability flag is required; the system adds the device and the
+            // granted result to this intent, so it has to stay mutable.
+            PendingIntentFlags permissionFlags = Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.S ? PendingIntentFlags.Mutable : 0;
+#pragma warning restore CA1416
+            PendingIntent permissionIntent = PendingIntent.GetBroadcast(AndroidContext, 0, usbPermissionIntent, permissionFlags);
             try
             {
                 usbManager.RequestPermission((UsbDevice)kdcDevice.Device, permissionIntent);
