@@ -49,6 +49,7 @@ public class RFIDEventHandler : Java.Lang.Object, IRfidEventsListener
                     if (td != null) {
                         ReadNotifyEvent?.Invoke(this, new RFIDEventArgs { StrongestTagData = td });
                     }
+                    Reader?.Actions?.PurgeTags();
                 }
             }
             catch (Exception xc) {
