@@ -165,7 +165,7 @@ public class ZebraRFID : IDisposable {
     }
 
     public void PerformSoftScan(int duration) {
-        RfidEventHandler.DoSoftRead(duration);
+        RfidEventHandler?.DoSoftRead(duration);
     }
 
     public void Switch(TRIGGER_MODE mode) {
