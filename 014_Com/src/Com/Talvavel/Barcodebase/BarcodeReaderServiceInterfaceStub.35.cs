@@ -223,10 +223,8 @@ namespace Com.Talvavel.Barcodebase
                 if ((object) GetType() == ThresholdType)
                     JNIEnv.CallVoidMethod(Handle, id_SetReaderActive_Profile_ZLcom_talvavel_barcode_decoderparams_ReaderProfile_, __args);
                 else
-                {
                     JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "SetReaderActive_Profile", "(ZLcom/talvavel/barcode/decoderparams/ReaderProfile;)V"), __args);
-                    GC.KeepAlive(p1);
-                }
+                GC.KeepAlive(p1);
             }
 
             static Delegate GetSetReaderCallback_ZHandler()
