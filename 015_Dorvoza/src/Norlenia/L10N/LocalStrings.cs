@@ -85,14 +85,13 @@ namespace Norlenia.L10N {
         }
         
         /// <summary>
-        ///   Returns the text Cannot coerce &apos;0&apos; of 1 to 2 (incompatible value).
+        ///   Looks up a localized string similar to Cannot coerce &apos;{0}&apos; of {1} to {2} (incompatible value).
         /// </summary>
         public static string error_coerce_value {
             get {
-                // Unlike the other properties this one never reads the resource file: the
-                // placeholders are filled here with the numbers 0, 1 and 2, so it gives the same
-                // fixed text in every culture and leaves nothing for a caller to format.
-                return string.Format("Cannot coerce '{0}' of {1} to {2} (incompatible value)", new object[] { 0, 1, 2 });
+                // The returned text keeps its {0}, {1} and {2} placeholders; callers fill them with
+                // string.Format.
+                return ResourceManager.GetString("error_coerce_value", resourceCulture);
             }
         }
         
