@@ -43,6 +43,7 @@ namespace Android_Shared.Bluetooth
         private BluetoothHeadset _headsetProfile;
 
         private List<BluetoothDevice> _headsetDeviceList;
+        private string _bondCreatedAddress;
 
         private const string LOG_TAG = "AndroidBluetoothHeadset";
         private AndroidMessageContext messenger;
@@ -148,6 +149,7 @@ namespace Android_Shared.Bluetooth
             if (Bond.None == device.BondState)
             {
                 Log.Info(LOG_TAG, "Attempting to pair headset " + device.Name);
+                _bondCreatedAddress = device.Address;
                 // CreateBond returning true only means pairing started; success arrives as a bond
                 // state broadcast.
                 if (!device.CreateBond())
@@ -267,8 +269,8 @@ namespace Android_Shared.Bluetooth
 
             Log.Info(LOG_TAG, "Attempting to connect " + device.Name);
 
-            // Marks this headset for unpairing when it later disconnects.
-            _discoveredHeadset = true;
+            // Marks this headset for unpairing when it later disconnects, if this app created its bond.
+            _discoveredHeadset = device.Address.Equals(_bondCreatedAddress);
 
             // Discovery is cancelled first since an ongoing scan competes with the connection
             // attempt.
@@ -420,13 +422,16 @@ namespace Android_Shared.Bluetooth
 
                 StartBluetoothAudio(device, false);
 
-                if (_discoveredHeadset)
+                if (_currentHeadset != null && device.Address.Equals(_currentHeadset.Address))
                 {
-                    UnpairHeadset(device);
-                    _discoveredHeadset = false;
-                }
+                    if (_discoveredHeadset)
+                    {
+                        UnpairHeadset(device);
+                        _discoveredHeadset = false;
+                    }
 
-                _currentHeadset = null;
+                    _currentHeadset = null;
+                }
             }
             else if ((int)ProfileState.Connected == state)
             {
