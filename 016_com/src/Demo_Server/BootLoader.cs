@@ -172,12 +172,12 @@ namespace Demo_Server
         public static termKey Left_Arrow = new termKey("Left Arrow", "", "4B00");
         /// <summary>
         /// The ESC prefix is removed before matching, so arrow and function keys are stored here
-        /// without it. This makes Up Arrow's "A" distinct from the letter key "A" only by that
-        /// prefix, and the plain letter key is found first.
+        /// without it. Up Arrow and Down Arrow keep the "[" that follows ESC, which keeps them
+        /// distinct from the letter keys "A" and "B".
         /// </summary>
-        public static termKey Up_Arrow = new termKey("Up Arrow", "A", "4800");
+        public static termKey Up_Arrow = new termKey("Up Arrow", "[A", "4800");
         public static termKey Right_Arrow = new termKey("Right Arrow", "", "4D00");
-        public static termKey Down_Arrow = new termKey("Down Arrow", "B", "5000");
+        public static termKey Down_Arrow = new termKey("Down Arrow", "[B", "5000");
 
         // Function Keys
         public static termKey F1 = new termKey("F1", "OP", "3B00");
@@ -409,7 +409,7 @@ namespace Demo_Server
                 // then throw.
                 Random r = new Random();
                 _lastIndex = _currentIndex;
-                while (this.Values.Count != 1 && _lastIndex == _currentIndex)
+                while (this.Values.Count > 1 && _lastIndex == _currentIndex)
                 {
                     _currentIndex = r.Next(Values.Count);
                 }
