@@ -329,7 +329,8 @@ namespace Dorvoza.Keyboard
 
         /// <summary>
         /// Shift is in effect for both temporary shift and shift lock. A missing modifier entry
-        /// throws KeyNotFoundException, which is turned into null, and callers check for that null.
+        /// falls back to the any-modifier entry, and null is returned when none exists. Callers
+        /// check for that null.
         /// </summary>
         public VirtualKeyInfo VirtualKey
         {
@@ -341,16 +342,16 @@ namespace Dorvoza.Keyboard
                     if (_keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.TempShifted
                         || _keyboardLayout.KeyboardLayoutModel.ShiftState == KeyboardShiftState.ShiftLocked)
                     {
-                        keyInfo = keys[MODIFIER_SHIFT];
+                        keys.TryGetValue(MODIFIER_SHIFT, out keyInfo);
                     }
 					else
 					{
-						keyInfo = keys[MODIFIER_NORMAL];
+						keys.TryGetValue(MODIFIER_NORMAL, out keyInfo);
                     }
 
                     if (keyInfo == null)
                     {
-                        keyInfo = keys[MODIFIER_ANY];
+                        keys.TryGetValue(MODIFIER_ANY, out keyInfo);
                     }
                     return keyInfo;
                 }
@@ -362,7 +363,7 @@ namespace Dorvoza.Keyboard
         }
 
         /// <summary>
-        /// Follows the same selection as VirtualKey. It returns null when the current modifier has
+        /// Selects by shift state like VirtualKey. It returns null when the current modifier has
         /// no long-press keys.
         /// </summary>
         public List<VirtualKeyInfo> LongPressKeys
@@ -855,7 +856,7 @@ namespace Dorvoza.Keyboard
             _logger.Debug(TAG, "OnDown: " + e.ToString());
             // Touches are ignored while the key is pressed, long-pressed, locked or disabled, but
             // the event is still consumed.
-            if (State == ButtonState.NORMAL)
+            if (State == ButtonState.NORMAL && VirtualKey != null)
             {
                 // A second down within the double-tap timeout of the last one locks a shift key.
                 // For other keys it falls through to a normal press.
@@ -870,10 +871,10 @@ namespace Dorvoza.Keyboard
                 // from the last normal press.
                 _lastDownEventTime = e.EventTime;
                 StartLongPressTimer();
-                // The style is looked up again without a null check, so a key whose style is
-                // missing fails here.
+                // The style is looked up again, and a key whose style is missing shows no preview.
                 _keyboardLayout.KeyboardLayoutModel.DoHapticFeedback(VirtualKey.StyleName);
-                if (_keyboardLayout.KeyboardWidget.VirtualKeyboardModel.GetStyle(VirtualKey.StyleName).Bloom)
+                KeyboardStyle style = _keyboardLayout.KeyboardWidget.VirtualKeyboardModel.GetStyle(VirtualKey.StyleName);
+                if (style != null && style.Bloom)
                 {
                     ShowKeyBloom(CreateSinglePressBloom());
                 }
