@@ -268,7 +268,7 @@ namespace Dorvoza.TE.AndroidPlatform
         {
             // LocalClient is set only in Init. A view built through the JNI handle constructor has
             // no client here.
-            LocalClient.Dispose();
+            LocalClient?.Dispose();
 
             base.Dispose(disposing);
         }
@@ -397,7 +397,7 @@ namespace Dorvoza.TE.AndroidPlatform
             var input = e.Characters;
             // Each character of the multiple-key event is sent on its own, and the event is always
             // reported as handled.
-            foreach (char c in input)
+            foreach (char c in input ?? string.Empty)
             {
                 KeypressProcessor.SendKey(c);
             }
