@@ -770,6 +770,10 @@ namespace Dorvoza.TE.AndroidPlatform
             {
                 fileContent = null;
             }
+            catch (System.UnauthorizedAccessException)
+            {
+                fileContent = null;
+            }
             finally
             {
                 try
