@@ -288,14 +288,14 @@ namespace Dorvoza.TE.AndroidPlatform
 			};
 
 		/// <summary>
-		/// Control-layer table, used for every emulation type. DpadLeft maps to Ctrl+Right Arrow,
-		/// the same as DpadRight, unlike the alt table, which uses Left for DpadLeft. F11 and F12
+		/// Control-layer table, used for every emulation type. DpadLeft maps to Ctrl+Left Arrow,
+		/// like the alt table, which uses Left for DpadLeft. F11 and F12
 		/// have no entry here.
 		/// </summary>
 		protected static Dictionary<int, int> keyCodeMap_Control =
 			new Dictionary<int, int>
 			{
-				{ (int)Keycode.DpadLeft, WinKeyDef.KB_CTRL_RIGHT_ARROW_KEY },
+				{ (int)Keycode.DpadLeft, WinKeyDef.KB_CTRL_LEFT_ARROW_KEY },
 				{ (int)Keycode.DpadUp, WinKeyDef.KB_CTRL_UP_ARROW_KEY},
 				{ (int)Keycode.DpadDown, WinKeyDef.KB_CTRL_DOWN_ARROW_KEY},
 				{ (int)Keycode.DpadRight, WinKeyDef.KB_CTRL_RIGHT_ARROW_KEY },
