@@ -112,7 +112,7 @@ namespace Dorvoza.TE.AndroidPlatform
              * Defer JavaScript execute until there is a dynamic page -- otherwise it ends up
              * getting thrown away.
              */
-            webView?.EvaluateJavascript("if(typeof(executeCommand)=='function') executeCommand()", null);
+            webView?.Post(() => webView?.EvaluateJavascript("if(typeof(executeCommand)=='function') executeCommand()", null));
         }
 
         [Export, JavascriptInterface]
@@ -238,11 +238,21 @@ namespace Dorvoza.TE.AndroidPlatform
             }
             this.ready = new Task(() =>
             {
-                Thread.Sleep(250);
-                this.sessionContext.SessionEventManager.InvokeEvent("terminal.ready");
-                // Cleared only after the event fires, so a call during the event dispatch is still
-                // ignored.
-                this.ready = null;
+                try
+                {
+                    Thread.Sleep(250);
+                    this.sessionContext.SessionEventManager.InvokeEvent("terminal.ready");
+                }
+                catch (Exception ex)
+                {
+                    Log.Error("JavascriptPlugin", "terminal.ready failed: " + ex);
+                }
+                finally
+                {
+                    // Cleared only after the event fires, so a call during the event dispatch is still
+                    // ignored.
+                    this.ready = null;
+                }
             });
 
             this.ready.Start();
