@@ -100,7 +100,7 @@ namespace Dorvoza.TE.AndroidPlatform
     /// </summary>
     protected static Dictionary<int, int> keyCodeMap_Control = new Dictionary<int, int>
     {
-      { 21,  WinKeyDef.KB_CTRL_RIGHT_ARROW_KEY },
+      { 21,  WinKeyDef.KB_CTRL_LEFT_ARROW_KEY },
       { 19,  WinKeyDef.KB_CTRL_UP_ARROW_KEY },
       { 20,  WinKeyDef.KB_CTRL_DOWN_ARROW_KEY },
       { 22,  WinKeyDef.KB_CTRL_RIGHT_ARROW_KEY },
