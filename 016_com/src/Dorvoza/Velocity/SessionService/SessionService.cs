@@ -596,7 +596,10 @@ namespace Dorvoza.Velocity.SessionService
                 {
                     while (_messagesToMain.Count > 0)
                     {
-                        PassMsgToMain(_messagesToMain.Dequeue());
+                        var handler = PassMsgToMain;
+                        if (handler == null)
+                            break;
+                        handler(_messagesToMain.Dequeue());
                     }
                 }
             }
