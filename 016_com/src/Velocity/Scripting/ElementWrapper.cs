@@ -157,7 +157,7 @@ namespace Velocity.Scripting
         [JSFunction(Name="backgroundColor")]
         public void SetBackgroundColor(int red, int green, int blue, double alpha)
         {
-            var val = ComponentStyle.ToArgbInt(string.Format("rgba({0},{1},{2},{3})", red, green, blue, alpha));
+            var val = ComponentStyle.ToArgbInt(string.Format(System.Globalization.CultureInfo.InvariantCulture, "rgba({0},{1},{2},{3})", red, green, blue, alpha));
             if (val == null)
                 return;
             if (_element is IHtmlTag component)
@@ -168,7 +168,7 @@ namespace Velocity.Scripting
         [JSFunction(Name = "fontColor")]
         public void SetFontColor(int red, int green, int blue, double alpha)
         {
-            var val = ComponentStyle.ToArgbInt(string.Format("rgba({0},{1},{2},{3})", red, green, blue, alpha));
+            var val = ComponentStyle.ToArgbInt(string.Format(System.Globalization.CultureInfo.InvariantCulture, "rgba({0},{1},{2},{3})", red, green, blue, alpha));
             if (val == null)
                 return;
             if (_element is IHtmlTag component)
