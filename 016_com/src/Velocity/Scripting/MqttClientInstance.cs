@@ -185,12 +185,12 @@ namespace Velocity.Scripting
                         foreach (var item in _subscribeTo)
                         {
                             _cleanupSource.Token.ThrowIfCancellationRequested();
-                            // The callback is registered before SubscribeAsync so that messages
-                            // arriving right after the subscription is granted already find their
-                            // per-filter handler.
+                            // The callback is posted to the script thread for registration before
+                            // SubscribeAsync so that messages arriving right after the subscription
+                            // is granted already find their per-filter handler.
                             if (item.Callback != null)
                             {
-                                _filterCallbacks.Add(item);
+                                _scriptCore.SyncContext.Post(_ => _filterCallbacks.Add(item), null);
                             }
 
                             await _client.SubscribeAsync(item.Filter, (MqttQualityOfServiceLevel)item.Qos, _cleanupSource.Token);
@@ -450,7 +450,7 @@ namespace Velocity.Scripting
                     // This removes every callback registered with exactly the same filter string,
                     // including ones that came from subscribeTo, and it only runs once the broker
                     // has answered.
-                    _filterCallbacks.RemoveAll(item => item.Filter.Equals(sub.Filter));
+                    _scriptCore.SyncContext.Post(_ => _filterCallbacks.RemoveAll(item => item.Filter.Equals(sub.Filter)), null);
                     var unsubscribeResult = _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
                     unsubscribeResult["result"] = result;
                     return unsubscribeResult;
