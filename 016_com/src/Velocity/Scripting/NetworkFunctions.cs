@@ -361,6 +361,8 @@ namespace Velocity.Scripting
 
             using (var client = new HttpClient())
             {
+                try
+                {
                 // The timeout is in milliseconds and defaults to 10000, which is 10 s. Zero or a
                 // negative value other than -1 makes the HttpClient setter throw.
                 client.Timeout = TimeSpan.FromMilliseconds(webReqArgs.Timeout);
@@ -390,7 +392,7 @@ namespace Velocity.Scripting
                     foreach (var item in webReqArgs.CustomHeaders)
                     {
                         // Throws on headers that HttpRequestHeaders rejects, such as content
-                        // headers. That exception is outside the try, so no callbacks would run.
+                        // headers. That exception is caught below and reported through the callbacks.
                         request.Headers.Add(item.Key.ToString(), item.Value.ToString());
                     }
                 }
@@ -411,8 +413,6 @@ namespace Velocity.Scripting
                     }
                 }
 
-                try
-                {
                     // Blocks this worker task until the response arrives or the timeout fires.
                     // Failures surface as AggregateException because of .Result.
                     responseMessage = client.SendAsync(request).Result;
@@ -443,6 +443,11 @@ namespace Velocity.Scripting
                     // On a send failure the error callback gets a null response, because
                     // PrepareResponseObject was never reached. Complete still runs afterwards with
                     // the same status.
+                    CallCallbackOnUiThread(webReqArgs.ErrorCallback, response, completeStatus);
+                }
+                catch (Exception ex)
+                {
+                    _logger.Error("SendWebRequest", "Error occured during preparing the message, exception msg: " + ex.Message, null);
                     CallCallbackOnUiThread(webReqArgs.ErrorCallback, response, completeStatus);
                 }
             }
