@@ -68,6 +68,8 @@ namespace Velocity.Scripting
 		{
 			// Builds a plain JS object so the script sees { row, column } rather than a CLR type.
 			ObjectInstance position = _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
+			if (_screenData == null)
+				return position;
 
 			// Cursor values are returned as stored, without the +1/-1 shift used for text reads,
 			// so they may not share the zero-based convention of getTextAt.
@@ -161,7 +163,7 @@ namespace Velocity.Scripting
 				element.Value = textValue as string;
 			}
 
-			else if (textValue is int)
+			else if (textValue is int && _screenData != null)
 			{
 				int length = (int)textValue;
 				ScreenReader reader = new ScreenReader(_screenData);
