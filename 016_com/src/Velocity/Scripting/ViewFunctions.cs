@@ -41,6 +41,21 @@ namespace Velocity.Scripting
             // currentUrl must be an absolute URI or UriBuilder throws.
             var builder = new UriBuilder(currentUrl);
 
+            // A query or fragment on the target is set on the builder, not in the path.
+            int iSuffix = relativeUrl.IndexOfAny(new[] { '?', '#' });
+            if (iSuffix >= 0)
+            {
+                string suffix = relativeUrl.Substring(iSuffix);
+                relativeUrl = relativeUrl.Substring(0, iSuffix);
+                int iHash = suffix.IndexOf('#');
+                string query = iHash >= 0 ? suffix.Substring(0, iHash) : suffix;
+                if (query.Length > 0 || relativeUrl.Length > 0)
+                    builder.Query = query.Length > 0 ? query.Substring(1) : "";
+                builder.Fragment = iHash >= 0 ? suffix.Substring(iHash + 1) : "";
+                if (relativeUrl.Length == 0)
+                    return builder.ToString();
+            }
+
             // A leading slash replaces the whole path but keeps the scheme, host and port.
             if (relativeUrl.StartsWith("/"))
             {
@@ -95,8 +110,8 @@ namespace Velocity.Scripting
 
             if(matchingArgs != null)
             {
-                urlMatchPattern = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-URL"));
-                sourceMatchPattern = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-SOURCE"));
+                urlMatchPattern = MatchPattern(matchingArgs, "MATCH-URL");
+                sourceMatchPattern = MatchPattern(matchingArgs, "MATCH-SOURCE");
             }
 
             var insertOperator = new WebInsertOperator("HTML", resourceRef, atTag, insertOrder, urlMatchPattern, sourceMatchPattern);
@@ -117,8 +132,8 @@ namespace Velocity.Scripting
 
             if (matchingArgs != null)
             {
-                urlMatchPattern = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-URL"));
-                sourceMatchPattern = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-SOURCE"));
+                urlMatchPattern = MatchPattern(matchingArgs, "MATCH-URL");
+                sourceMatchPattern = MatchPattern(matchingArgs, "MATCH-SOURCE");
             }
 
             var insertOperator = new WebInsertOperator("JS", resourceRef, atTag, insertOrder, urlMatchPattern, sourceMatchPattern);
@@ -139,8 +154,8 @@ namespace Velocity.Scripting
 
             if (matchingArgs != null)
             {
-                urlMatchPattern = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-URL"));
-                sourceMatchPattern = TypeConverter.ToString(matchingArgs.GetPropertyValue("MATCH-SOURCE"));
+                urlMatchPattern = MatchPattern(matchingArgs, "MATCH-URL");
+                sourceMatchPattern = MatchPattern(matchingArgs, "MATCH-SOURCE");
             }
 
             var insertOperator = new WebInsertOperator("CSS", resourceRef, atTag, insertOrder, urlMatchPattern, sourceMatchPattern);
@@ -202,6 +217,12 @@ namespace Velocity.Scripting
 			_apiCalled?.Invoke("View.executeOnAllKeys");
 
             return true;
+        }
+
+        private static string MatchPattern(ObjectInstance args, string key)
+        {
+            object value = args.GetPropertyValue(key);
+            return value == null || value is Undefined ? string.Empty : TypeConverter.ToString(value);
         }
 
         private string Length(object data)
