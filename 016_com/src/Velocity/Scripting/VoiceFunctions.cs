@@ -215,11 +215,11 @@ namespace Velocity.Scripting
         public void CreateGrammar(string grammarName, params string[] tokens)
 		{
 			_apiCalled?.Invoke("Voice.createGrammar");
-			// An empty name does nothing; only the first token is passed, and calling with no
-			// tokens throws.
+			// An empty name does nothing; every token is passed, joined by commas as the grammar
+			// feature splits them.
 			if (string.IsNullOrEmpty(grammarName))
                 return; 
-            this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.CreateGrammar", grammarName, tokens[0]);
+            this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.CreateGrammar", grammarName, string.Join(",", tokens));
             this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText");
         }
     }
