@@ -120,9 +120,10 @@ namespace com.dorvoza.velocity.TE
             if (_handleResultAction != null)
             {
                 var jsResult = BuildJSIntent(resultCode,data);
-                _handleResultAction(jsResult);
-                // Cleared after use so a later result with no pending launch is ignored.
+                var handler = _handleResultAction;
+                // Cleared before use so a later result with no pending launch is ignored.
                 _handleResultAction = null;
+                handler(jsResult);
             }
         }
 
