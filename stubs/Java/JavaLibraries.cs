@@ -55,6 +55,22 @@ namespace Java.IO
 
         public string AbsolutePath => System.IO.Path.GetFullPath(path);
 
+        /// <summary>The absolute path with "." and ".." taken out and each symbolic link followed.</summary>
+        public string CanonicalPath
+        {
+            get
+            {
+                var full = System.IO.Path.GetFullPath(path);
+                var parent = System.IO.Path.GetDirectoryName(full);
+                if (parent != null)
+                {
+                    full = System.IO.Path.Combine(new File(parent).CanonicalPath, System.IO.Path.GetFileName(full));
+                }
+                var target = new FileInfo(full).ResolveLinkTarget(true);
+                return target != null ? target.FullName : full;
+            }
+        }
+
         public bool IsDirectory => Directory.Exists(path);
 
         public bool IsFile => System.IO.File.Exists(path);

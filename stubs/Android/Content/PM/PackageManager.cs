@@ -101,6 +101,8 @@ namespace Android.Content.PM
     public partial class ApplicationInfo : PackageItemInfo, Android.OS.IParcelable
     {
         public ApplicationInfoFlags Flags { get; set; }
+
+        public string DataDir => Stubs.Host.AndroidDevice.InternalDataDir;
     }
 
     public partial class PackageInfo : Java.Lang.Object, Android.OS.IParcelable

@@ -73,7 +73,9 @@ namespace com.dorvoza.velocity.TE
                         cursor.MoveToFirst();
                         // GetColumnIndex returns -1 when the provider has no "_display_name"
                         // column.
-                        fileName = cursor.GetString(cursor.GetColumnIndex("_display_name"));
+                        int nameIndex = cursor.GetColumnIndex("_display_name");
+                        if (nameIndex >= 0)
+                            fileName = cursor.GetString(nameIndex);
                     }
                     cursor.Close();
                 }
@@ -111,6 +113,17 @@ namespace com.dorvoza.velocity.TE
 
             try
             {
+                // File URIs inside this app's private data folder are not imported.
+                if (string.Equals(uri.Scheme, "file", System.StringComparison.OrdinalIgnoreCase) && uri.Path != null)
+                {
+                    string dataDir = new Java.IO.File(ApplicationInfo.DataDir).CanonicalPath;
+                    string filePath = new Java.IO.File(uri.Path).CanonicalPath;
+                    if (filePath == dataDir || filePath.StartsWith(dataDir + "/"))
+                    {
+                        _logger.Warn("DeploymentActivity", "cannot import file " + fileName);
+                        return;
+                    }
+                }
                 using (var content = ContentResolver.OpenInputStream(uri))
                 {
                     // File.Create overwrites any existing file with the same name.
