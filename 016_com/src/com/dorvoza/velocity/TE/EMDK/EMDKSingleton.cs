@@ -82,9 +82,12 @@ namespace com.dorvoza.velocity.TE.EMDK
                 // OnOpened once the source is gone.
                 if (_lockList.Count == 0 && _emdkManagerSource != null && _emdkManagerSource.Task.IsCompleted)
                 {
-                    var manager = _emdkManagerSource.Task.Result;
-                    manager.Release();
-                    manager.Dispose();
+                    if (_emdkManagerSource.Task.Status == TaskStatus.RanToCompletion)
+                    {
+                        var manager = _emdkManagerSource.Task.Result;
+                        manager.Release();
+                        manager.Dispose();
+                    }
 
                     _emdkManagerSource = null;
                 }
