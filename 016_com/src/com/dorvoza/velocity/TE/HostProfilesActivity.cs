@@ -81,6 +81,7 @@ namespace com.dorvoza.velocity.TE
             addImage.Click += (a, b) =>
             {
                 hpm.SelectedProfile = new HostProfile();
+                hpm.EditMode = false;
                 PromptForProfileConfigPassword(Resources.GetString(Resource.String.NewProfilePassword), "config");
             };
 
