@@ -688,6 +688,13 @@ namespace com.dorvoza.velocity.TE {
                 // The session is released before it is destroyed, and destroyed before
                 // SwitchSession, so the next session is bound to a cleared view.
                 ReleaseSession(false);
+                // Removes the quick-launch handler. The package name is cleared too, so
+                // SetupQuickLaunch attaches the handler again for the next session's package.
+                if (!string.IsNullOrWhiteSpace(_quickLaunchPackage))
+                {
+                    quickLaunchIcon.Click -= QuickLaunchIcon_Click;
+                    _quickLaunchPackage = null;
+                }
                 _client.DestroySession(sessionIndex, responseToServer);
                 sessionAdapter.NotifyDataSetChanged();
                 if (hp != null)
@@ -720,13 +727,6 @@ namespace com.dorvoza.velocity.TE {
                 androidWebViewBundles[index] = null;
                 _client.DestroySession(index);
                 sessionAdapter.NotifyDataSetChanged();
-            }
-
-            // Removes the quick-launch handler. The package name is left unchanged, so
-            // SetupQuickLaunch must see a different package before it attaches the handler again.
-            if (!string.IsNullOrWhiteSpace(_quickLaunchPackage))
-            {
-                quickLaunchIcon.Click -= QuickLaunchIcon_Click;
             }
 
             NativeThemeStyleReader.RemoveNativeThemeStyle(index);
