@@ -786,8 +786,9 @@ namespace com.dorvoza.velocity.TE
             }   
             sessionAdapter.NotifyDataSetChanged();
             SetAddSessionButton();
-            // The handler is added on every attach; reusing the same web view across attaches adds
-            // it again each time.
+            // The handler is removed before it is added, so a web view reused across attaches
+            // holds it only once.
+            activeWebView.LongClick -= ActiveWebView_LongClick;
             activeWebView.LongClick += ActiveWebView_LongClick;
             _enableCopyPaste = session.HostProfile.CopyPasteEnabled;
             if (!_enableCopyPaste)
