@@ -88,6 +88,12 @@ namespace com.dorvoza.velocity.TE.Scanner
         {
             if (!_allow || !_enable) return;
 
+            if (on == false)
+            {
+                _scanner.Cancel();
+                return;
+            }
+
             _scanner.ScanContinuously(_opt, HandleScanResult);
         }
 
