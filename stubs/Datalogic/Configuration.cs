@@ -258,6 +258,7 @@ namespace Com.Datalogic.Decode.Configuration
             public Property<bool> Enable { get; } = new Property<bool>();
             public Property<int> Length1 { get; } = new Property<int>();
             public Property<int> Length2 { get; } = new Property<int>();
+            public Property<Com.Datalogic.Decode.Configuration.LengthControlMode> LengthMode { get; } = new Property<Com.Datalogic.Decode.Configuration.LengthControlMode>();
             public Property<char> UserID { get; } = new Property<char>();
             public Property<bool> EnableChecksum { get; } = new Property<bool>();
             public Property<bool> SendChecksum { get; } = new Property<bool>();

@@ -304,6 +304,7 @@ namespace com.dorvoza.velocity.TE.Scanner
             configuration.Interleaved25.Enable.Set(symbologySettings.Interleaved2of5.BasicCode.Enable);
             configuration.Interleaved25.Length1.Set(symbologySettings.Interleaved2of5.BasicCode.Length1);
             configuration.Interleaved25.Length2.Set(symbologySettings.Interleaved2of5.BasicCode.Length2);
+            configuration.Interleaved25.LengthMode.Set(convertLengthMode(symbologySettings.Interleaved2of5.BasicCode.LengthControlMode));
             configuration.Interleaved25.UserID.Set(convertUserID(symbologySettings.Interleaved2of5.BasicCode.UserId));
             configuration.Interleaved25.EnableChecksum.Set(symbologySettings.Interleaved2of5.EnableChecksum);
             configuration.Interleaved25.SendChecksum.Set(symbologySettings.Interleaved2of5.SendChecksum);
