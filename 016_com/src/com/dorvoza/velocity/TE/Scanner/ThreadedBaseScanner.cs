@@ -117,8 +117,20 @@ namespace com.dorvoza.velocity.TE.Scanner
         /// <param name="settings">Config / settings list to find this scanner</param>
         public void Config(List<ScannerSetting> settings)
         {
-            _firstSettingsHit = true;
-            PendingScannerSettings = PickScannerSettings(settings);
+            var picked = PickScannerSettings(settings);
+            var scheduler = TaskScheduler;
+            if (scheduler == null)
+            {
+                _firstSettingsHit = true;
+                PendingScannerSettings = picked;
+                return;
+            }
+
+            TaskSchedulerPost.Post(scheduler, () =>
+            {
+                _firstSettingsHit = true;
+                PendingScannerSettings = picked;
+            });
         }
 
         /// <summary>
@@ -202,6 +214,13 @@ namespace com.dorvoza.velocity.TE.Scanner
             if (success)
             {
                 _currentScannerState = ScannerState.Initialized;
+                if (TaskScheduler == null)
+                {
+                    UninitializeScanner();
+                    AndroidContext = null;
+                    _currentScannerState = ScannerState.Uninitialized;
+                    return;
+                }
                 // Posts a new pass so a wanted Configured or Enabled state held back during
                 // Initializing goes ahead.
                 UpdateState();
