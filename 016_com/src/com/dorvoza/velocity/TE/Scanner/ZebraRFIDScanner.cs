@@ -158,19 +158,24 @@ namespace com.dorvoza.velocity.TE.Scanner
         {
             // Teardown runs off the scheduler thread, so it can overlap a later InitializeScanner;
             // the shared lock keeps the two in order.
+            ZebraRFID reader;
+            lock (_lock)
+            {
+                reader = _zebraRFID;
+                _zebraRFID = null;
+            }
             Task.Run(() =>
             {
                 lock (_lock)
                 {
-                    if (_zebraRFID == null)
+                    if (reader == null)
                     {
                         Android.Util.Log.Warn(TAG, "Failed to initialize reader, cannot uninit");
                         return;
                     }
-                    _zebraRFID.UnConfigure();
-                    _zebraRFID.ReadNotifyEvent -= _zebraRFID_ReadNotifyEvent;
-                    _zebraRFID.Dispose();
-                    _zebraRFID = null;
+                    reader.UnConfigure();
+                    reader.ReadNotifyEvent -= _zebraRFID_ReadNotifyEvent;
+                    reader.Dispose();
                 }
             });
 
