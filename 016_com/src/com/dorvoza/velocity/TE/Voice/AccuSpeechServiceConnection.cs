@@ -55,17 +55,22 @@ namespace com.dorvoza.velocity.TE.Voice
             serviceIntent.SetPackage(AccuSpeechPackageName);
             // The intent carries an explicit package because implicit service intents are rejected
             // for binding on current Android versions.
-            applicationContext.BindService(serviceIntent, this, Bind.AutoCreate);
+            if (!applicationContext.BindService(serviceIntent, this, Bind.AutoCreate))
+                _status = ConnectionStatus.Disconnected;
         }
 
 
 
         public void DropService()
         {
-            // Unbind only happens once connected, and status is left unchanged here; a call made
+            // Unbind only happens once connected, and status is then reset to Disconnected; a call made
             // while still connecting leaves the bind in place.
             if (_status == ConnectionStatus.Connected)
+            {
                 Application.Context.UnbindService(this);
+                service = null;
+                _status = ConnectionStatus.Disconnected;
+            }
         }
 
 
