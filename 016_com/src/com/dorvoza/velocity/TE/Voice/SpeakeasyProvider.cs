@@ -131,7 +131,7 @@ namespace com.dorvoza.velocity.TE.Voice
 				// sent afterwards have a target.
 				messageContext.SetTtsConnection(ttsServiceConnection);
 
-				var ttsSuccess = context.BindService(ttsIntent, ttsServiceConnection, Bind.None);
+				var ttsSuccess = context.BindService(ttsIntent, ttsServiceConnection, Bind.AutoCreate);
 			}
 
 			if (sttServiceConnection == null)
@@ -142,7 +142,7 @@ namespace com.dorvoza.velocity.TE.Voice
 				sttServiceConnection = new ServiceConnection(handleSpeakeasyMessages, IS_CLIENT_SIDE);
 				messageContext.SetSttConnection(sttServiceConnection);
 
-				var sttSuccess = context.BindService(sttIntent, sttServiceConnection, Bind.None);
+				var sttSuccess = context.BindService(sttIntent, sttServiceConnection, Bind.AutoCreate);
 			}
 
 			return true;
