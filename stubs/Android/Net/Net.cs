@@ -135,6 +135,11 @@ namespace Android.Net.Wifi
             new ScanResult { Ssid = Stubs.Host.AndroidDevice.WifiSsid, Bssid = Stubs.Host.AndroidDevice.WifiBssid, Level = Stubs.Host.AndroidDevice.WifiRssi, Frequency = 2437 },
         };
 
+        /// <summary>The highest level <see cref="CalculateSignalLevel(int)"/> gives.</summary>
+        public int MaxSignalLevel => 4;
+
+        public int CalculateSignalLevel(int rssi) => CalculateSignalLevel(rssi, MaxSignalLevel + 1);
+
         public static int CalculateSignalLevel(int rssi, int numLevels)
         {
             const int min = -100, max = -55;

@@ -98,6 +98,14 @@ namespace com.dorvoza.velocity.TE.src
                 var numLevels = 5;
                 signalLevel = Android.Net.Wifi.WifiManager.CalculateSignalLevel(rssi, numLevels);
             }
+            else
+            {
+                var wifiManager = _ctx.GetSystemService(Context.WifiService) as WifiManager;
+                if (wifiManager != null && wifiManager.MaxSignalLevel > 0)
+                {
+                    signalLevel = wifiManager.CalculateSignalLevel(rssi) * 4 / wifiManager.MaxSignalLevel;
+                }
+            }
 
             if (signalLevel == _lastRssiLevel)
             {
