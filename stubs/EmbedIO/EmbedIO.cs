@@ -1,6 +1,5 @@
 // Stand-in for the EmbedIO web server library (not served here): the members TapToShare's EmbeddedWebServer
-// calls, on System.Net.HttpListener. Every request, whatever its verb, goes to the module's handler; a response
-// is sent once (data offered after the response stream was written and closed is not sent again).
+// calls, on System.Net.HttpListener. Every request, whatever its verb, goes to the module's handler.
 using System;
 using System.IO;
 using System.Net;
@@ -60,8 +59,6 @@ namespace EmbedIO
 
         Stream OpenResponseStream(bool preferCompression = true, bool setGzipHeader = true);
 
-        Task SendDataAsync(object data);
-
         Task SendStandardHtmlAsync(int statusCode);
     }
 
@@ -118,7 +115,6 @@ namespace EmbedIO
         sealed class HttpContext : IHttpContext
         {
             readonly HttpListenerContext context;
-            bool sent;
 
             public HttpContext(HttpListenerContext context) => this.context = context;
 
@@ -126,24 +122,11 @@ namespace EmbedIO
 
             public Stream OpenResponseStream(bool preferCompression = true, bool setGzipHeader = true)
             {
-                sent = true;
                 return context.Response.OutputStream;
-            }
-
-            public async Task SendDataAsync(object data)
-            {
-                if (sent)
-                {
-                    return;
-                }
-                sent = true;
-                byte[] bytes = (byte[])data;
-                await context.Response.OutputStream.WriteAsync(bytes, 0, bytes.Length).ConfigureAwait(false);
             }
 
             public async Task SendStandardHtmlAsync(int statusCode)
             {
-                sent = true;
                 context.Response.StatusCode = statusCode;
                 byte[] bytes = Encoding.UTF8.GetBytes("<html><body><h1>" + statusCode + " " + ((HttpStatusCode)statusCode) + "</h1></body></html>");
                 context.Response.ContentType = "text/html";

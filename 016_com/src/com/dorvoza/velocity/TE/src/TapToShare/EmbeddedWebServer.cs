@@ -106,7 +106,6 @@ namespace com.dorvoza.velocity.TE.src.TapToShare
                     using (var stream = ctx.OpenResponseStream(preferCompression: false, setGzipHeader: true))
                         stream.Write(wlcfgFilePayload, 0, wlcfgFilePayload.Length);
 
-                    await ctx.SendDataAsync(wlcfgFilePayload);
                 }
                 catch (Exception e)
                 {
@@ -153,7 +152,6 @@ namespace com.dorvoza.velocity.TE.src.TapToShare
                     using (var stream = ctx.OpenResponseStream(preferCompression: false, setGzipHeader: true))
                         stream.Write(buffer, 0, buffer.Length);
                     
-                    await ctx.SendDataAsync(buffer);
                     return;
                 }
             }
