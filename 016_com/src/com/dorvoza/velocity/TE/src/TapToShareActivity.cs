@@ -173,12 +173,12 @@ namespace com.dorvoza.velocity.TE.src
             layout.SetPadding(20, 10, 20, 10);
 
             var username = new TextView(this) {Text = Resources.GetString(Paired.Resource.String.username)};
-            var enterUserName = new EditText(this) {InputType = InputTypes.TextFlagNoSuggestions};
+            var enterUserName = new EditText(this) {InputType = InputTypes.ClassText | InputTypes.TextFlagNoSuggestions};
 
             var password = new TextView(this) {Text = Resources.GetString(Paired.Resource.String.password)};
             var enterPassword = new EditText(this)
             {
-                InputType = InputTypes.TextVariationPassword,
+                InputType = InputTypes.ClassText | InputTypes.TextVariationPassword,
                 TransformationMethod = PasswordTransformationMethod.Instance
             };
 
