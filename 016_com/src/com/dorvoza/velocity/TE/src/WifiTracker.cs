@@ -162,8 +162,11 @@ namespace com.dorvoza.velocity.TE.src
                     else
                     {
                         _logger.Info(nameof(WifiTracker), $"Disconnected from wifi");
+                        if (!_connectionLost)
+                        {
+                            _droppedTime = DateTime.Now;
+                        }
                         _connectionLost = true;
-                        _droppedTime = DateTime.Now;
                     }
                 }
             }
