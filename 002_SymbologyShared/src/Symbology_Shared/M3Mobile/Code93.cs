@@ -21,9 +21,9 @@ namespace Symbology_Shared.M3Mobile
             if (object.ReferenceEquals(this, obj)) { return true; }
 
             Code93 csObj = (Code93)obj;
-            // Only the two lengths decide equality, and Enable, UserId and LengthControlMode are
-            // ignored.
-            return (this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2);
+            // Enable, UserId, LengthControlMode and the two lengths decide equality.
+            return (this.Enable == csObj.Enable && this.UserId == csObj.UserId && this.LengthControlMode == csObj.LengthControlMode
+                    && this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2);
         }
     }
 }
