@@ -21,9 +21,10 @@ namespace Symbology_Shared.M3Mobile
             if (object.ReferenceEquals(this, obj)) { return true; }
 
             Discrete2Of5 csObj = (Discrete2Of5)obj;
-            // Only the lengths are compared, and the inherited Enable, UserId and
-            // LengthControlMode are ignored.
-            return (this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2);
+            // The lengths are compared along with the inherited Enable, UserId and
+            // LengthControlMode.
+            return (this.Enable == csObj.Enable && this.UserId == csObj.UserId && this.LengthControlMode == csObj.LengthControlMode
+                    && this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2);
         }
     }
 }
