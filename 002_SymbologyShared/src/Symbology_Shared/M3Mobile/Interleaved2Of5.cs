@@ -34,9 +34,10 @@ namespace Symbology_Shared.M3Mobile
             if (object.ReferenceEquals(this, obj)) { return true; }
 
             Interleaved2Of5 csObj = (Interleaved2Of5)obj;
-            // Every Interleaved2Of5 option is compared, but Enable, UserId and LengthControlMode
-            // are not.
-            return (this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.CheckDigitVerification == csObj.CheckDigitVerification && this.TransmitCheckDigit == csObj.TransmitCheckDigit &&
+            // Every Interleaved2Of5 option is compared, and Enable, UserId and LengthControlMode
+            // as well.
+            return (this.Enable == csObj.Enable && this.UserId == csObj.UserId && this.LengthControlMode == csObj.LengthControlMode
+                    && this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.CheckDigitVerification == csObj.CheckDigitVerification && this.TransmitCheckDigit == csObj.TransmitCheckDigit &&
                     this.ConvertToEAN13 == csObj.ConvertToEAN13 && this.SecurityLevel == csObj.SecurityLevel && this.EnableReducedQuietZone == csObj.EnableReducedQuietZone);
         }
     }
