@@ -30,8 +30,9 @@ namespace Symbology_Shared.M3Mobile
             if (object.ReferenceEquals(this, obj)) { return true; }
 
             MSI csObj = (MSI)obj;
-            // Enable, UserId and LengthControlMode are not part of this comparison.
-            return (this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.CheckDigits == csObj.CheckDigits && this.TransmitCheckDigits == csObj.TransmitCheckDigits
+            // Enable, UserId and LengthControlMode are part of this comparison too.
+            return (this.Enable == csObj.Enable && this.UserId == csObj.UserId && this.LengthControlMode == csObj.LengthControlMode
+                    && this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.CheckDigits == csObj.CheckDigits && this.TransmitCheckDigits == csObj.TransmitCheckDigits
                     && this.CheckDigitAlgorithm == csObj.CheckDigitAlgorithm);
         }
     }
