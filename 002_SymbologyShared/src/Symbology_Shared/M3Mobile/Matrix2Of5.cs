@@ -27,9 +27,9 @@ namespace Symbology_Shared.M3Mobile
             if (object.ReferenceEquals(this, obj)) { return true; }
 
             Matrix2Of5 csObj = (Matrix2Of5)obj;
-            // Only the lengths and the three flags are compared, and the inherited fields are
-            // ignored.
-            return (this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.EnableRedundancy == csObj.EnableRedundancy && this.EnableCheckDigit == csObj.EnableCheckDigit &&
+            // The lengths and the three flags are compared, and the inherited fields as well.
+            return (this.Enable == csObj.Enable && this.UserId == csObj.UserId && this.LengthControlMode == csObj.LengthControlMode
+                    && this.Length1 == csObj.Length1 && this.Length2 == csObj.Length2 && this.EnableRedundancy == csObj.EnableRedundancy && this.EnableCheckDigit == csObj.EnableCheckDigit &&
                     this.TransmitCheckDigit == csObj.TransmitCheckDigit);
         }
     }
