@@ -20,14 +20,14 @@ namespace Symbology_Shared.Seuic
         public bool Inverse { get; set; }
 
         /// <summary>
-        /// Only Inverse is compared; the inherited length settings play no part in equality.
+        /// Inverse and the inherited length settings are compared.
         /// </summary>
         public override bool Equals(object obj)
         {
             if (obj == null || (obj.GetType() != GetType())) return false;
             if (ReferenceEquals(this, obj)) return true;
             var other = (Aztec)obj;
-            return Inverse.Equals(other.Inverse);
+            return base.Equals(obj) && Inverse.Equals(other.Inverse);
         }
 
         /// <summary>
