@@ -376,7 +376,29 @@ namespace Symbology_Shared.GalteTec
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Uses the same flags as Equals.
+            bool[] flags =
+            {
+                EnableAustraliaPostal, EnableAztec, EnableBooklandEAN, EnableChinese2of5, EnableCodabar,
+                EnableCode11, EnableCode128, EnableCode39, EnableCode93, EnableCompositeAB,
+                EnableDataMatrix, EnableDiscrete2of5, EnableEAN13, EnableEAN8, EnableGS1128EAN128,
+                EnableGS1Databar14, EnableGS1DatabarExpanded, EnableGS1DatabarLimited, EnableHANXIN, EnableInterleaved2of5,
+                EnableISBT128, EnableJapanesePostal, EnableKorean3of5, EnableMatrix2of5, EnableMaxicode,
+                EnableMicroPDF, EnableMicroQR, EnableMSI, EnableNetherlandsKixCode, EnableOCR,
+                EnablePDF, EnableQRCode, EnableTrioptic39, EnableUCCCoupon, EnableUKPostal,
+                EnableUPCA, EnableUPCE, EnableUPCE1, EnableUSPlanet, EnableUSPostnet,
+                EnableUSPS4CB
+            };
+
+            unchecked
+            {
+                int hash = 17;
+                foreach (bool flag in flags)
+                {
+                    hash = hash * 31 + (flag ? 1 : 0);
+                }
+                return hash;
+            }
         }
     }
 }
