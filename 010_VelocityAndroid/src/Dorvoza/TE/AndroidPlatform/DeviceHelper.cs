@@ -568,6 +568,10 @@ namespace Dorvoza.TE.AndroidPlatform
             {
                 content = null;
             }
+            catch (UnauthorizedAccessException)
+            {
+                content = null;
+            }
             finally
             {
                 try
