@@ -136,7 +136,7 @@ namespace Dorvoza.TE.AndroidPlatform
             }
             // The page drains the queue itself through isScriptWaiting and nextScript; the call is
             // skipped silently when the page has no executeCommand.
-            webView?.EvaluateJavascript("if(typeof(executeCommand)=='function') executeCommand()", null);
+            webView?.Post(() => webView?.EvaluateJavascript("if(typeof(executeCommand)=='function') executeCommand()", null));
         }
 
         /// <exclude />
@@ -310,11 +310,21 @@ namespace Dorvoza.TE.AndroidPlatform
             //Android is fastor than iOS so good delay is important.
             //Since we are doing this in a background thread we don't matter on delay a lot
             ready = new Task(() => {
-            System.Threading.Thread.Sleep(250);
-                sessionContext.SessionEventManager.InvokeEvent("terminal.ready");
-                // Cleared only after the event fires, allowing the next screenReady call to
-                // schedule again.
-                ready = null;
+                try
+                {
+                    System.Threading.Thread.Sleep(250);
+                    sessionContext.SessionEventManager.InvokeEvent("terminal.ready");
+                }
+                catch (Exception ex)
+                {
+                    Log.Error("JavaScriptPlugin", "terminal.ready failed: " + ex);
+                }
+                finally
+                {
+                    // Cleared only after the event fires, allowing the next screenReady call to
+                    // schedule again.
+                    ready = null;
+                }
             });
             ready.Start();
         }
