@@ -138,8 +138,10 @@ namespace Velocity.Tests
         [InlineData("M3UL20X", null, null, 288, Shift, 0, WinKeyDef.KB_SHIFT_F3_KEY)]
         [InlineData("9700A", null, null, (int)Keycode.F11, 0, 0, WinKeyDef.KB_PAGE_DOWN_KEY)]
         [InlineData("Skorpio-X4", null, null, (int)Keycode.Back, 0, 131, WinKeyDef.KB_F1_KEY)]
+        [InlineData("Skorpio-X4", null, null, (int)Keycode.DpadLeft, Ctrl, 0, WinKeyDef.KB_CTRL_LEFT_ARROW_KEY)]
         [InlineData("Falcon-X4", DatalogicKeyboardFile, "5", 288, 0, 0, WinKeyDef.KB_SHIFT_F3_KEY)]
         [InlineData("VM1A", null, null, (int)Keycode.Button3, 0, 0, WinKeyDef.KB_SHIFT_F3_KEY)]
+        [InlineData("VM1A", null, null, (int)Keycode.DpadLeft, Ctrl, 0, WinKeyDef.KB_CTRL_LEFT_ARROW_KEY)]
         [InlineData("PM451", null, null, 1027, Shift, 0, WinKeyDef.KB_SHIFT_F3_KEY)]
         [InlineData("WT6000", null, null, (int)Keycode.F1, Shift, 0, WinKeyDef.KB_SHIFT_F1_KEY)]
         public void EachDeviceKeyMapTurnsItsSpecialKeysIntoTerminalCodes(string model, string keyboardFile, string keyboardType, int keycode, int meta, int scancode, int expected)
