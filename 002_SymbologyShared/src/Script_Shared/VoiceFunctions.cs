@@ -197,10 +197,9 @@ namespace Script_Shared
         public void CreateGrammar(string grammarName, params string[] tokens)
         {
             _apiCalled?.BeginInvoke("Voice.createGrammar", null, null);
-            // Tokens must not be empty: only the first token is sent, and tokens[0] throws
-            // IndexOutOfRangeException on an empty list.
+            // Every token is sent, joined by commas as the grammar feature splits them.
             if (string.IsNullOrEmpty(grammarName)) return;
-            _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.CreateGrammar", grammarName, tokens[0]);
+            _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.CreateGrammar", grammarName, string.Join(",", tokens));
             _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText");
         }
     }
