@@ -103,9 +103,18 @@ namespace Dorvoza.TE.AndroidPlatform
         /// </summary>
         public void OnServiceConnected(ComponentName className, IBinder messangerBinding)
         {
-            outboundMessenger = new Messenger(messangerBinding);
+            lock (VoiceMessageQueue)
+            {
+                outboundMessenger = new Messenger(messangerBinding);
+                var queued = VoiceMessageQueue.Count;
+                VoiceMessageQueue.Enqueue(new ServiceMessage(ServiceMessageType.Ready));
+                for (var i = 0; i < queued; i++)
+                {
+                    VoiceMessageQueue.Enqueue(VoiceMessageQueue.Dequeue());
+                }
+                SendQueueMessages();
+            }
 
-            Send(new ServiceMessage(ServiceMessageType.Ready));
             IsBound = true;
             OnServiceReady?.Invoke();
             // Flushes anything queued by the OnServiceReady callback.
