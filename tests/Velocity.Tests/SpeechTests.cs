@@ -37,6 +37,15 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void SemanticAttributeSkipsAStrayCharacterAndAnIndexThatIsNoNumber()
+        {
+            var parse = System.Threading.Tasks.Task.Run(() => new AttributeParser().Parse("@= #x . 'y'"));
+
+            Assert.True(parse.Wait(5000));
+            Assert.Equal("y", parse.Result.Eval("p", "a"));
+        }
+
+        [Fact]
         public void PhraseBuilderPutsScreenTextInPlaceOfTokens()
         {
             var builder = new Dorvoza.Speakeasy.PhraseBuilder.PhraseBuilder();
