@@ -33,11 +33,11 @@ namespace Script_Shared
         {
             IPlatformContext context = GlobalRegistry.Get<IPlatformContext>();
             string Prompt = JavaScriptUtil.EncodeJsString(context.GetString("disconnect_prompt"), true, false);
-            string Title = context.GetString("disconnect");
+            string Title = JavaScriptUtil.EncodeJsString(context.GetString("disconnect"), false, false);
             string Yes = context.GetString("yes");
             string No = context.GetString("no");
-            string options = $"{Yes}|{No}";
-            return "Prompt.promptOptions('" + Title + "', " + Prompt + ", '" + options + "', function(result){if(result === '" + Yes + "') Session.disconnect();});";
+            string options = JavaScriptUtil.EncodeJsString($"{Yes}|{No}", false, false);
+            return "Prompt.promptOptions('" + Title + "', " + Prompt + ", '" + options + "', function(result){if(result === '" + JavaScriptUtil.EncodeJsString(Yes, false, false) + "') Session.disconnect();});";
         }
     }
 
