@@ -113,9 +113,9 @@ namespace Velocity.Scripting
 			}
 			else if (payload is TypedArrayInstance)
 			{
-				// For a typed-array view, the whole underlying buffer is kept, not just the viewed
-				// range.
-				message.Payload = (payload as TypedArrayInstance).Buffer;
+				// For a typed-array view, only the viewed range of its buffer is kept.
+				var typedArray = payload as TypedArrayInstance;
+				message.Payload = typedArray.Buffer.Slice(typedArray.ByteOffset, typedArray.ByteOffset + typedArray.ByteLength);
 			}
 			else
 			{
