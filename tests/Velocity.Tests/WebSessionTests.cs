@@ -4,6 +4,8 @@ using System.Linq;
 using Dorvoza.Screen;
 using Dorvoza.Velocity.Screen;
 using Dorvoza.Velocity.Session;
+using IOCRegistry;
+using IOCRegistry.Client.Interfaces;
 using Xunit;
 
 namespace Velocity.Tests
@@ -99,6 +101,27 @@ namespace Velocity.Tests
             Assert.Equal(new[] { Home, List, "http://velocity/basedoc.html" }, w.View.History);
             Assert.Equal(2, w.View.At);
             Assert.Equal(0, w.View.Reloads);
+        }
+
+        [Fact]
+        public void PrintCallbackScriptGetsThePrintResult()
+        {
+            using var w = new WebHost();
+            GlobalRegistry.Add<IPlatformPrint>(new Dorvoza.TE.Printing.Printer(null, 9600, 8, 1, "None"));
+            try
+            {
+                w.Run(() =>
+                {
+                    w.Session.ProcessMetaTag("print_callback", "javascript:if (%d != 0) { alert('Print failed'); }", w.Session.SessionContext);
+                    w.Session.ProcessMetaTag("print_finish", "LABEL", w.Session.SessionContext);
+                });
+                w.Run(() => { });
+                Assert.Contains("if (1 != 0) { alert('Print failed'); }", w.View.Evaluated);
+            }
+            finally
+            {
+                GlobalRegistry.Remove<IPlatformPrint>();
+            }
         }
 
         [Fact]
