@@ -123,5 +123,23 @@ namespace Velocity.Tests
                 Paired.Resource.Drawable.ic_battery_icon_1v91, 0,
             }, icons);
         }
+
+        [Fact]
+        public void WifiIconFollowsTheSignalOnAnSdkLevelAbove29()
+        {
+            var receiver = new BatteryWifiChange(context);
+            var resourceId = typeof(Drawable).GetProperty("ResourceId", BindingFlags.NonPublic | BindingFlags.Instance);
+            int Icon(int rssi)
+            {
+                var shown = receiver.GetWifiIcon(rssi);
+                return shown == null ? 0 : (int)resourceId.GetValue(shown);
+            }
+
+            Assert.Equal(new[]
+            {
+                Paired.Resource.Drawable.ic_wifi_strength_4v91, 0, Paired.Resource.Drawable.ic_wifi_strength_2v91,
+                Paired.Resource.Drawable.ic_wifi_strength_1v91,
+            }, new[] { -50, -45, -70, -85 }.Select(Icon));
+        }
     }
 }
