@@ -36,6 +36,8 @@ namespace Dorvoza.TE.Printing
         private Stream _inputStream;
         private Task _printTask;
         private CancellationTokenSource tokenSource;
+        private readonly object _printLock = new object();
+        private bool _jobCreated;
 
         /// <summary>
         /// Represents a data record in the printer queue.
@@ -184,25 +186,31 @@ namespace Dorvoza.TE.Printing
         /// <returns></returns>
         public bool CreatePrintJob(int session)
         {
-            // Any other session is refused while one holds the printer, and -1 means free. Calling
-            // again from the owning session succeeds without starting a second task.
-            if ((_printSession >= 0) && (_printSession != session))
+            lock (_printLock)
             {
-                Logger.Warn("Printer", "Printer in use",null);
-                return false;
+                // Any other session is refused while one holds the printer, and -1 means free. Calling
+                // again from the owning session succeeds without starting a second task.
+                if ((_printSession >= 0) && (_printSession != session))
+                {
+                    Logger.Warn("Printer", "Printer in use",null);
+                    return false;
+                }
+
+                _printSession = session;
+
+                // A job created while the task runs keeps it from ending at its next timeout.
+                _jobCreated = _printTask != null;
+
+                // start printing task if not already started
+                if (_printTask == null)
+                {
+                    tokenSource = new CancellationTokenSource();
+                    // execute task
+                    _printTask = Task.Run(() => { Print(tokenSource.Token); },tokenSource.Token);
+                }
+
+                return true;
             }
-
-            _printSession = session;
-
-            // start printing task if not already started
-            if (_printTask == null)
-            {
-                tokenSource = new CancellationTokenSource();
-                // execute task
-                _printTask = Task.Run(() => { Print(tokenSource.Token); },tokenSource.Token);
-            }
-
-            return true;
         }
 
         /// <summary>
@@ -215,6 +223,7 @@ namespace Dorvoza.TE.Printing
             var connected = FindBT() && OpenBT();
             if (!connected) { Thread.Sleep(3000); connected = FindBT() && OpenBT(); }
             int retVal = connected ? 0 : 1;
+            bool lockTaken = false;
 
             try
             {
@@ -223,8 +232,21 @@ namespace Dorvoza.TE.Printing
                 // The loop ends after 30 s with no item or when cancelled, which throws
                 // OperationCanceledException; the finally block still closes the link and frees
                 // the session.
-                while (_printQueue.TryTake(out qValue, 30000, token))
+                while (true)
                 {
+                    if (!_printQueue.TryTake(out qValue, 30000, token))
+                    {
+                        // Ends only if nothing was created or queued since the last timeout; the
+                        // lock is then held until the session is freed below.
+                        Monitor.Enter(_printLock, ref lockTaken);
+                        if (_printQueue.Count == 0 && !_jobCreated)
+                            break;
+                        _jobCreated = false;
+                        Monitor.Exit(_printLock);
+                        lockTaken = false;
+                        continue;
+                    }
+
                     // After a failure, data up to the next job-complete marker is taken and
                     // discarded, so later jobs are not mixed with a failed one.
                     if (qValue is QueueData && retVal == 0)
@@ -245,12 +267,14 @@ namespace Dorvoza.TE.Printing
             }
             finally
             {
+                if (!lockTaken)
+                    Monitor.Enter(_printLock, ref lockTaken);
                 if (connected)
                     CloseBT();
                 _printSession = -1;
+                _printTask = null;
+                Monitor.Exit(_printLock);
             }
-            // Skipped when cancellation throws, so _printTask then stays set to a finished task.
-            _printTask = null;
         }
 
         /// <summary>
@@ -261,23 +285,26 @@ namespace Dorvoza.TE.Printing
         /// <returns></returns>
         public bool AddPrintJobData(int session, byte[] printData)
         {
-            if (_printSession != session)
+            lock (_printLock)
             {
-                Logger.Warn("Printer", "Printer in use", null);
-                return false;
-            }
+                if (_printSession != session)
+                {
+                    Logger.Warn("Printer", "Printer in use", null);
+                    return false;
+                }
 
-            // Data is refused once the task has timed out or ended; call CreatePrintJob again
-            // first.
-            if ((_printTask == null) || _printTask.IsCompleted)
-            {
-                // cannot print if there is no print task
-                Logger.Warn("Printer", "Printer task is not running.", null);
-                return false;
-            }
+                // Data is refused once the task has timed out or ended; call CreatePrintJob again
+                // first.
+                if ((_printTask == null) || _printTask.IsCompleted)
+                {
+                    // cannot print if there is no print task
+                    Logger.Warn("Printer", "Printer task is not running.", null);
+                    return false;
+                }
 
-            _printQueue.Add(new QueueData() { Data = printData });
-            return true;
+                _printQueue.Add(new QueueData() { Data = printData });
+                return true;
+            }
         }
 
         /// <summary>
