@@ -84,7 +84,7 @@ namespace VelocityAndroid
 			}
 			
 			returnstring = returnstring.Remove(position, parser.Length);
-			return returnstring.Insert(position, value);
+			return returnstring.Insert(position, value ?? "");
 		}
 	}
 }
