@@ -408,6 +408,20 @@ namespace Velocity.Tests
             }
         }
 
+        [Fact]
+        public void WebProfileWhoseUserAgentNamesTheMacOpensOnADeviceWithoutOne()
+        {
+            // Without a wlan0 interface the device has no MAC address to put in the user agent.
+            var manager = new HostProfileManager();
+            manager.LoadHostProfiles(ProfilesDir);
+            manager.AddHostProfile(new HostProfile { Name = "Dock", Address = "http://127.0.0.1:9/index.html", EmulationType = "WEB", LicenseServerAddress = "127.0.0.1", UserAgentString = "Dock %MAC%" });
+            manager.SaveHostProfiles(ProfilesDir);
+
+            string output = Launch("wait 1000\ntap hostProfilesList Dock\ndialog Continue without a valid licence\nwait 2000\nscreen\n");
+
+            Assert.Contains("page: http://127.0.0.1:9/index.html", LastScreen(output));
+        }
+
         System.Collections.Generic.List<HostProfile> SavedProfiles()
         {
             var manager = new HostProfileManager();
