@@ -38,12 +38,14 @@ namespace Symbol.Emdk
         private readonly Dictionary<FEATURE_TYPE, Java.Lang.Object> features = new Dictionary<FEATURE_TYPE, Java.Lang.Object>();
 
         /// <summary>
-        /// The manager reaches the listener later, on the main thread, as the EMDK service's answer does.
+        /// The manager reaches the listener later, on the main thread, as the EMDK service's answer does;
+        /// the request itself succeeds.
         /// </summary>
-        public static void GetEMDKManager(Context context, IEMDKListener listener)
+        public static EMDKResults GetEMDKManager(Context context, IEMDKListener listener)
         {
             var manager = new EMDKManager();
             AndroidDevice.Post(() => listener.OnOpened(manager));
+            return new EMDKResults { StatusCode = EMDKResults.STATUS_CODE.Success };
         }
 
         /// <summary>
@@ -84,5 +86,18 @@ namespace Symbol.Emdk
                 features.Clear();
             }
         }
+    }
+
+    /// <summary>
+    /// The answer to a manager request.
+    /// </summary>
+    public class EMDKResults
+    {
+        public enum STATUS_CODE
+        {
+            Success
+        }
+
+        public STATUS_CODE StatusCode { get; set; }
     }
 }

@@ -59,7 +59,11 @@ namespace com.dorvoza.velocity.TE.EMDK
 
                     try
                     {
-                        EMDKManager.GetEMDKManager(applicationContext, this);
+                        var results = EMDKManager.GetEMDKManager(applicationContext, this);
+                        if (results.StatusCode != EMDKResults.STATUS_CODE.Success)
+                        {
+                            _emdkManagerSource.TrySetException(new InvalidOperationException("EMDK manager request failed: " + results.StatusCode));
+                        }
                     }
                     catch (Exception exception)
                     {
