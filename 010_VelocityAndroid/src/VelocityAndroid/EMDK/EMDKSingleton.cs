@@ -63,7 +63,7 @@ namespace VelocityAndroid.EMDK
 					}
 					catch (Exception ex)
 					{
-						_emdkManagerSource.TrySetException(ex);
+						_emdkManagerSource = null;
 					}
 				}
 			}
