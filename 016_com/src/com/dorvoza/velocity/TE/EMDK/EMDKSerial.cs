@@ -138,6 +138,13 @@ namespace com.dorvoza.velocity.TE.EMDK
         private async Task SerialTask()
         {
             var emdk = await EMDKSingleton.Instance.Lock(TAG, _applicationContext);
+            if (emdk == null)
+            {
+                Log.Warn(TAG, "EMDK manager is not available");
+                _serialTask = null;
+                EMDKSingleton.Instance.Unlock(TAG);
+                return;
+            }
             var serialCom = (SerialComm) emdk.GetInstance(EMDKManager.FEATURE_TYPE.Serialcomm).JavaCast<SerialComm>();
 
             if (serialCom != null)
