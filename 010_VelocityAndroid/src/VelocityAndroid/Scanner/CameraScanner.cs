@@ -96,7 +96,12 @@ namespace VelocityAndroid.Scanner
                 return;
             }
 
-            // The on argument is ignored; every call starts a new continuous scan.
+            if (on == false)
+            {
+                _scanner.Cancel();
+                return;
+            }
+
             _scanner.ScanContinuously(_opt, HandleScanResult);
         }
 
