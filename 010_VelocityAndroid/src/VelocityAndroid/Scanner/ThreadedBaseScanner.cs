@@ -151,6 +151,13 @@ namespace VelocityAndroid.Scanner
             if (success)
             {
                 _currentScannerState = ScannerState.Initialized;
+                if (TaskScheduler == null)
+                {
+                    UninitializeScanner();
+                    AndroidContext = default;
+                    _currentScannerState = ScannerState.Uninitialized;
+                    return;
+                }
                 UpdateState(null);
             }
             else
@@ -185,8 +192,18 @@ namespace VelocityAndroid.Scanner
         /// </summary>
         public void Config(List<ScannerSetting> settings)
         {
-            _firstSettingsHit = true;
-            PendingScannerSettings = PickScannerSettings(settings);
+            var picked = PickScannerSettings(settings);
+            var scheduler = TaskScheduler;
+            if (scheduler == null)
+            {
+                _firstSettingsHit = true;
+                PendingScannerSettings = picked;
+                return;
+            }
+            scheduler.Post(() => {
+                _firstSettingsHit = true;
+                PendingScannerSettings = picked;
+            });
         }
 
         public void Enable(bool enable)
