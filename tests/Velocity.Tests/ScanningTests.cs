@@ -152,7 +152,8 @@ namespace Velocity.Tests
         }
 
         /// <summary>
-        /// A QR code photographed by the camera (a PNG) reaches the camera scanner decoded.
+        /// A QR code photographed by the camera (a PNG) reaches the camera scanner decoded; toggled
+        /// off, the camera scans no more.
         /// </summary>
         [Fact]
         public void CameraScannerDecodesTheQrCodeInThePicture()
@@ -165,6 +166,11 @@ namespace Velocity.Tests
             {
                 AndroidDevice.Invoke(() => scanner.Toggle(true));
                 Assert.Equal(("QRCODE", "PUT AWAY 42"), ScanThrough(scans, "--image", image));
+                AndroidDevice.Invoke(() => scanner.Toggle(true));
+                AndroidDevice.Invoke(() => scanner.Toggle(false));
+                AndroidDevice.Invoke(() => AndroidDevice.Scan("--image", image));
+                AndroidDevice.WaitIdle();
+                Assert.Single(scans);
             }
             finally
             {
