@@ -92,9 +92,9 @@ namespace Script_Shared
 			[JSFunction(Name = "getCursorPosition")]
 			public ObjectInstance GetCursorPosition()
 			{
-				// Unlike the other readers this does not check _screenData for null, so it throws
-				// when no screen data was given.
 				ObjectInstance result = _scriptCore.ScriptEngine.Object.Construct();
+				if (_screenData == null)
+					return result;
 
 				result["row"] = _screenData.CursorRow;
 				result["column"] = _screenData.CursorColumn;
@@ -213,11 +213,9 @@ namespace Script_Shared
 				{
 					label.Value = (string) textValue;
 				}
-				else if (textValue is int)
+				else if (textValue is int && _screenData != null)
 				{
 					int length = (int) textValue;
-					// Built without the null check the readers use, so an int length with no
-					// screen data fails here.
 					var screenReader = new ScreenReader(_screenData);
 					label.Value = screenReader.GetText(new ScreenLocation(row + 1, column + 1, length));
 				}
