@@ -448,7 +448,7 @@ namespace Script_Shared
         [JSFunction(Name = "backgroundColor")]
         public void SetBackgroundColor(int red, int green, int blue, double alpha)
         {
-            int? argb = ((string.Format("rgba({0},{1},{2},{3})", red, green, blue, alpha)).ToArgbInt());
+            int? argb = ((string.Format(System.Globalization.CultureInfo.InvariantCulture, "rgba({0},{1},{2},{3})", red, green, blue, alpha)).ToArgbInt());
             if (!argb.HasValue)
                 return;
 
@@ -459,7 +459,7 @@ namespace Script_Shared
         [JSFunction(Name = "fontColor")]
         public void SetFontColor(int red, int green, int blue, double alpha)
         {
-            int? argb = ((string.Format("rgba({0},{1},{2},{3})", red, green, blue, alpha)).ToArgbInt());
+            int? argb = ((string.Format(System.Globalization.CultureInfo.InvariantCulture, "rgba({0},{1},{2},{3})", red, green, blue, alpha)).ToArgbInt());
             if (!argb.HasValue)
                 return;
 
