@@ -319,6 +319,8 @@ namespace Script_Shared
             string statusText = "error";
             using (var client = new HttpClient())
             {
+                try
+                {
                 client.Timeout = TimeSpan.FromMilliseconds(webReqArgs.Timeout);
 
                 HttpRequestMessage request = new HttpRequestMessage(webReqArgs.Method, webReqArgs.Uri);
@@ -358,8 +360,6 @@ namespace Script_Shared
                     }
                 }
 
-                try
-                {
                     httpResponse = client.SendAsync(request).Result;
                     response = PrepareResponseObject(httpResponse);
                 }
@@ -385,6 +385,11 @@ namespace Script_Shared
                         _logger.Error("SendWebRequest", "Error occured during sending the message: " + e.InnerExceptions[0].InnerException?.Message);
                     }
 
+                    CallCallbackOnUiThread(webReqArgs.ErrorCallback, response, statusText);
+                }
+                catch (Exception ex)
+                {
+                    _logger.Error("SendWebRequest", "Error occured during preparing the message, exception msg: " + ex.Message);
                     CallCallbackOnUiThread(webReqArgs.ErrorCallback, response, statusText);
                 }
             }
