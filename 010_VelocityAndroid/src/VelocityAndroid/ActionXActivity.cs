@@ -140,12 +140,13 @@ namespace VelocityAndroid
             if (_handleResultAction != null)
             {
                 JavascriptIntent jsIntent = BuildJSIntent(resultCode, data);
-
-                // Notify the result handling method.
-                this._handleResultAction(jsIntent);
+                var handler = this._handleResultAction;
 
                 // We have the result, don't allow the action to be called again.
                 this._handleResultAction = null;
+
+                // Notify the result handling method.
+                handler(jsIntent);
             }
         }
 
