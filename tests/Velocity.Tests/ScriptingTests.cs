@@ -211,6 +211,16 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void NetworkSendWebRequestReportsARequestItCannotBuildThroughErrorAndComplete()
+        {
+            using var s = new ScriptedSession();
+            s.Execute(@"var results = [];
+                Network.sendWebRequest('http://127.0.0.1:1/', { headers: { 'Content-Type': 'text/plain' },
+                    error: function(r, status) { results.push('error ' + status); }, complete: function(r, status) { results.push('complete ' + status); } });");
+            WaitUntil(() => s.Evaluate("results.join(',')") == "error error,complete error");
+        }
+
+        [Fact]
         public void MqttClientConnectsSubscribesPublishesAndDisconnects()
         {
             var free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
