@@ -88,6 +88,24 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void ScriptInsertsWithoutAMatchKeyReachThePageAndNavigateKeepsItsQuery()
+        {
+            using var w = new WebHost();
+            w.Run(() => w.Session.SessionContext.ScriptCore.Execute(
+                "View.insertCss('dock.css', 'HEAD', 'BOTTOM', { 'MATCH-SOURCE': 'Pallet' }); View.insertJavaScript('dock.js', 'HEAD', 'BOTTOM', { 'MATCH-URL': 'list.html' });"));
+            w.Run(() =>
+            {
+                w.Session.OnPageStarted(w.View, List);
+                w.Session.OnPageFinished(w.View, List);
+            });
+            Assert.Contains(w.View.Evaluated, script => script.Contains("//velocity/resources/dock.css") && script.EndsWith(", \"Pallet\");"));
+            Assert.Contains(w.View.Evaluated, script => script.Contains("//velocity/resources/dock.js") && script.EndsWith(")();"));
+
+            w.Run(() => w.Session.SessionContext.ScriptCore.Execute("View.navigate('list.html?pallet=4#top');"));
+            Assert.Equal("http://127.0.0.1:8080/app/list.html?pallet=4#top", w.View.Url);
+        }
+
+        [Fact]
         public void DemoExpiryClearsCookiesAndBlocksNavigation()
         {
             using var w = new WebHost();
