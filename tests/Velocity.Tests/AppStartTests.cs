@@ -82,6 +82,14 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void AddingAProfileAfterACancelledEditAsksForItsEmulation()
+        {
+            string output = Launch("wait 1000\nlongtap hostProfilesList Demo\ndialog Edit profile\ndialog Cancel\ntap imgAdd\ntype config\ndialog OK\nscreen\n");
+
+            Assert.Contains("-- dialog: Add a host profile | ( ) Terminal emulation | ( ) Web | ( ) Simulator", LastScreen(output));
+        }
+
+        [Fact]
         public void ProfileInASessionOffersToEnterOrRestartIt()
         {
             string output = Launch(
