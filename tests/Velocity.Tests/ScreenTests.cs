@@ -127,7 +127,8 @@ namespace Velocity.Tests
                 host.Platform.Run(() => { });
                 Assert.Equal("Qty:1", answer);
                 Assert.Equal(StatusScreens.None, session.StatusScreen.ScreenIndex);
-                Assert.Contains("displayStatusScreen('STATUS_NONE')", page.Evaluated);
+                lock (page.Evaluated)
+                    Assert.Contains("displayStatusScreen('STATUS_NONE')", page.Evaluated);
                 Assert.False(session.DisableAllInput);
                 view.Close();
             }
