@@ -124,7 +124,7 @@ namespace com.dorvoza.velocity.TE.SpeechDiagnostics
         protected override void OnPause()
         {
             base.OnPause();
-            // Turning off loading grammars when not using Speech Diagnostics, to fix dev18142
+            // Turning off loading grammars when not using Speech Diagnostics
             if (this._client != null)
             {
                 // Only runs when a client is connected; clears this screen's grammars and falls
@@ -145,7 +145,6 @@ namespace com.dorvoza.velocity.TE.SpeechDiagnostics
                 this._voiceContext?.CloseFeature("voice.feature.Calibration.FullCalibration");
                 this.UnbindService(this._sessionServiceConnection);
 
-                // to fix dev17418
                 this._voiceContext?.UseFeature("voice.feature.SpeechToText");
             }
 
@@ -582,7 +581,7 @@ namespace com.dorvoza.velocity.TE.SpeechDiagnostics
             // Group dividers are added a second time here on top of the count above.
             var height = (totalHeight + (listView.DividerHeight * (adapter.GroupCount - 1)));
 
-            // dev15563 prevent expandable layout to squeeze to zero so indicator will still show
+            // prevent expandable layout to squeeze to zero so indicator will still show
             if (height < 10)
             {
                 // A near-zero height would hide the list entirely, so a fixed 200 px is used
