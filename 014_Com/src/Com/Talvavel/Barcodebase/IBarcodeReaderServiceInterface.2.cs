@@ -1,7 +1,0 @@
-using Android.Runtime;
-
-namespace Com.Talvavel.Barcodebase {
-	public partial interface IBarcodeReaderServiceInterface
-	{
-	}
-}
