@@ -6,13 +6,12 @@ namespace Android_Shared
 	class Utility
 	{
 		/// <summary>
-		/// Despite the name, this scales a dp value up to pixels by the display density, truncating
-		/// toward zero.
+		/// Scales a dp value up to pixels by the display density, truncating toward zero.
 		/// </summary>
-		public static int ConvertPixelsToDP(float pixelValue)
+		public static int ConvertDpToPixels(float dpValue)
 		{
-			var dp = (int)TypedValue.ApplyDimension(ComplexUnitType.Dip, pixelValue, Application.Context.Resources.DisplayMetrics);
-			return dp;
+			var pixels = (int)TypedValue.ApplyDimension(ComplexUnitType.Dip, dpValue, Application.Context.Resources.DisplayMetrics);
+			return pixels;
 		}
 	}
 }

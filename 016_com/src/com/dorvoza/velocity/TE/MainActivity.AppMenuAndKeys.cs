@@ -546,8 +546,8 @@ namespace com.dorvoza.velocity.TE
                 {
                     TextView tv = CreateShortcutItem(item.Label, item.Key, item.Enabled);
                     // Each item is 40 dp high with a 5 dp top margin.
-                    LinearLayout.LayoutParams layoutParms = new LinearLayout.LayoutParams(Android.Views.ViewGroup.LayoutParams.MatchParent, Android_Shared.Utility.ConvertPixelsToDP(40f));
-                    layoutParms.SetMargins(Android_Shared.Utility.ConvertPixelsToDP(0f), Android_Shared.Utility.ConvertPixelsToDP(5f), Android_Shared.Utility.ConvertPixelsToDP(0f), Android_Shared.Utility.ConvertPixelsToDP(0f));
+                    LinearLayout.LayoutParams layoutParms = new LinearLayout.LayoutParams(Android.Views.ViewGroup.LayoutParams.MatchParent, Android_Shared.Utility.ConvertDpToPixels(40f));
+                    layoutParms.SetMargins(Android_Shared.Utility.ConvertDpToPixels(0f), Android_Shared.Utility.ConvertDpToPixels(5f), Android_Shared.Utility.ConvertDpToPixels(0f), Android_Shared.Utility.ConvertDpToPixels(0f));
                     contextMenuContent.AddView(tv, layoutParms);                    
                 }
 
@@ -563,8 +563,8 @@ namespace com.dorvoza.velocity.TE
             tv.SetBackgroundColor(Android.Graphics.Color.Rgb(39, 98, 125));
             tv.Gravity = GravityFlags.Right | GravityFlags.CenterVertical;
             tv.SetWidth(ViewGroup.LayoutParams.MatchParent);
-            tv.SetHeight(Android_Shared.Utility.ConvertPixelsToDP(40f));
-            tv.SetPadding(Android_Shared.Utility.ConvertPixelsToDP(2f), Android_Shared.Utility.ConvertPixelsToDP(2f), Android_Shared.Utility.ConvertPixelsToDP(5f), Android_Shared.Utility.ConvertPixelsToDP(2f));
+            tv.SetHeight(Android_Shared.Utility.ConvertDpToPixels(40f));
+            tv.SetPadding(Android_Shared.Utility.ConvertDpToPixels(2f), Android_Shared.Utility.ConvertDpToPixels(2f), Android_Shared.Utility.ConvertDpToPixels(5f), Android_Shared.Utility.ConvertDpToPixels(2f));
 
             return tv;
         }
@@ -578,8 +578,8 @@ namespace com.dorvoza.velocity.TE
             tv.SetBackgroundColor(Android.Graphics.Color.Rgb(39, 98, 125));
             tv.Gravity = GravityFlags.Right | GravityFlags.CenterVertical;
             tv.SetWidth(ViewGroup.LayoutParams.MatchParent);
-            tv.SetHeight(Android_Shared.Utility.ConvertPixelsToDP(40f));
-            tv.SetPadding(Android_Shared.Utility.ConvertPixelsToDP(2f), Android_Shared.Utility.ConvertPixelsToDP(2f), Android_Shared.Utility.ConvertPixelsToDP(5f), Android_Shared.Utility.ConvertPixelsToDP(2f));
+            tv.SetHeight(Android_Shared.Utility.ConvertDpToPixels(40f));
+            tv.SetPadding(Android_Shared.Utility.ConvertDpToPixels(2f), Android_Shared.Utility.ConvertDpToPixels(2f), Android_Shared.Utility.ConvertDpToPixels(5f), Android_Shared.Utility.ConvertDpToPixels(2f));
             tv.Click += ShortcutItem_Click;
             // The key is stored as a Java string tag, and ShortcutItem_Click reads it back with
             // that same type.
