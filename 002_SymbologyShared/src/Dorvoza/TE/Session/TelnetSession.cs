@@ -1230,11 +1230,11 @@ namespace Dorvoza.TE.Session
                 var previousValue = _capturingScreens;
                 // Only a change from off to on or from on to off does anything. Setting the same
                 // value again neither writes a capture nor resets the file name.
-                var capturingOldValue = !previousValue && value;
-                var endingOldValue = previousValue && !value;
+                var startingCapture = !previousValue && value;
+                var endingCapture = previousValue && !value;
                 
                 base.CapturingScreens = value;
-                if (capturingOldValue)
+                if (startingCapture)
                 {
                     ScreenCaptureSession.State = ScreenCaptureSession.CaptureState.Started;
                     var viewPort = ViewPort as ITelnetViewPort;
@@ -1242,7 +1242,7 @@ namespace Dorvoza.TE.Session
                     // was visible when capturing started.
                     CaptureScreen(viewPort.GetCurrentScreen());
                 }
-                else if (endingOldValue)
+                else if (endingCapture)
                 {
                     ScreenCaptureSession.State = ScreenCaptureSession.CaptureState.Ending;
                     // A null screen clears CurrentCapture, so the ending state is passed to
