@@ -437,22 +437,22 @@ namespace com.dorvoza.velocity.TE.Scanner
         {
             // Scanner is dereferenced here before the null check further down, so it must be
             // non-null on entry.
-            int num = Scanner.ADecodeSymGetLocalPropCount(symID);
+            int propCount = Scanner.ADecodeSymGetLocalPropCount(symID);
             int index = 0;
-            bool flag = false;
-            for (int i = 0; i < num; i++)
+            bool found = false;
+            for (int i = 0; i < propCount; i++)
             {
-                string str = Scanner.ADecodeSymGetLocalPropName(symID, i);
-                if (propName == str)
+                string name = Scanner.ADecodeSymGetLocalPropName(symID, i);
+                if (propName == name)
                 {
                     index = i;
-                    flag = true;
+                    found = true;
                     break;
                 }
             }
             // The flag means an exact name match was found. Index 0 alone cannot mean "found",
             // because it is also a valid match.
-            if (Scanner != null && flag)
+            if (Scanner != null && found)
                 Scanner.ADecodeSymSetLocalPropEnable(symID, index, value);
         }
 
