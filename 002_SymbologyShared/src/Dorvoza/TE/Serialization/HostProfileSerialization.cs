@@ -160,7 +160,7 @@ namespace Dorvoza.TE.Serialization
             HostProfile.SetHostProfilesVersion(hpm.HostProfileList);
             using (var f = new FileStream(Path.Combine(localPath, HostProfilesFileName), FileMode.Create, FileAccess.Write))
             {
-                if (!Serialization.SerializeObject((object)hpm.HostProfileList, f))
+                if (!Serialization.SerializeObject(hpm.HostProfileList, f))
                 {
                     return;
                 }

@@ -46,14 +46,14 @@ namespace Dorvoza.TE.Serialization
                 using (XmlReader xmlReader = new XmlTextReader(stream) { XmlResolver = null })
                 {
                     if (xmlSerializer.CanDeserialize(xmlReader))
-                        x = (Object)xmlSerializer.Deserialize(xmlReader);
+                        x = xmlSerializer.Deserialize(xmlReader);
                 }
             }
             catch (Exception e)
             {
                 ClientLibrary.Logging.ClientLogger.Instance.Warn("Serialization", e.ToString(), null);
             }
-            return (Object)x;
+            return x;
         }
     }
 }
