@@ -31,7 +31,7 @@ namespace Symbology_Shared.GalteTec
                 return false;
             }
 
-            if ((Object)this == obj)
+            if (this == obj)
             {
                 return true;
             }

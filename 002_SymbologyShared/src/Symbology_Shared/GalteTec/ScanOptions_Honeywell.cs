@@ -35,7 +35,7 @@ namespace Symbology_Shared.GalteTec
                 return false;
             }
 
-            if ((Object)this == obj)
+            if (this == obj)
             {
                 return true;
             }
