@@ -924,7 +924,7 @@ namespace HostProfiles_Shared
             //changes made to actually migrate over all the ScannerSettings in the future.
             if (this.ScannerSettings == true)
             {
-                this.ScannerSettinglist.Add((ScannerSetting)this.Symbology);
+                this.ScannerSettinglist.Add(this.Symbology);
                 this.Symbology = null;
             }
 

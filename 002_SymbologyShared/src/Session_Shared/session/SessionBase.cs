@@ -823,6 +823,6 @@ namespace Session_Shared.session
         }
 
         #endregion
-        protected readonly ILogger Logger = (ILogger)ClientLogger.Instance;
+        protected readonly ILogger Logger = ClientLogger.Instance;
     }
 }

@@ -71,7 +71,7 @@ namespace com.dorvoza.velocity.TE
             {
                 activeWebView.ToggleZoom(true);
                 session.ViewPort = InitWebEmulation(activeWebView, javaScriptPlugin);
-                ((View)activeWebView).ScrollbarFadingEnabled = true;
+                activeWebView.ScrollbarFadingEnabled = true;
 
                 WebSession webSession = session as WebSession;
                 if (webSession != null)
@@ -88,7 +88,7 @@ namespace com.dorvoza.velocity.TE
                         }
                     });
 
-                    ((SessionBase)webSession).SessionContext.SessionEventManager.Subscribe("meta.tag.processing.done", args =>
+                    webSession.SessionContext.SessionEventManager.Subscribe("meta.tag.processing.done", args =>
                     {
                         // Startup and load handlers run only once meta-tag processing has
                         // finished, and only if a finished page URL is already recorded.
@@ -104,14 +104,14 @@ namespace com.dorvoza.velocity.TE
             }
             else if (session.HostProfile.EmulationType == "ORACLE SIM")
             {
-                ((View)activeWebView).ScrollbarFadingEnabled = false;
+                activeWebView.ScrollbarFadingEnabled = false;
                 session.ViewPort = InitStudioEmulation(activeWebView, javaScriptPlugin);
                 activeWebView.ToggleZoom(!session.HostProfile.DisablePinchZoom);
             }
             else
             {
                 session.ViewPort = InitTerminalEmulation(activeWebView, javaScriptPlugin);
-                ((View)activeWebView).ScrollbarFadingEnabled = true;
+                activeWebView.ScrollbarFadingEnabled = true;
                 activeWebView.ToggleZoom(!session.HostProfile.DisablePinchZoom);
             }
 

@@ -145,7 +145,7 @@ namespace com.dorvoza.velocity.TE.EMDK
                 EMDKSingleton.Instance.Unlock(TAG);
                 return;
             }
-            var serialCom = (SerialComm) emdk.GetInstance(EMDKManager.FEATURE_TYPE.Serialcomm).JavaCast<SerialComm>();
+            var serialCom = emdk.GetInstance(EMDKManager.FEATURE_TYPE.Serialcomm).JavaCast<SerialComm>();
 
             if (serialCom != null)
             {
