@@ -304,7 +304,7 @@ namespace com.dorvoza.velocity.TE.Scanner
             {
                 // Passes the enum's numeric value straight through, so the order of the shared
                 // enum must match what the device expects.
-                UP.AddonSecurityLevel = (int) settings.AddonRedundancy;
+                UP.AddonSecurityLevel = settings.AddonRedundancy;
             }
 
             // This switch has no braces, so only the switch itself is conditional on the engine

@@ -289,7 +289,7 @@ namespace com.dorvoza.velocity.TE.src.Scanner
                 // Illumination power, decoding illumination and aiming pattern are deferred until
                 // the scanner is enabled, unlike the parameters above, which are sent at once.
                 SetScanParameterWhenScannerIsEnabled(ScannerConstants2D.IlluminationPowerLevel,
-                    (int)decoderParameters.Decoder2D.IlluminationPowerLevel);
+                    decoderParameters.Decoder2D.IlluminationPowerLevel);
                 SetScanParameterWhenScannerIsEnabled(ScannerConstants2D.DecodingIllumincation,
                     decoderParameters.Decoder2D.EnableDecodingIllumination
                         ? 1
