@@ -25,7 +25,7 @@ namespace Dorvoza.TE.AndroidPlatform
             {
                 try
                 {
-                    if ((int)Android.OS.Build.VERSION.SdkInt >= 23)
+                    if (Android.OS.Build.VERSION.SdkInt >= BuildVersionCodes.M)
                     {
                         AudioDeviceInfo[] devices;
                         AudioManager manager = (AudioManager)Application.Context.GetSystemService(Android.Content.Context.AudioService);

@@ -93,7 +93,7 @@ namespace Dorvoza.TE.AndroidPlatform
 
         public void SetZoom(WebView view, float zoom, bool hold = true) // hold = true
         {
-            if ((int)Build.VERSION.SdkInt >= 21)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.Lollipop)
             {
                 float zoomMultiplier = zoom/_currentZoom;
                 _logger.Debug(TAG, $"Zooming from {_currentZoom} to {zoom} by {zoomMultiplier}");

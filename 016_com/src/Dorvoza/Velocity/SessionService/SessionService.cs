@@ -125,7 +125,7 @@ namespace Dorvoza.Velocity.SessionService
                 GlobalRegistry.Add(platformContext);
 
                 // If we're before API 29, migrate the old external storage
-                if ((int)Build.VERSION.SdkInt < 29)
+                if (Build.VERSION.SdkInt < BuildVersionCodes.Q)
                 {
                     // Storage moved at API 29, so older devices copy their files across before
                     // anything reads from the new location.
@@ -154,9 +154,9 @@ namespace Dorvoza.Velocity.SessionService
                 string serial;
                 // From API 29 the serial is not read and null is passed to the licence check; API
                 // 26 to 28 use GetSerial, older levels the Serial field.
-                if ((int)Build.VERSION.SdkInt >= 29)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
                     serial = null;
-                else if ((int)Build.VERSION.SdkInt > 25)
+                else if (Build.VERSION.SdkInt > BuildVersionCodes.NMr1)
                     serial = Build.GetSerial();
                 else
                     serial = Build.Serial;
@@ -390,7 +390,7 @@ namespace Dorvoza.Velocity.SessionService
         {
             var notificationManager = (NotificationManager)GetSystemService(Context.NotificationService);
             //Notification channels are required for Android Oreo and newer
-            if ((int)Build.VERSION.SdkInt > 25) {
+            if (Build.VERSION.SdkInt > BuildVersionCodes.NMr1) {
                 String channelName = "session_channel";
                 String channelDisplayName = "Session Service Channel";
                 var importance = NotificationImportance.Low;
@@ -417,7 +417,7 @@ namespace Dorvoza.Velocity.SessionService
                 .SetContentText(this.Resources.GetString(com.dorvoza.velocity.TE.Resource.String.notification_active_message))
                 .SetContentIntent(PendingIntent.GetActivity(this, 0, activityIntent, 0));
 
-            if ((int)Build.VERSION.SdkInt < 21)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.Lollipop)
             {
                 notificationBuilder.SetSmallIcon(com.dorvoza.velocity.TE.Resource.Drawable.notification_icon_persistant); //Android 20 and older do support scaling down transparent icons
             }

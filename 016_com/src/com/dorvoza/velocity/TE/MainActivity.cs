@@ -300,7 +300,7 @@ namespace com.dorvoza.velocity.TE
             webView.LayoutParameters = layoutParams;
             // Focus highlight is available only from API 26, so the property is set only on those
             // versions.
-            if ((int)Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
                 webView.DefaultFocusHighlightEnabled = false;
             ViewFlipper viewFlipper = (ViewFlipper)FindViewById(Resource.Id.webViewContainer);
             // Replaces the placeholder in place; index must already exist in the flipper,
@@ -386,7 +386,7 @@ namespace com.dorvoza.velocity.TE
                                  Resources.GetString(Resource.String.voice_tts_class));
             // From API 26, a service started from the app must use StartForegroundService; earlier
             // versions only have StartService.
-            var result  = (int)Build.VERSION.SdkInt >= 26
+            var result  = Build.VERSION.SdkInt >= BuildVersionCodes.O
                             ? StartForegroundService(service)
                             : StartService(service);
             // A null ComponentName means the voice service component could not be found; the
@@ -402,7 +402,7 @@ namespace com.dorvoza.velocity.TE
             var service = new Intent();
             service.SetClassName(Resources.GetString(Resource.String.voice_service_package),
                                  Resources.GetString(Resource.String.voice_stt_class));
-            var result = (int)Build.VERSION.SdkInt >= 26
+            var result = Build.VERSION.SdkInt >= BuildVersionCodes.O
                             ? StartForegroundService(service)
                             : StartService(service);
             return result != null;

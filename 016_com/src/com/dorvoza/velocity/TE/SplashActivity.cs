@@ -63,7 +63,7 @@ namespace com.dorvoza.velocity.TE
             // On API 23 and above permissions are granted at runtime, so only the ones still
             // missing are requested; if none are missing no result callback arrives, so
             // CheckForBeta is called directly.
-            if ((int)Build.VERSION.SdkInt >= 23)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
             {
                 permissions = permissions.Where(x => ContextCompat.CheckSelfPermission(this, x) != (int)Permission.Granted).ToArray();
 

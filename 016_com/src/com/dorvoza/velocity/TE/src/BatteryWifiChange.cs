@@ -93,7 +93,7 @@ namespace com.dorvoza.velocity.TE.src
         public Drawable GetWifiIcon(int rssi)
         {
             int signalLevel = 0;
-            if ((int)Build.VERSION.SdkInt <= 29)
+            if (Build.VERSION.SdkInt <= BuildVersionCodes.Q)
             {
                 var numLevels = 5;
                 signalLevel = Android.Net.Wifi.WifiManager.CalculateSignalLevel(rssi, numLevels);

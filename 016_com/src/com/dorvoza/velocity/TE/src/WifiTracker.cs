@@ -190,7 +190,7 @@ namespace com.dorvoza.velocity.TE.src
         private static WifiApInfo WifiInfoConvert(WifiInfo info)
         {
             int freq = 0;
-            if ((int)Build.VERSION.SdkInt >= 26)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
             {
                 freq = info.Frequency;
             }
