@@ -297,34 +297,34 @@ function(insertFunction, matchContent){
             int processedKey = OnKey(keyCode: keyCode);
             switch (processedKey)
             {
-                case 57857:
+                case KeymacroNavigateBackShortCode:
                     if (_backEnabled)
                     {
                         GoBack();
                     }
                     break;
-                case 57858:
+                case KeymacroNavigateBackCode:
                     if (_backEnabled)
                     {
                         GoBack();
                     }
                     break;
-                case 57859:
+                case KeymacroNavigateForwardCode:
                     if (_forwardEnabled)
                     {
                         GoForward();
                     }
                     break;
-                case 57860:
+                case KeymacroNavigateStopCode:
                     Stop();
                     break;
-                case 57861:
+                case KeymacroNavigateHomeCode:
                     if (_homeEnabled)
                     {
                         GoHome();
                     }
                     break;
-                case 57862:
+                case KeymacroNavigateRefreshCode:
                     if (_refreshEnabled)
                     {
                         Refresh();
