@@ -15,7 +15,7 @@ namespace Dorvoza.TE.AndroidPlatform
         /// </summary>
         protected static readonly IReadOnlyDictionary<int, int> keyAndroidKey = new Dictionary<int, int>
         {
-            {(int)Keycode.DpadDown, 57424},
+            {(int)Keycode.DpadDown, WinKeyDef.KB_DOWN_ARROW_KEY},
         };
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace Dorvoza.TE.AndroidPlatform
             {(int)Keycode.F10, WinKeyDef.KB_CTRL_F2_KEY},
             {(int)Keycode.F11, WinKeyDef.KB_CTRL_F3_KEY},
             {(int)Keycode.F12, WinKeyDef.KB_CTRL_F4_KEY},
-            {(int)Keycode.Tab, 57359},
+            {(int)Keycode.Tab, WinKeyDef.KB_BACK_TAB_KEY},
 
         };
 
