@@ -288,7 +288,7 @@ namespace Dorvoza.TE.AndroidPlatform
             {
                 iHandled = this.PerformKeypressAction(this.keyCodeMap[keyCode]);
             }
-            else if ((keyCode >= 0xE03B && keyCode <= 0xE044) || (keyCode >= 0xE054 && keyCode <= 0xE05D))
+            else if ((keyCode >= WinKeyDef.KB_F1_KEY && keyCode <= WinKeyDef.KB_F10_KEY) || (keyCode >= WinKeyDef.KB_SHIFT_F1_KEY && keyCode <= WinKeyDef.KB_SHIFT_F10_KEY))
             {
                 //CL9700/CLRK95-  "Special Function Key" will send a function key code.  These should just pass through.
                 iHandled = this.PerformKeypressAction(keyCode);
@@ -576,39 +576,39 @@ namespace Dorvoza.TE.AndroidPlatform
             {
                 case KeypressProcessorKey.RIGHT:
 
-                    code = 0xE04D;
+                    code = WinKeyDef.KB_RIGHT_ARROW_KEY;
                     break;
 
                 case KeypressProcessorKey.LEFT:
 
-                    code = 0xE04B;
+                    code = WinKeyDef.KB_LEFT_ARROW_KEY;
                     break;
 
                 case KeypressProcessorKey.UP:
 
-                    code = 0xE048;
+                    code = WinKeyDef.KB_UP_ARROW_KEY;
                     break;
 
                 case KeypressProcessorKey.DOWN:
 
-                    code = 0xE050;
+                    code = WinKeyDef.KB_DOWN_ARROW_KEY;
                     break;
 
                 case KeypressProcessorKey.TAB:
 
                     // Key 61 (Tab) in the normal map gives Tab and in the Shift map Back Tab.
                     // The indexer throws if the device map has no entry for 61.
-                    code = this.keyCodeMap[61];
+                    code = this.keyCodeMap[(int)Keycode.Tab];
                     break;
 
                 case KeypressProcessorKey.SHIFT_TAB:
 
-                    code = this.keyCodeMapShift[61];
+                    code = this.keyCodeMapShift[(int)Keycode.Tab];
                     break;
 
                 case KeypressProcessorKey.FUNCTION3:
 
-                    code = 0xE03D;
+                    code = WinKeyDef.KB_F3_KEY;
                     break;
 
                 default:
