@@ -299,7 +299,7 @@ namespace com.dorvoza.velocity.TE
             inActivityForResult = true;
             // The request code 1548 is matched in OnActivityResult, which reloads profiles from
             // storage when the share succeeded.
-            StartActivityForResult(tapToShareIntent, 1548);
+            StartActivityForResult(tapToShareIntent, TapToShareActivity.TapToShareActivityFinished);
         }
         
         private void StartHostProfileConfig()
@@ -596,7 +596,7 @@ namespace com.dorvoza.velocity.TE
                     FinishReturnProfile(_selectedProfileIndex);
                 }
             }
-            else if (requestCode == 1548 && TapToShareActivity.Success && _client != null)
+            else if (requestCode == TapToShareActivity.TapToShareActivityFinished && TapToShareActivity.Success && _client != null)
             {
                 HostProfileSerialization.LoadHostProfiles(_client.HostProfileManager, _client.PlatformContext.InternalStoragePath);
                 hpListAdapter?.NotifyDataSetChanged();
