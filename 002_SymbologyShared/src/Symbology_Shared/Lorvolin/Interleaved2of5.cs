@@ -52,7 +52,7 @@ namespace Symbology_Shared.Lorvolin
         {
             // Convert_I_2_Of_5_To_EAN13 is left at the bool default of false by the constructor,
             // yet it is still sent.
-            Dictionary<string, string> x = new Dictionary<string, string>(){
+            return new Dictionary<string, string>(){
                 { "pref_key_interleaved_2_of_5", Enabled.ToString() },
                 { "pref_key_interleaved_2_of_5_length1",    Length1.ToString() },
                 { "pref_key_interleaved_2_of_5_length2",    Length2.ToString() },
@@ -62,7 +62,6 @@ namespace Symbology_Shared.Lorvolin
                 { "pref_key_i_2_of_5_security_level",  SecurityLevel.ToString("D")  },
                 { "pref_key_i_2_of_5_reduced_quiet_zone",  ReducedQuietZone.ToString()  },
             };
-            return x;
         }
     }
 }

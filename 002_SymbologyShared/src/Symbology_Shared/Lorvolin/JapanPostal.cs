@@ -17,10 +17,9 @@ namespace Symbology_Shared.Lorvolin
 
         public override Dictionary<string, string> GetScannerSettingsMap()
         {
-            Dictionary<string, string> x = new Dictionary<string, string>(){
+            return new Dictionary<string, string>(){
                 { "pref_key_japan_postal", Enabled.ToString() }
             };
-            return x;
         }
     }
 }

@@ -16,10 +16,9 @@ namespace Symbology_Shared.Lorvolin
 
         public override Dictionary<string, string> GetScannerSettingsMap()
         {
-            Dictionary<string, string> x = new Dictionary<string, string>(){
+            return new Dictionary<string, string>(){
                 { "pref_key_korean_3_of_5", Enabled.ToString() }
             };
-            return x;
         }
     }
 }

@@ -44,7 +44,7 @@ namespace Symbology_Shared.Lorvolin
         {
             // "pref_key_check_digit" and "pref_key_check_digit_scheme" have no msi prefix, so they
             // share one key space with every other section in the merged map.
-            Dictionary<string, string> x = new Dictionary<string, string>(){
+            return new Dictionary<string, string>(){
                 { "pref_key_msi", Enabled.ToString() },
                 { "pref_key_msi_length1",    Length1.ToString() },
                 { "pref_key_msi_length2",    Length2.ToString() },
@@ -52,7 +52,6 @@ namespace Symbology_Shared.Lorvolin
                 { "pref_key_msi_report_check_digit", ReportCheckDigit.ToString()  },
                 { "pref_key_check_digit_scheme",  CheckDigitAlgorithm.ToString("D")  }
             };
-            return x;
         }
     }
 }

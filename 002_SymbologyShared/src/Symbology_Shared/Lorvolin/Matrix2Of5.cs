@@ -43,7 +43,7 @@ namespace Symbology_Shared.Lorvolin
         {
             // Every value is sent as "True"/"False" or a decimal number; no enum is formatted
             // here.
-            Dictionary<string, string> x = new Dictionary<string, string>(){
+            return new Dictionary<string, string>(){
                 { "pref_key_matrix_2_of_5", Enabled.ToString() },
                 { "pref_key_matrix_2_of_5_length1",    Length1.ToString() },
                 { "pref_key_matrix_2_of_5_length2",    Length2.ToString() },
@@ -52,7 +52,6 @@ namespace Symbology_Shared.Lorvolin
                 { "pref_key_matrix_2_of_5_report_check_digit",    ReportCheckDigit.ToString() },
 
             };
-            return x;
         }
     }
 }

@@ -16,10 +16,9 @@ namespace Symbology_Shared.Lorvolin
         }
         public override Dictionary<string, string> GetScannerSettingsMap()
         {
-            Dictionary<string, string> x = new Dictionary<string, string>(){
+            return new Dictionary<string, string>(){
                 { "pref_key_maxicode", Enabled.ToString() }
             };
-            return x;
         }
     }
 }

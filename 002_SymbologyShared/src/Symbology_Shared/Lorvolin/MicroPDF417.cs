@@ -34,11 +34,10 @@ namespace Symbology_Shared.Lorvolin
         {
             // The emulation key has no symbology prefix, so any other section sending it would
             // collide in the merged map.
-            Dictionary<string, string> x = new Dictionary<string, string>(){
+            return new Dictionary<string, string>(){
                 { "pref_key_micropdf417", Enabled.ToString() },
                 { "pref_key_code_128_emulation", Code128Emulation.ToString()  }
             };
-            return x;
         }
     }
 }

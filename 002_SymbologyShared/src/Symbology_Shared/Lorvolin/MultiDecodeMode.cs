@@ -40,12 +40,11 @@ namespace Symbology_Shared.Lorvolin
 
         public Dictionary<string, string> GetScannerSettingsMap()
         {
-            Dictionary<string, string> x = new Dictionary<string, string>(){
+            return new Dictionary<string, string>(){
                 { "pref_key_multi_decode_mode_multi_decode_mode", Enabled.ToString() },
                 { "pref_key_bar_codes_to_read",    BarCodesToRead.ToString() },
                 { "pref_key_full_read_mode",   FullReadMode.ToString() }
             };
-            return x;
         }
     }
 }
