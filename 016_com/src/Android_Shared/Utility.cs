@@ -10,8 +10,7 @@ namespace Android_Shared
 		/// </summary>
 		public static int ConvertDpToPixels(float dpValue)
 		{
-			var pixels = (int)TypedValue.ApplyDimension(ComplexUnitType.Dip, dpValue, Application.Context.Resources.DisplayMetrics);
-			return pixels;
+			return (int)TypedValue.ApplyDimension(ComplexUnitType.Dip, dpValue, Application.Context.Resources.DisplayMetrics);
 		}
 	}
 }

@@ -411,8 +411,7 @@ namespace Velocity.Scripting
                     return new SettingsFunctions(session, action);
                 case ScriptableObjectTypes.ModernScreen:
                     {
-                        ModernScreenFunctions screen = new ModernScreenFunctions(session, action, PredictiveConfig);
-                        return screen;
+                        return new ModernScreenFunctions(session, action, PredictiveConfig);
                     }
                 case ScriptableObjectTypes.Voice:
                     return new VoiceFunctions(session, action);

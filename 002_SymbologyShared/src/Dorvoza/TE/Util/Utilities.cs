@@ -16,8 +16,7 @@ public class Utilities
 
     public static String stackTraceWriter(System.Exception ex)
     {
-        String strTrace = ex.StackTrace;
-        return strTrace;
+        return ex.StackTrace;
     }
 
     public static IPAddress? LocalIPv4Address

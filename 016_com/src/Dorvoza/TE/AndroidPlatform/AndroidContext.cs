@@ -388,8 +388,7 @@ namespace Dorvoza.TE.AndroidPlatform
         private global::Android.Net.Wifi.WifiInfo GetWifiInfo()
         {
             var wifiManager = context.GetSystemService(Context.WifiService) as global::Android.Net.Wifi.WifiManager;
-            var connectionInfo = wifiManager?.ConnectionInfo;
-            return connectionInfo;
+            return wifiManager?.ConnectionInfo;
         }
 
         public Stream OpenAsset(string filename)
@@ -588,8 +587,7 @@ namespace Dorvoza.TE.AndroidPlatform
         public string GetClipboardString()
         {
             var cm = context?.GetSystemService(Context.ClipboardService) as ClipboardManager;
-            var clipData = cm?.Text;
-            return clipData;
+            return cm?.Text;
         }
 
         public void SetClipboardString(string value)
