@@ -185,20 +185,20 @@ namespace Dorvoza.Keyboard
             String tag)
         {
             var matching = new List<KeyboardLayout>();
-            foreach (var tmp in _layoutsInOrder)
+            foreach (var layout in _layoutsInOrder)
             {
-                var modeResult = ((tmp.Mode & mode) == mode);
-                var orientationResult = ((tmp.Orientation & orientation) == orientation);
+                var modeResult = ((layout.Mode & mode) == mode);
+                var orientationResult = ((layout.Orientation & orientation) == orientation);
 
                 if (modeResult && orientationResult)
                 {
-                    if ((string.IsNullOrEmpty(tag)) && (tmp.Tags == null))
+                    if ((string.IsNullOrEmpty(tag)) && (layout.Tags == null))
                     {
-                        matching.Add(tmp);
+                        matching.Add(layout);
                     }
-                    else if (!string.IsNullOrEmpty(tag) && isTagMatch(tmp.Tags, tag))
+                    else if (!string.IsNullOrEmpty(tag) && isTagMatch(layout.Tags, tag))
                     {
-                        matching.Add(tmp);
+                        matching.Add(layout);
                     }
                 }
             }
