@@ -39,7 +39,7 @@ namespace Launcher
                         return 2;
                 }
             }
-            string manifest = FindUp("016_com/AndroidManifest.xml");
+            string manifest = FindUp("src/AndroidManifest.xml");
             if (manifest == null)
             {
                 Console.Error.WriteLine("no AndroidManifest.xml found");

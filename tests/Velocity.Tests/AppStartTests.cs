@@ -242,7 +242,7 @@ namespace Velocity.Tests
         [Fact]
         public void AboutShowsTheVersionAndTheLicenceUid()
         {
-            string version = System.Xml.Linq.XDocument.Load(Path.Combine(RepoRoot, "016_com", "AndroidManifest.xml")).Root
+            string version = System.Xml.Linq.XDocument.Load(Path.Combine(RepoRoot, "src", "AndroidManifest.xml")).Root
                 .Attribute(System.Xml.Linq.XName.Get("versionName", "http://schemas.android.com/apk/res/android")).Value;
 
             string output = Launch(
@@ -485,7 +485,7 @@ namespace Velocity.Tests
         {
             for (var dir = new DirectoryInfo(AppContext.BaseDirectory); dir != null; dir = dir.Parent)
             {
-                if (File.Exists(Path.Combine(dir.FullName, "016_com", "AndroidManifest.xml")))
+                if (File.Exists(Path.Combine(dir.FullName, "src", "AndroidManifest.xml")))
                 {
                     return dir.FullName;
                 }

@@ -30,9 +30,9 @@ namespace Velocity.Tests
             AndroidDevice.Boot();
             for (var dir = new DirectoryInfo(System.AppContext.BaseDirectory); dir != null && AndroidDevice.ResourcesDir == null; dir = dir.Parent)
             {
-                if (Directory.Exists(Path.Combine(dir.FullName, "016_com", "Resources")))
+                if (Directory.Exists(Path.Combine(dir.FullName, "src", "Resources")))
                 {
-                    AndroidDevice.ResourcesDir = Path.Combine(dir.FullName, "016_com", "Resources");
+                    AndroidDevice.ResourcesDir = Path.Combine(dir.FullName, "src", "Resources");
                 }
             }
         }
@@ -40,11 +40,11 @@ namespace Velocity.Tests
         internal static string AssetPath(string name)
         {
             var dir = new DirectoryInfo(System.AppContext.BaseDirectory);
-            while (!Directory.Exists(Path.Combine(dir.FullName, "016_com", "Assets")))
+            while (!Directory.Exists(Path.Combine(dir.FullName, "src", "Assets")))
             {
                 dir = dir.Parent;
             }
-            return Path.Combine(dir.FullName, "016_com", "Assets", name);
+            return Path.Combine(dir.FullName, "src", "Assets", name);
         }
 
         [Fact]

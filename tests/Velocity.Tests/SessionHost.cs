@@ -60,9 +60,9 @@ namespace Velocity.Tests
             get
             {
                 var dir = new DirectoryInfo(AppContext.BaseDirectory);
-                while (!Directory.Exists(Path.Combine(dir.FullName, "016_com", "Assets")))
+                while (!Directory.Exists(Path.Combine(dir.FullName, "src", "Assets")))
                     dir = dir.Parent;
-                return Path.Combine(dir.FullName, "016_com", "Assets");
+                return Path.Combine(dir.FullName, "src", "Assets");
             }
         }
 
