@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android: the members the app (016_com) calls that the rest of stubs/Android does not hold yet,
+// Stand-in for Mono.Android: the members the app calls that the rest of stubs/Android does not hold yet,
 // as partial pieces of the stand-in's types.
 using System.Collections.Generic;
 using Android.Content;

@@ -1,5 +1,5 @@
-// Stand-in for the device vendor's device.common SDK types that the 014 service bindings (IDeviceService,
-// IScannerService, IHiddenService, Msr/HiJack/Lights stubs) pass through JNI or implement: plain peers.
+// Stand-in for the device vendor's device.common SDK types that the src/Device/Common service bindings
+// (IDeviceService, IScannerService, IHiddenService, Msr/HiJack/Lights stubs) pass through JNI or implement: plain peers.
 using Android.Runtime;
 using Java.Interop;
 

@@ -1,4 +1,4 @@
-// Stand-in for the Elnotra KDC SDK types that the 014 KDC listener and EzVSP service bindings pass
+// Stand-in for the Elnotra KDC SDK types that the KDC listener and EzVSP service bindings (src/Elnotra) pass
 // through JNI or implement: plain peers.
 using Android.Runtime;
 using Java.Interop;

@@ -1,4 +1,4 @@
-// Stand-in for the Android, AndroidX and Java framework types that the Java-binding parts (001, 004-008, 014)
+// Stand-in for the Android, AndroidX and Java framework types that the Java bindings (src/CborJava, src/DE, src/Com)
 // only pass through JNI: plain peer classes and interfaces, each partial so that the fuller Android stand-in
 // can join them. Binder, IBinder, IInterface and IOException carry what the bindings derive from them.
 using System;

@@ -1,4 +1,4 @@
-// Stand-in for the Lorvolin Toughpad SDK's barcode and magstripe reader types that the 014 listener
+// Stand-in for the Lorvolin Toughpad SDK's barcode and magstripe reader types that the src/Com/Lorvolin listener
 // adaptors pass through JNI or implement: plain peers.
 using Android.Runtime;
 using Java.Interop;

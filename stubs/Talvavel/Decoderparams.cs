@@ -1,5 +1,5 @@
 // Stand-in for the Talvavel barcode SDK's decoder settings classes (com.talvavel.barcode.decoder,
-// com.talvavel.barcode.decoderparams) that the 014 reader-service binding passes through JNI: plain peers.
+// com.talvavel.barcode.decoderparams) that the src/Com/Talvavel reader-service binding passes through JNI: plain peers.
 namespace Com.Talvavel.Barcode.Decoder
 {
     public partial class Decoders : Java.Lang.Object { }

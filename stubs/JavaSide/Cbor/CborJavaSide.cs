@@ -1,5 +1,5 @@
 // Stand-in for the Java CBOR library (com/dalrerio/cbor, also named com/upokecenter/cbor, the Java port of
-// PeterO CBOR) that the 001_CborJava binding calls: each Java class is handed on to the same class of NuGet
+// PeterO CBOR) that the src/CborJava binding calls: each Java class is handed on to the same class of NuGet
 // PeterO.Cbor.
 using System.Runtime.CompilerServices;
 using Java.Interop;

@@ -1,5 +1,5 @@
 // Stand-in for the Java numbers library (com/dalrerio/numbers, the Java port of PeterO Numbers) that the
-// 012_NumbersJava binding calls: each Java class is handed on to the same class of NuGet PeterO.Numbers.
+// src/NumbersJava binding calls: each Java class is handed on to the same class of NuGet PeterO.Numbers.
 using System.Runtime.CompilerServices;
 using Java.Interop;
 using PeterO.Numbers;
