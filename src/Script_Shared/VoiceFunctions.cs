@@ -129,11 +129,10 @@ namespace Script_Shared
         public void LoadGrammars(params string[] grammarList)
         {
             _apiCalled?.BeginInvoke("Voice.loadGrammars", null, null);
-            // An empty list clears all grammars, on load and on unload alike.
+            // An empty list changes no grammars, on load and on unload alike.
             if (grammarList.Length == 0)
             {
                 // no need to make the roundtrip if it's going to be a no-op. And besides, no one should ever hit this.
-                _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.ClearGrammars");
                 return;
             }
 

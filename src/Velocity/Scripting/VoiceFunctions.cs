@@ -134,11 +134,10 @@ namespace Velocity.Scripting
         public void LoadGrammars(params string[] grammarList)
         {
 			_apiCalled?.Invoke("Voice.loadGrammars");
-			// Calling with no names clears all grammars and returns without starting recognition
+			// Calling with no names loads nothing and returns without starting recognition
 			// again.
 			if (grammarList.Length == 0)
             {
-                this._session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.ClearGrammars");
                 return;
             }
             else
