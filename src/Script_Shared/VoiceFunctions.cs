@@ -151,7 +151,6 @@ namespace Script_Shared
             if (grammarList.Length == 0)
             {
                 // no need to make the roundtrip if it's going to be a no-op. And besides, no one should ever hit this.
-                _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.ClearGrammars");
                 return;
             }
 

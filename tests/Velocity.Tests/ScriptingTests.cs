@@ -271,7 +271,7 @@ namespace Velocity.Tests
             s.Session.ViewPort = view;
             ((Dorvoza.TE.ApplicationContext.SessionContext)s.Session.SessionContext).VoiceContext = voice;
             s.Execute(@"var got; View.evaluateJavascript('1+1', function(r) { got = r; });
-                var qty = Screen.getText(0, 11, 5); Voice.clearGrammars(); Voice.loadGrammars(); ModernScreen.disablePredictive('All');");
+                var qty = Screen.getText(0, 11, 5); Voice.clearGrammars(); Voice.loadGrammars(); Voice.unloadGrammars(); ModernScreen.disablePredictive('All');");
             Assert.Equal(new[] { "1+1" }, view.Evaluated);
             Assert.Equal("r:1+1|QTY 3", s.Evaluate("got + '|' + qty"));
             Assert.Equal(new[] { "voice.feature.SpeechToText.ClearGrammars", "voice.feature.SpeechToText" }, voice.Features);

@@ -159,11 +159,10 @@ namespace Velocity.Scripting
         public void UnloadGrammars(params string[] grammarList)
         {
 			_apiCalled?.Invoke("Voice.unloadGrammars");
-			// With no names every grammar is cleared, not none, and recognition is not started
+			// With no names no grammar is unloaded, and recognition is not started
 			// again.
 			if (grammarList.Length == 0)
             {
-                _session.SessionContext.VoiceContext?.UseFeature("voice.feature.SpeechToText.ClearGrammars");
                 return;
             }
             else
