@@ -166,6 +166,19 @@ namespace Velocity.Tests
             });
             Assert.Equal("Item?|listen|Done", said);
             Assert.False(afterLast);
+
+            // A component that is no action is passed over, not left blocking the actions after it.
+            var mixed = new Workflow();
+            mixed.Append(new EmptyComponent(-1, -1));
+            mixed.Append(new SpeakWorkflowAction { RunScript = "said = 'after';" });
+            var mixedManager = new WorkflowManager(mixed, session);
+            host.Platform.Run(() =>
+            {
+                foreach (var action in mixed)
+                    mixedManager.ProcessWorkflowAction();
+                said = session.SessionContext.ScriptCore.Evaluate("said");
+            });
+            Assert.Equal("after", said);
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Session_Shared.session {
         public WorkflowManager(Workflow workflow, ISession session) {
             this.session = session;
             // A component that is not a WorkflowAction is enqueued as null. ProcessWorkflowAction
-            // then leaves it at the head of the queue.
+            // then dequeues it without running anything.
             foreach (IComponent component in workflow)
             {
                 if (component != null)
@@ -44,8 +44,8 @@ namespace Session_Shared.session {
                     // ExecuteWorkFlowAction catches its own errors, so a failed action is still
                     // dequeued.
                     ExecuteWorkFlowAction(nextAction);
-                    WorkflowActions.Dequeue();
                 } 
+                WorkflowActions.Dequeue();
                 return true;
             }
             catch (Exception exc)
