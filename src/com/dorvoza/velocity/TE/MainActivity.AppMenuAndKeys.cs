@@ -354,11 +354,6 @@ namespace com.dorvoza.velocity.TE
         {
             base.OnConfigurationChanged(newConfig);
 
-            // Without an active web view none of the steps below run. That includes closing the
-            // menus and rotating the virtual keyboard.
-            if (activeWebView == null)
-                return;
-
             if (activeWebView != null && session != null)
                 activeWebView.LocalClient.SetZoom(activeWebView, session.LastScale, true);
 
@@ -374,7 +369,7 @@ namespace com.dorvoza.velocity.TE
                 ToggleContextMenu(false);
             }
 
-            if (keyboard != null)
+            if (keyboard?.VirtualKeyboardModel != null)
                 keyboard.VirtualKeyboardModel.Rotate(newConfig.Orientation != Android.Content.Res.Orientation.Landscape);
         }
 
