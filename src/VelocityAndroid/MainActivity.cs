@@ -775,9 +775,6 @@ namespace VelocityAndroid
         {
             base.OnConfigurationChanged(newConfig);
 
-            // dont do anything it we have a null reference
-            if (_activeWebView == null) return;
-
             // recalculate the zoom level after 
             if (_activeWebView != null && _session != null)
             {
@@ -800,7 +797,7 @@ namespace VelocityAndroid
             }
 
             // Rotate the virtual keyboard model so that it draws in the proper orientation.
-            if (this.keyboard != null)
+            if (this.keyboard?.VirtualKeyboardModel != null)
             {
                 // Passes true for every orientation that is not landscape.
                 this.keyboard.VirtualKeyboardModel.Rotate(newConfig.Orientation != Android.Content.Res.Orientation.Landscape);
