@@ -82,6 +82,7 @@ namespace Velocity.Tests
             var external = host.Platform.ExternalStoragePath;
             var stage = Path.Combine(host.Platform.InternalStoragePath, "ManifestConfig", "Stage");
             File.WriteAllText(Path.Combine(external, "old.txt"), "not in the manifest");
+            File.WriteAllText(Path.Combine(Directory.CreateDirectory(Path.Combine(host.Platform.InternalStoragePath, "ManifestConfig")).FullName, "Manifest.wlcfg"), "{\"files\":[]}");
             bool stagedBeforeMove = false;
             using var server = Serve(out var url, request =>
             {
@@ -106,7 +107,7 @@ namespace Velocity.Tests
             Assert.Equal("A", File.ReadAllText(Path.Combine(external, "a.txt")));
             Assert.False(File.Exists(Path.Combine(external, "old.txt")));
             Assert.False(Directory.Exists(stage));
-            Assert.True(File.Exists(Path.Combine(host.Platform.InternalStoragePath, "ManifestConfig", "Manifest.wlcfg")));
+            Assert.Equal(Manifest, File.ReadAllText(Path.Combine(host.Platform.InternalStoragePath, "ManifestConfig", "Manifest.wlcfg")));
             Assert.Equal(new[] { "Fetched" }, host.Client.HostProfileManager.HostProfileList.Select(p => p.Name));
             Assert.Equal(100, progress.Last());
         }

@@ -307,11 +307,11 @@ namespace ClientLibrary.Config
 
             var src = Path.Combine(_stagingPath, ManifestFileName);
             var dest = Path.Combine(_internalStoragePath, ManifestDirName, ManifestFileName);
-            // An existing manifest on disk is not overwritten. Because File.Move fails if the
-            // destination exists, a newer manifest only takes its place once the old one is gone.
-            if (File.Exists(src) && !File.Exists(dest))
+            // A newly staged manifest replaces the one on disk. After a 304 nothing is staged and
+            // the manifest on disk stays.
+            if (File.Exists(src))
             {
-                File.Move(src, dest);
+                File.Move(src, dest, true);
             }
             Directory.Delete(_stagingPath, true);
         }
