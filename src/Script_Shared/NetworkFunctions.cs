@@ -365,11 +365,12 @@ namespace Script_Shared
                 }
                 catch (AggregateException e)
                 {
-                    // A canceled token means the send was aborted; an uncanceled
-                    // TaskCanceledException is how HttpClient reports its own Timeout elapsing.
+                    // No token is passed to SendAsync, so a canceled token is how HttpClient
+                    // reports its own Timeout elapsing; an uncanceled TaskCanceledException means
+                    // the send was aborted.
                     if (e.InnerExceptions[0] is TaskCanceledException exc)
                     {
-                        if (exc.CancellationToken.IsCancellationRequested)
+                        if (!exc.CancellationToken.IsCancellationRequested)
                         {
                             _logger.Error("SendWebRequest", "Error during sending the message. Task unexpectedly ended.");
                             statusText = "abort";

@@ -221,6 +221,26 @@ namespace Velocity.Tests
         }
 
         [Fact]
+        public void NetworkSendWebRequestReportsAServerThatDoesNotAnswerAsTimeout()
+        {
+            using var s = new ScriptedSession();
+            var silent = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            try
+            {
+                s.Execute($@"var results = [];
+                    Network.sendWebRequest('http://127.0.0.1:{((IPEndPoint)silent.LocalEndpoint).Port}/', {{ timeout: 300,
+                        error: function(r, status) {{ results.push('error ' + status); }}, complete: function(r, status) {{ results.push('complete ' + status); }} }});");
+                WaitUntil(() => s.Evaluate("results.join(',')").Contains("complete"));
+                Assert.Equal("error timeout,complete timeout", s.Evaluate("results.join(',')"));
+            }
+            finally
+            {
+                silent.Stop();
+            }
+        }
+
+        [Fact]
         public void MqttClientConnectsSubscribesPublishesAndDisconnects()
         {
             var free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);

@@ -420,12 +420,12 @@ namespace Velocity.Scripting
                 }
                 catch (AggregateException aggregateEx)
                 {
-                    // Only the first inner exception is inspected. A TaskCanceledException whose
-                    // token was cancelled counts as "abort". Any other cancellation is treated as
-                    // the HttpClient timeout.
+                    // Only the first inner exception is inspected. No token is passed to SendAsync,
+                    // so a TaskCanceledException whose token was cancelled is the HttpClient
+                    // timeout. Any other cancellation counts as "abort".
                     if (aggregateEx.InnerExceptions[0] is TaskCanceledException tce)
                     {
-                        if (tce.CancellationToken.IsCancellationRequested)
+                        if (!tce.CancellationToken.IsCancellationRequested)
                         {
                             _logger.Error("SendWebRequest", $"Error during sending the message. Task unexpectedly ended.", null);
                             completeStatus = "abort";
