@@ -457,6 +457,8 @@ namespace Com.Talvavel.Barcode.Decoderparams
 
     public partial class Plessey : ISymbologyInterface
     {
+        public Enable_State Enable { get; set; }
+
         public Enable_State UnconventionalStop { get; set; }
 
         public Enable_State TransmitCheckDigit { get; set; }

@@ -152,6 +152,26 @@ namespace Velocity.Tests
         }
 
         /// <summary>
+        /// The profile's Plessey setting reaches the Talvavel reader: enabled, as by default, a
+        /// Plessey label is decoded.
+        /// </summary>
+        [Fact]
+        public void TheProfilesPlesseySettingReachesTheTalvavelReader()
+        {
+            var scans = new List<(string, string)>();
+            var scanner = Start("Talvavel", new Activity(), new List<ScannerSetting> { new Symbology_Shared.TalvaVel.TalvaVelScannerSetting() }, scans);
+            try
+            {
+                Assert.Equal(("Plessey", "4567"), ScanThrough(scans, "4567", "Plessey"));
+            }
+            finally
+            {
+                AndroidDevice.Invoke(() => scanner.UnInit());
+                AndroidDevice.WaitIdle();
+            }
+        }
+
+        /// <summary>
         /// A QR code photographed by the camera (a PNG) reaches the camera scanner decoded; toggled
         /// off, the camera scans no more.
         /// </summary>

@@ -1293,6 +1293,7 @@ internal class TalvavelScanner : BaseScanner, ITalvavelListener
         var symbologySettings = new Plessey();
         _readerManager.Get_Symbology(symbologySettings);
 
+        symbologySettings.Enable = ToEnableState(settings.Enable);
         symbologySettings.UnconventionalStop = ToEnableState(settings.UnconventionalStop);
         symbologySettings.TransmitCheckDigit = ToEnableState(settings.TransmitCheckDigit);
         symbologySettings.Length1 = settings.Length1;

@@ -1126,14 +1126,11 @@ namespace com.dorvoza.velocity.TE.Scanner
             return setting;
         }
 
-        /// <summary>
-        /// Enable is never written here, so Plessey keeps whatever enabled state the device already
-        /// has.
-        /// </summary>
         Com.Talvavel.Barcode.Decoderparams.ISymbologyInterface CreatePlessey(Symbology_Shared.TalvaVel.Plessey settings)
         {
             var setting = new Com.Talvavel.Barcode.Decoderparams.Plessey();
             _readerManager.Get_Symbology(setting);
+            setting.Enable = ToEnableState(settings.Enable);
             setting.UnconventionalStop = ToEnableState(settings.UnconventionalStop);
             setting.TransmitCheckDigit = ToEnableState(settings.TransmitCheckDigit);
 
