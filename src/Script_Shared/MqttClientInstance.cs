@@ -114,18 +114,19 @@ namespace Script_Shared
             // After cleanup this throws on the receive thread, so no message is handed to a script
             // that is being torn down.
             _cleanupSource.Token.ThrowIfCancellationRequested();
-            MqttMessageInstance message = new MqttMessageInstance(Engine)
-            {
-                Topic = obj.ApplicationMessage.Topic,
-                PayloadBuffer = obj.ApplicationMessage.Payload,
-                Qos = (int)obj.ApplicationMessage.QualityOfServiceLevel,
-                Retain = obj.ApplicationMessage.Retain
-            };
+            MqttApplicationMessage applicationMessage = obj.ApplicationMessage;
 
-            // Handlers run on the script thread; the message object is built here on the network
-            // thread from plain values so the posted delegate only reads it.
+            // Handlers run on the script thread; the message object is built there too because
+            // the script engine is touched only from that thread.
             _scriptCore.SyncContext.Post((o) =>
             {
+                MqttMessageInstance message = new MqttMessageInstance(Engine)
+                {
+                    Topic = applicationMessage.Topic,
+                    PayloadBuffer = applicationMessage.Payload,
+                    Qos = (int)applicationMessage.QualityOfServiceLevel,
+                    Retain = applicationMessage.Retain
+                };
                 CallWithExceptionHandling(MessageHandler, message);
                 // Every stored filter callback whose filter matches the topic is called, after
                 // onMessage; a message matching several filters reaches each of their callbacks.
@@ -162,9 +163,6 @@ namespace Script_Shared
                 MqttClientAuthenticateResult result = await _client.ConnectAsync(_connectOptions, _cleanupSource.Token);
                 _cleanupSource.Token.ThrowIfCancellationRequested();
 
-                ObjectInstance successObj = _scriptCore.ScriptEngine.Object.Construct();
-                successObj["result"] = (int)result.ResultCode;
-
                 // Initial subscriptions are sent only when the broker accepts the connection;
                 // their callbacks are registered in the same pass so a callback exists for each
                 // subscription made.
@@ -183,7 +181,7 @@ namespace Script_Shared
                         await _client.SubscribeAsync(subscription.Filter, (MqttQualityOfServiceLevel)subscription.Qos);
                     }
                 }
-                return successObj;
+                return (int)result.ResultCode;
             }, onComplete, onError);
         }
 
@@ -199,7 +197,7 @@ namespace Script_Shared
                         _cleanupSource.Token.ThrowIfCancellationRequested();
 
                         await _client.DisconnectAsync();
-                        return _scriptCore.ScriptEngine.Object.Construct();
+                        return null;
                     }, onComplete, onError);
             }
             else
@@ -383,9 +381,7 @@ namespace Script_Shared
                 // Only one topic filter is sent, so the first result item is the whole answer.
                 int firstResult = result.Items.Select((i) => (int)i.ResultCode).First();
 
-                ObjectInstance successObj = _scriptCore.ScriptEngine.Object.Construct();
-                successObj["result"] = firstResult;
-                return successObj;
+                return firstResult;
 
             }, onComplete, onError);
         }
@@ -413,9 +409,7 @@ namespace Script_Shared
                 // from repeated subscribes.
                 _scriptCore.SyncContext.Post((o) => _filterCallbacks.RemoveAll((item) => item.Filter.Equals(sub.Filter)), null);
 
-                ObjectInstance successObj = _scriptCore.ScriptEngine.Object.Construct();
-                successObj["result"] = firstResult;
-                return successObj;
+                return firstResult;
                 
             }
 
@@ -444,9 +438,7 @@ namespace Script_Shared
                 .WithRetainFlag(msg.Retain)
                 .Build(), _cleanupSource.Token);
 
-                ObjectInstance json = _scriptCore.ScriptEngine.Object.Construct();
-                json["result"] = (int)result.ReasonCode;
-                return json;
+                return (int)result.ReasonCode;
             }, onComplete, onError);
         }
         #endregion
@@ -473,8 +465,9 @@ namespace Script_Shared
         }
 
         /// <summary>
-        /// Runs work on the thread pool and reports the outcome on the script thread; cancelled
-        /// tasks report nothing to either callback.
+        /// Runs work on the thread pool and reports the outcome on the script thread, where the
+        /// result object ({ result } or {} for null) is built; cancelled tasks report nothing to
+        /// either callback.
         /// </summary>
         private Task<object> DoWorkThenReport(string workId, Func<Task<object>> work, FunctionInstance onComplete, FunctionInstance onError)
         {
@@ -522,7 +515,15 @@ namespace Script_Shared
                     }
                     else if (result.Status == TaskStatus.RanToCompletion && onComplete != null)
                     {
-                        _scriptCore.SyncContext.Post((_) => CallWithExceptionHandling(onComplete, result.Result), null);
+                        _scriptCore.SyncContext.Post((_) =>
+                        {
+                            ObjectInstance successObj = _scriptCore.ScriptEngine.Object.Construct();
+                            if (result.Result != null)
+                            {
+                                successObj["result"] = result.Result;
+                            }
+                            CallWithExceptionHandling(onComplete, successObj);
+                        }, null);
                     }
                 }
 

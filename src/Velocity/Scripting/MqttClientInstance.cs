@@ -125,18 +125,20 @@ namespace Velocity.Scripting
             // After cleanup this throws inside the library's receive handler instead of delivering
             // the message to a script that is going away.
             _cleanupSource.Token.ThrowIfCancellationRequested();
-            var message = new MqttMessageInstance(Engine)
-            {
-                Topic = obj.ApplicationMessage.Topic,
-                PayloadBuffer = obj.ApplicationMessage.Payload.ToArray(),
-                Qos = (int)obj.ApplicationMessage.QualityOfServiceLevel,
-                Retain = obj.ApplicationMessage.Retain,
-            };
-            // The library raises this on its own thread. The message is handed to the script
-            // thread, where the general onMessage handler runs first and then every per-filter
-            // callback whose filter matches the topic.
+            var applicationMessage = obj.ApplicationMessage;
+            var payload = applicationMessage.Payload.ToArray();
+            // The library raises this on its own thread. The message is built and handed to the
+            // script on the script thread, where the engine is used: the general onMessage handler
+            // runs first and then every per-filter callback whose filter matches the topic.
             _scriptCore.SyncContext.Post(_ =>
             {
+                var message = new MqttMessageInstance(Engine)
+                {
+                    Topic = applicationMessage.Topic,
+                    PayloadBuffer = payload,
+                    Qos = (int)applicationMessage.QualityOfServiceLevel,
+                    Retain = applicationMessage.Retain,
+                };
                 CallWithExceptionHandling(MessageHandler, message);
                 // A message that matches several registered filters, or the same filter added
                 // twice, calls each matching callback once per entry.
@@ -175,8 +177,6 @@ namespace Velocity.Scripting
                     MqttClientConnectResult result = await _client.ConnectAsync(
                         _connectOptions, _cleanupSource.Token);
                     _cleanupSource.Token.ThrowIfCancellationRequested();
-                    ObjectInstance successObj = _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
-                    successObj["result"] = (int)result.ResultCode;
                     // Subscriptions listed in the options are only sent after a successful
                     // connect. A refused connect still completes with its result code, so the
                     // script has to check "result".
@@ -196,7 +196,7 @@ namespace Velocity.Scripting
                             await _client.SubscribeAsync(item.Filter, (MqttQualityOfServiceLevel)item.Qos, _cleanupSource.Token);
                         }
                     }
-                    return successObj;
+                    return (int)result.ResultCode;
                 },
                 onComplete,
                 onError);
@@ -220,7 +220,7 @@ namespace Velocity.Scripting
                 {
                     _cleanupSource.Token.ThrowIfCancellationRequested();
                     await _client.DisconnectAsync();
-                    return _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
+                    return null;
                 },
                 onComplete,
                 onError);
@@ -412,9 +412,7 @@ namespace Velocity.Scripting
                             .Build(),
                         _cleanupSource.Token))
                         .Items.Select(i => (int)i.ResultCode).First();
-                    var subscribeResult = _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
-                    subscribeResult["result"] = result;
-                    return subscribeResult;
+                    return result;
                 },
                 onComplete,
                 onError);
@@ -451,9 +449,7 @@ namespace Velocity.Scripting
                     // including ones that came from subscribeTo, and it only runs once the broker
                     // has answered.
                     _scriptCore.SyncContext.Post(_ => _filterCallbacks.RemoveAll(item => item.Filter.Equals(sub.Filter)), null);
-                    var unsubscribeResult = _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
-                    unsubscribeResult["result"] = result;
-                    return unsubscribeResult;
+                    return result;
                 },
                 onComplete,
                 onError);
@@ -488,9 +484,7 @@ namespace Velocity.Scripting
                             .WithRetainFlag(msg.Retain)
                             .Build(),
                         _cleanupSource.Token);
-                    var publishResult = _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
-                    publishResult["result"] = (int)result.ReasonCode;
-                    return publishResult;
+                    return (int)result.ReasonCode;
                 },
                 onComplete,
                 onError);
@@ -520,8 +514,9 @@ namespace Velocity.Scripting
 
         /// <summary>
         /// Runs the work on the thread pool and reports its outcome to the script. Success goes to
-        /// onComplete with the object the work returned, and failure goes to onError as an object
-        /// with message and type. After cleanup nothing is reported, because the continuation is
+        /// onComplete as an object with the result the work returned (none for null), and failure
+        /// goes to onError as an object with message and type; both objects are built on the
+        /// script thread. After cleanup nothing is reported, because the continuation is
         /// cancelled with the same token.
         /// </summary>
         private Task<object> DoWorkThenReport(
@@ -575,7 +570,12 @@ namespace Velocity.Scripting
                 {
                     _scriptCore.SyncContext.Post(_ =>
                     {
-                        CallWithExceptionHandling(onComplete, result.Result);
+                        var completed = _scriptCore.GetScriptEngine<ScriptEngine>().Object.Construct();
+                        if (result.Result != null)
+                        {
+                            completed["result"] = result.Result;
+                        }
+                        CallWithExceptionHandling(onComplete, completed);
                     }, null);
                 }
             }, cancellationToken);
