@@ -91,7 +91,7 @@ namespace Velocity.Tests
             {
                 ("Zebra", null, emdk, "012345", "EAN13", () => Symbol.Emdk.Barcode.BarcodeManager.Imager.Config.DecoderParams.Ean13.Enabled && !Symbol.Emdk.Barcode.BarcodeManager.Imager.Config.DecoderParams.Ean8.Enabled),
                 ("Datalogic", null, new Symbology_Shared.DataLogic.DataLogicScannerSetting(), "012345", "EAN13", () => Com.Datalogic.Decode.BarcodeManager.Properties.Ean13.Enable.Get()),
-                ("Talvavel", null, new Symbology_Shared.TalvaVel.TalvaVelScannerSetting(), "012345", "EAN13", () => Com.Talvavel.Barcode.ReaderManager.Stored<Com.Talvavel.Barcode.Decoderparams.Ean13>() != null),
+                ("Talvavel", null, new Symbology_Shared.TalvaVel.TalvaVelScannerSetting(), "012345", "EAN13", () => Com.Talvavel.Barcode.ReaderManager.Stored<Com.Talvavel.Barcode.Decoderparams.Ean13>() != null && Com.Talvavel.Barcode.ReaderManager.Stored<Com.Talvavel.Barcode.Decoderparams.Plessey>()?.Enable == Com.Talvavel.Barcode.Decoder.Enable_State.True),
                 ("Lorvolin", null, new Symbology_Shared.Lorvolin.LorvolinScannerSettings(), "012345", "EAN13", () => Com.Lorvolin.Toughpad.Android.Api.Barcode.BarcodeReaderManager.Parameters.GetValueOrDefault("pref_key_barcode_reader") == "True"),
                 ("GalteTec", null, new Symbology_Shared.GalteTec.GalteTecScannerSettingsAll(), "012345", "EAN13", () => Device.Sdk.ScanManager.SymbologySettings.Count > 0),
                 ("Seuic", "SEUIC", new Symbology_Shared.Seuic.SeuicScannerSettings(), "012345", "EAN13", () => Stubs.Seuic.ScannerService.Parameters.Count > 0),
@@ -143,26 +143,6 @@ namespace Velocity.Tests
                 }
                 AndroidDevice.Invoke(() => AndroidDevice.Scan("CODE39-1", "Code39"));
                 Assert.Equal(("EAN13", "4006381333931"), ScanThrough(scans, "4006381333931", "EAN13"));
-            }
-            finally
-            {
-                AndroidDevice.Invoke(() => scanner.UnInit());
-                AndroidDevice.WaitIdle();
-            }
-        }
-
-        /// <summary>
-        /// The profile's Plessey setting reaches the Talvavel reader: enabled, as by default, a
-        /// Plessey label is decoded.
-        /// </summary>
-        [Fact]
-        public void TheProfilesPlesseySettingReachesTheTalvavelReader()
-        {
-            var scans = new List<(string, string)>();
-            var scanner = Start("Talvavel", new Activity(), new List<ScannerSetting> { new Symbology_Shared.TalvaVel.TalvaVelScannerSetting() }, scans);
-            try
-            {
-                Assert.Equal(("Plessey", "4567"), ScanThrough(scans, "4567", "Plessey"));
             }
             finally
             {
